@@ -1,0 +1,21 @@
+using System.Windows.Forms;
+using Class_SUPP;
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+using 廠商投標輔助系統2024.Class_Report;
+using 廠商投標輔助系統2024;
+using Microsoft.Reporting.WinForms;
+using System.CodeDom.Compiler;
+using Microsoft.SqlServer.Server;
+
+namespace SuppDoc
+{
+    public partial class Form_Supp : System.Windows.Forms.Form
+    {
+        /// <summary>
+        /// This matches a method taking a ComboBox and a zip code string and returning an int, so
+        /// it can be passed as a delegate.
+        /// </summary>
+        private delegate int SeekZipCode(ComboBox cb, string sZipCode);
+    }
+}
