@@ -1,0 +1,2 @@
+// Placeholder; filled by the report issue.
+namespace Microsoft.Reporting.WinForms { }
