@@ -605,6 +605,52 @@ namespace SuppDoc
             }
         }
 
+        /// <summary>
+        /// True when the program runs straight out of a zip file: the unzip tool then starts it from a
+        /// temporary folder, where the saved data would be lost, so the user is told to extract it first.
+        /// </summary>
+        private bool Validate解壓縮()
+        {
+            string strStartupPath = Application.StartupPath;
+            if (strStartupPath.StartsWith(Path.GetTempPath(), StringComparison.OrdinalIgnoreCase)
+                && (strStartupPath.IndexOf(".zip", StringComparison.OrdinalIgnoreCase) >= 0 || strStartupPath.Contains("Rar$")))
+            {
+                MessageBox.Show(this, "請先將壓縮檔解壓縮到資料夾後, 再執行本程式!!" + Environment.NewLine + "目前路徑: " + strStartupPath,
+                    "尚未解壓縮", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return true;
+            }
+            return false;
+        }
+
+        /// <summary>Warns when the screen's working area is smaller than the window needs.</summary>
+        private void Validate螢幕解析度()
+        {
+            var area = Screen.FromControl(this).WorkingArea;
+            if (area.Width < this.Width || area.Height < this.Height)
+            {
+                MessageBox.Show(this, $"螢幕解析度({area.Width}x{area.Height})小於程式所需({this.Width}x{this.Height}), 部分畫面可能無法完整顯示!!",
+                    "螢幕解析度", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+        /// <summary>The old-version import tab starts with no import running and tells where the data goes.</summary>
+        private void Show舊版本匯入()
+        {
+            label_匯入中.Visible = false;
+            label94.Text = "匯入的資料將存到 " + Class_PublicVar.strXmlSavePathFile
+                + (File.Exists(Class_PublicVar.strXmlSavePathFile) ? " (目前已有資料, 匯入將覆蓋)" : " (目前尚無資料)");
+        }
+
+        private void button_下一步列印作業_Click(object sender, EventArgs e)
+        {
+            tabControl_Main.SelectedTab = tabPage_列印作業;
+        }
+
+        private void button_下一步匯出投標_Click(object sender, EventArgs e)
+        {
+            tabControl_Main.SelectedTab = tabPage_匯出電子檔;
+        }
+
         private void Form_Supp_KeyUp(object sender, KeyEventArgs e)
         {
         }

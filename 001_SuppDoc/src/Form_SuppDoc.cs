@@ -102,6 +102,28 @@ namespace SuppDoc
             // Assigning Rtf replaces the whole guide text in one step.
             this.richTextBox_說明.Rtf = rtb.Rtf;
         }
+
+        /// <summary>
+        /// Fills the tender notice tab from 投標須知說明.txt in the base data folder: the first line is
+        /// the heading, the rest the notice.
+        /// </summary>
+        private void Set投標使用須知()
+        {
+            var rtb = new RichTextBox();
+            var fontFamily1 = new FontFamily(richTextBox_投標須知說明.Font.Name);
+            var fontDefault14Bold = new Font(fontFamily1, 14, FontStyle.Bold);
+            var fontDefault12 = new Font(fontFamily1, 12);
+
+            string strFile = System.IO.Path.Combine(Class_PublicVar.strDataPath, "投標須知說明.txt");
+            string[] lines = System.IO.File.Exists(strFile) ? System.IO.File.ReadAllLines(strFile) : new string[] { "==========[ 投標須知說明 ]==========", "找不到投標須知說明檔: " + strFile };
+            RichTextBoxAppendText(rtb, lines[0] + Environment.NewLine, Color.Blue, fontDefault14Bold);
+            for (int i = 1; i < lines.Length; i++)
+            {
+                RichTextBoxAppendText(rtb, lines[i] + Environment.NewLine, Color.Black, fontDefault12);
+            }
+
+            this.richTextBox_投標須知說明.Rtf = rtb.Rtf;
+        }
         // 自定義方法來添加文字並設置顏色和字型大小
         void RichTextBoxAppendText(RichTextBox rtb, string Text, Color color, string fontName, float fontSize, FontStyle fontStyle)
         {
