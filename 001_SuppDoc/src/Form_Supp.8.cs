@@ -80,6 +80,24 @@ namespace SuppDoc
 
         }
 
+        /// <summary>
+        /// 服務建議書選項代碼(RadioButton.Tag)對應選項文字(RadioButton.Text), 供 ChangeReport申請品項總表Values 使用
+        /// </summary>
+        private Dictionary<String, String> ExportExcelChangeValues_No()
+        {
+            Dictionary<String, String> dic = new Dictionary<String, String>();
+            Panel[] panels = { panel_A藥品分類, panel_B藥品品質條件, panel_C製造國別, panel_D國軍醫院, panel_E醫學中心,
+                               panel_F其他區域醫院, panel_H單次訂購, panel_J廠商吸收健保降價差之比例A };
+            foreach (Panel p in panels)
+            {
+                foreach (RadioButton r in p.Controls.OfType<RadioButton>())
+                {
+                    dic[r.Tag.ToString()] = r.Text;
+                }
+            }
+            return dic;
+        }
+
         //保存規格資料
         private void SaveReShow規格()
         {

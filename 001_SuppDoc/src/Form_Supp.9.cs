@@ -749,5 +749,135 @@ namespace SuppDoc
             }
             else { MessageBox.Show(this, "沒有擇要列印項目", "訊息"); }
         }
+
+        private void button_投標服務建議書列印_Click(object sender, EventArgs e)
+        {
+            if (Check項次規格檢查(false, true, true, false, false) == 0) { return; }
+
+            string FilePath = ClassSystemModel.Get列印驗證隨機序號(Class_PublicVar.BaseSuppEntity.廠商統編);
+
+            DataTable tdd = dt投標規格列印表.Copy();
+            tdd.Clear();
+
+            foreach (DataRow dr in dt投標規格列印表.Rows)
+            {
+                if (dr["選取"].ToString().EqualsBool(true))  //確認資料有勾選
+                {
+                    if (dr["是否已列印服務建議書"].ToString().EqualsBool(false))
+                    {
+                        dr["列印服務建議書驗證序號"] = FilePath;
+                        dr.AcceptChanges();
+                    }
+
+                    DataRow drnew = tdd.NewRow();
+                    drnew.ItemArray = dr.ItemArray.ToArray();
+                    tdd.Rows.Add(drnew);
+                    tdd.AcceptChanges();
+
+                    foreach (Class_SUPP.SuppSubEntity item in Class_PublicVar.ILBaseSuppSub.Where(x => x.聯採項次 == dr["項次"].ToString()))
+                    {
+                        //設定已列印
+                        if (!item.是否已列印服務建議書)
+                        {
+                            item.是否已列印服務建議書 = true;
+                            item.列印服務建議書驗證序號 = FilePath;
+                        }
+                    }
+                    updateDSXml廠商規格Only();
+                }
+            }
+            if (tdd.Rows.Count > 0)
+            {
+                tdd.Columns.Remove("選取");
+                Print投標規格列印(tdd, "Report_服務建議書.rdlc");
+                List<string> Refresh列印項次 = (from r in tdd.AsEnumerable() select r.Field<string>("項次")).ToList();
+                LoaddataGridView_規格列印(Refresh列印項次);
+                button_申請品項總表列印.Enabled = Check檢測投標資料();
+            }
+            else { MessageBox.Show(this, "沒有擇要列印項目", "訊息"); }
+        }
+
+        /// <summary>
+        /// 列印勾選項次: 每一項次一筆規格總成(案號, 廠商資格, 規格及服務建議書), 預設為規格表
+        /// </summary>
+        private void Print投標規格列印(DataTable dt, string strReportName = "Report_規格.rdlc")
+        {
+            Class_Report_案號 rs案號 = new Class_Report_案號(Class_PublicVar.strTitleNo, Class_PublicVar.strTitleName, DateTime.Now.ToTaiwanDateString().Left(3));
+            Class_Report_規格總成 rs規格總成 = new Class_Report_規格總成();
+            IList<Class_Report_規格總成> list規格總成 = new List<Class_Report_規格總成>();
+            foreach (DataRow dr in dt.Rows)
+            {
+                foreach (SuppSubEntity item in Class_PublicVar.ILBaseSuppSub.Where(x => x.聯採項次 == dr["項次"].ToString()))
+                {
+                    Class_Report_規格總成 rs = new Class_Report_規格總成();
+                    rs.setThis(rs案號);
+                    rs.setThis(Class_PublicVar.BaseSuppEntity);
+                    rs.setThis(item);
+                    list規格總成.Add(rs);
+                }
+            }
+
+            List<string> listDataSetName = new List<string>() { "DataSet_規格總成" };
+            List<DataTable> listDataTable = new List<DataTable>() { rs規格總成.ToDataTable(list規格總成) };
+            using (Form_ReportViewer fView = new Form_ReportViewer(Path.Combine(Class_PublicVar.strDataPath, strReportName), listDataSetName, listDataTable))
+            {
+                fView._DisableExcelExport = true;
+                fView._DisableWordExport = true;
+                fView.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// 載入規格列印清單(項次, 選取, 品名, 列印狀態及序號); 傳入項次時只更新這些項次
+        /// </summary>
+        private void LoaddataGridView_規格列印(List<string> list項次)
+        {
+            if (dt投標規格列印表.Columns.Count == 0)
+            {
+                dt投標規格列印表.Columns.Add("項次", typeof(string));
+                dt投標規格列印表.Columns.Add("選取", typeof(bool));
+                dt投標規格列印表.Columns.Add("英文商品名", typeof(string));
+                dt投標規格列印表.Columns.Add("中文商品名", typeof(string));
+                dt投標規格列印表.Columns.Add("是否已列印規格表", typeof(bool));
+                dt投標規格列印表.Columns.Add("列印規格驗證序號", typeof(string));
+                dt投標規格列印表.Columns.Add("是否已列印服務建議書", typeof(bool));
+                dt投標規格列印表.Columns.Add("列印服務建議書驗證序號", typeof(string));
+            }
+            if (list項次 == null) { dt投標規格列印表.Rows.Clear(); }
+
+            foreach (SuppSubEntity item in Class_PublicVar.ILBaseSuppSub.OrderBy(x => x.聯採項次))
+            {
+                DataRow dr = dt投標規格列印表.AsEnumerable().FirstOrDefault(r => r.Field<string>("項次") == item.聯採項次);
+                if (list項次 != null && (dr == null || !list項次.Contains(item.聯採項次))) { continue; }
+                if (dr == null)
+                {
+                    dr = dt投標規格列印表.NewRow();
+                    dr["選取"] = checkBox_全選.Checked;
+                    dt投標規格列印表.Rows.Add(dr);
+                }
+                dr["項次"] = item.聯採項次;
+                dr["英文商品名"] = item.英文商品名;
+                dr["中文商品名"] = item.中文商品名;
+                dr["是否已列印規格表"] = item.是否已列印規格表;
+                dr["列印規格驗證序號"] = item.列印規格驗證序號;
+                dr["是否已列印服務建議書"] = item.是否已列印服務建議書;
+                dr["列印服務建議書驗證序號"] = item.列印服務建議書驗證序號;
+            }
+            dt投標規格列印表.AcceptChanges();
+
+            dataGridView_規格列印.DataSource = dt投標規格列印表;
+            foreach (DataGridViewColumn col in dataGridView_規格列印.Columns)
+            {
+                col.ReadOnly = col.Name != "選取";
+            }
+        }
+
+        private void checkBox_全選_CheckedChanged(object sender, EventArgs e)
+        {
+            foreach (DataRow dr in dt投標規格列印表.Rows)
+            {
+                dr["選取"] = checkBox_全選.Checked;
+            }
+        }
     }
 }
