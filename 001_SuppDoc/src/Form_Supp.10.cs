@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using Class_SUPP;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
-using 廠商投標輔助系統2024.Class_Report;
-using 廠商投標輔助系統2024;
 using Microsoft.Reporting.WinForms;
 using System.CodeDom.Compiler;
 using Microsoft.SqlServer.Server;

@@ -5,7 +5,6 @@ using System.Linq.Expressions;
 using System.Windows.Forms;
 using System.Data;
 using System.IO;
-using Pub_Function;
 using Class_SUPP;
 using gClassSystemModel;
 
@@ -479,7 +478,7 @@ namespace SuppDoc
 
             switch (Entity.押標金類別)
             {
-                case Enum押標金類別.國軍財務處:
+                case Enum押標金類別.國軍財務處繳款:
                     radioButton_YA國軍財務處.Checked = true;
                     textBox_YA國軍財務處.Enabled = true;
                     textBox_YA國軍財務處編號.Enabled = true;
@@ -488,7 +487,7 @@ namespace SuppDoc
                     textBox_YA國軍財務處.Text = Entity.押標金支付單位;
                     textBox_YA國軍財務處編號.Text = Entity.押標金支付票據號碼;
                     break;
-                case Enum押標金類別.本行支票:
+                case Enum押標金類別.行庫支票:
                     radioButton_YA本行支票.Checked = true;
                     textBox_YA本行支票.Enabled = true;
                     textBox_YA本行支票號碼.Enabled = true;
@@ -593,13 +592,13 @@ namespace SuppDoc
             // is checked, the entity's bid-bond fields stay unchanged.
             if (radioButton_YA國軍財務處.Checked)
             {
-                Entity.押標金類別 = Enum押標金類別.國軍財務處;
+                Entity.押標金類別 = Enum押標金類別.國軍財務處繳款;
                 Entity.押標金支付單位 = textBox_YA國軍財務處.Text;
                 Entity.押標金支付票據號碼 = textBox_YA國軍財務處編號.Text;
             }
             if (radioButton_YA本行支票.Checked)
             {
-                Entity.押標金類別 = Enum押標金類別.本行支票;
+                Entity.押標金類別 = Enum押標金類別.行庫支票;
                 Entity.押標金支付單位 = textBox_YA本行支票.Text;
                 Entity.押標金支付票據號碼 = textBox_YA本行支票號碼.Text;
             }

@@ -6,7 +6,6 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
-using gClassSystemModel.設定;
 
 namespace SuppDoc
 {

@@ -1,4 +1,3 @@
-using Class_Excel;
 using Class_SUPP;
 using gClassSystemModel;
 using Microsoft.Reporting.WinForms;
@@ -18,10 +17,6 @@ namespace SuppDoc
 {
     public partial class Form_Supp : Form
     {
-        bool bChange資格 = false;
-        bool bChange規格 = false;
-        private List<string> devList;
-
         private void DeviceChange_Usb()
         {
             if (devList == null || devList== null) { devList = new List<string>(); }
