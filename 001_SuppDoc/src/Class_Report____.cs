@@ -7,6 +7,32 @@ using gClassSystemModel;
 namespace SuppDoc
 {
     /// <summary>
+    /// Supp案號所需的資訊: the case number, name and bid year printed at the head of every report.
+    /// </summary>
+    public class Class_Report_案號
+    {
+        public string TitleNo { get; set; }
+        public string TitleName { get; set; }
+        public string BidYear { get; set; }
+
+        public Class_Report_案號(string strTitleNo, string strTitleName, string strBidYear)
+        {
+            TitleNo = strTitleNo;
+            TitleName = strTitleName;
+            BidYear = strBidYear;
+        }
+
+        /// <summary>
+        /// Wraps this single instance in a one-element list so the report gets exactly one row.
+        /// </summary>
+        public DataTable ToDataTable()
+        {
+            IList<Class_Report_案號> ilCr = new List<Class_Report_案號>();
+            ilCr.Add(this);
+            return DataConvert.ListToDataTable<Class_Report_案號>(ilCr);
+        }
+    }
+    /// <summary>
     /// Supp資格表所需的資訊
     /// </summary>
     public class Class_Report_資格表
