@@ -1053,6 +1053,10 @@ namespace gClassSystemModel
                     }
                     sReturn = iYear.ToString() + "年" + iMonth.ToString() + "月" + iDay.ToString() + "日";
                     break;
+                // 符合CNS: the same digits as below, but zero is the CNS numeral 〇 (U+3007), not ○.
+                case WordCngFlag.符合CNS:
+                    sReturn = this.WordCng(iNum).Replace("○", "〇");
+                    break;
                 case WordCngFlag.flag數字轉為0國字數字:
                 default:
                     TemNum = iNum.ToString();

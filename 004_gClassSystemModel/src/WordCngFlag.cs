@@ -43,6 +43,11 @@ namespace gClassSystemModel
         /// <summary>
         ///  數字轉為日期之年月日
         /// </summary>
-        flag數字轉為7日期之年月日 = 7
+        flag數字轉為7日期之年月日 = 7,
+
+        /// <summary>
+        ///  數字轉為符合CNS 的國字數字, 零為〇 例:105 => 一〇五
+        /// </summary>
+        符合CNS = 8
     }
 }

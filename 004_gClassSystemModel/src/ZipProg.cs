@@ -82,7 +82,7 @@ namespace gClassSystemModel
             if (!File.Exists(strZipFileName)) { return null; }
             Encoding NR東亞語系 = Encoding.GetEncoding(950);
             using (MemoryStream outputStream = new MemoryStream())
-            using (ZipFile unzip = ZipFile.Read(strZipFileName, NR東亞語系))
+            using (ZipFile unzip = ZipFile.Read(strZipFileName, new ReadOptions { Encoding = NR東亞語系 }))
             {
                 if (password != null && password != string.Empty && password != "")
                 {
@@ -107,7 +107,7 @@ namespace gClassSystemModel
             if (!File.Exists(strZipFileName)) { return null; }
             Encoding NR東亞語系 = Encoding.GetEncoding(950);
             using (MemoryStream outputStream = new MemoryStream())
-            using (ZipFile unzip = ZipFile.Read(strZipFileName, NR東亞語系))
+            using (ZipFile unzip = ZipFile.Read(strZipFileName, new ReadOptions { Encoding = NR東亞語系 }))
             {
                 if (password != null && password != string.Empty && password != "")
                 {
@@ -132,7 +132,7 @@ namespace gClassSystemModel
             if (!File.Exists(strZipFileName)) { return null; }
             Encoding NR東亞語系 = Encoding.GetEncoding(950);
             using (MemoryStream outputStream = new MemoryStream())
-            using (ZipFile unzip = ZipFile.Read(strZipFileName, NR東亞語系))
+            using (ZipFile unzip = ZipFile.Read(strZipFileName, new ReadOptions { Encoding = NR東亞語系 }))
             {
                 if (password != null && password != string.Empty && password != "")
                 {
@@ -318,7 +318,7 @@ namespace gClassSystemModel
             if (!File.Exists(strFileName)) { return 0; }
             if (!File.Exists(strZipFileName)) { return AddZipFile(strFileName, strZipFileName, password, comment); }
             Encoding NR東亞語系 = Encoding.GetEncoding(950);
-            using (ZipFile zipper = ZipFile.Read(strZipFileName, NR東亞語系))
+            using (ZipFile zipper = ZipFile.Read(strZipFileName, new ReadOptions { Encoding = NR東亞語系 }))
             {
                 int retint = zipper.Count;
                 if (password != null && password != string.Empty && password != "")
@@ -367,7 +367,7 @@ namespace gClassSystemModel
         {
             if (!File.Exists(strZipFileName)) { return AddZipFile(listFileName, strZipFileName, password, comment); }
             Encoding NR東亞語系 = Encoding.GetEncoding(950);
-            using (ZipFile zipper = ZipFile.Read(strZipFileName, NR東亞語系))
+            using (ZipFile zipper = ZipFile.Read(strZipFileName, new ReadOptions { Encoding = NR東亞語系 }))
             {
                 int retint = zipper.Count;
                 if (password != null && password != string.Empty && password != "")
@@ -430,7 +430,7 @@ namespace gClassSystemModel
         {
             if (!File.Exists(strZipFileName)) { return 0; }
             Encoding NR東亞語系 = Encoding.GetEncoding(950);
-            using (ZipFile unzip = ZipFile.Read(strZipFileName, NR東亞語系))
+            using (ZipFile unzip = ZipFile.Read(strZipFileName, new ReadOptions { Encoding = NR東亞語系 }))
             {
                 if (password != null && password != string.Empty && password != "")
                 {
@@ -471,7 +471,7 @@ namespace gClassSystemModel
         {
             if (!File.Exists(strZipFileName)) { return 0; }
             Encoding NR東亞語系 = Encoding.GetEncoding(950);
-            using (ZipFile unzip = ZipFile.Read(strZipFileName, NR東亞語系))
+            using (ZipFile unzip = ZipFile.Read(strZipFileName, new ReadOptions { Encoding = NR東亞語系 }))
             {
                 if (password != null && password != string.Empty && password != "")
                 {
@@ -508,7 +508,7 @@ namespace gClassSystemModel
         {
             if (!File.Exists(strZipFileName)) { return 0; }
             Encoding NR東亞語系 = Encoding.GetEncoding(950);
-            using (ZipFile unzip = ZipFile.Read(strZipFileName, NR東亞語系))
+            using (ZipFile unzip = ZipFile.Read(strZipFileName, new ReadOptions { Encoding = NR東亞語系 }))
             {
                 if (password != null && password != string.Empty && password != "")
                 {
