@@ -216,7 +216,7 @@ namespace gClassSystemModel
 
                 XmlSerializer xmlSerializer = new XmlSerializer(ds.GetType());
                 FileStream fileStream = new FileStream(SerializeFileName, FileMode.Open);
-                ds = (DataSet)xmlSerializer.Deserialize(fileStream);
+                ds.Merge((DataSet)xmlSerializer.Deserialize(fileStream));
                 fileStream.Close();
 
                 return true;
@@ -243,7 +243,7 @@ namespace gClassSystemModel
                 using (StreamReader sr = File.OpenText(SerializeFileName))
                 {
                     XmlReader reader = XmlReader.Create(sr);
-                    ds = (DataSet)deserializer.Deserialize(reader);
+                    ds.Merge((DataSet)deserializer.Deserialize(reader));
                     reader.Close();
 
                     return true;
@@ -306,7 +306,7 @@ namespace gClassSystemModel
                     XmlDictionaryReader reader = XmlDictionaryReader.CreateTextReader(fileStream, new XmlDictionaryReaderQuotas());
 
                     DataContractSerializer deserializer = new DataContractSerializer(typeof(DataSet));
-                    ds = (DataSet)deserializer.ReadObject(reader, true);
+                    ds.Merge((DataSet)deserializer.ReadObject(reader, true));
                     reader.Close();
                     fileStream.Close();
 
