@@ -1317,7 +1317,7 @@ namespace gClassSystemModel
             }
 
             //2014.2.4採用回轉法, 以驗證日期是否有問題,  如2月30號
-            if (this.DateToCDate(new DateTime(iTemYear + 1911, iTemMonth, iTemDay)) != iTemCDate)
+            if (iTemDay > DateTime.DaysInMonth(iTemYear + 1911, iTemMonth) || this.DateToCDate(new DateTime(iTemYear + 1911, iTemMonth, iTemDay)) != iTemCDate)
             {
                 isDate = default(DateTime);
                 iCYear = 0;
