@@ -230,7 +230,7 @@ namespace gClassSystemModel
                     var decryptor = p.CreateDecryptor();
                     byte[] byt = Convert.FromBase64String(finalStr);
                     byte[] retStrBytes = decryptor.TransformFinalBlock(byt, 0, byt.Length);
-                    return ObjectToT<T>(XmlSerializerByteToObject(retStrBytes));
+                    return retStrBytes.XmlSerializerByteToT<T>();
                 }
             }
             catch { return default(T); }
@@ -274,7 +274,7 @@ namespace gClassSystemModel
         /// <returns></returns>
         public static T XmlSerializerByteToT<T>(this byte[] model)
         {
-            return XmlSerializerByteToObject(model).ObjectToT<T>();
+            using (MemoryStream ms = new MemoryStream(model)) { return (T)new XmlSerializer(typeof(T)).Deserialize(ms); }
         }
         /// <summary>
         /// 更改objec為你想要輸出類別
