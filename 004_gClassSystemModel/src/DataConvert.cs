@@ -52,7 +52,9 @@ namespace gClassSystemModel
             foreach (PropertyInfo pi in typeof(T).GetProperties())
             {
                 if (!pi.CanWrite || !dr.Table.Columns.Contains(pi.Name) || dr[pi.Name] == DBNull.Value) continue;
-                pi.SetValue(model, Convert.ChangeType(dr[pi.Name], Nullable.GetUnderlyingType(pi.PropertyType) ?? pi.PropertyType), null);
+                Type t = Nullable.GetUnderlyingType(pi.PropertyType) ?? pi.PropertyType;
+                // An enum column holds the enum's number, which ChangeType cannot turn back into the enum.
+                pi.SetValue(model, t.IsEnum ? Enum.ToObject(t, dr[pi.Name]) : Convert.ChangeType(dr[pi.Name], t), null);
             }
             return model;
         }
