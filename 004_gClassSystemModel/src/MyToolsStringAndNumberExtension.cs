@@ -54,6 +54,31 @@ namespace gClassSystemModel
         }
 
         /// <summary>
+        /// 取第 iIndex 個 (由0 開始) strSeparator 左邊的字串，找不到時傳回空字串
+        /// 例: "02-12345678".StringLeft("-", 0) = "02"
+        /// </summary>
+        public static string StringLeft(this string s, string strSeparator, int iIndex)
+        {
+            int iPos = -1;
+            for (int i = 0; i <= iIndex; i++)
+            {
+                iPos = (s ?? "").IndexOf(strSeparator, iPos + 1, StringComparison.Ordinal);
+                if (iPos < 0) return "";
+            }
+            return s.Left(iPos);
+        }
+
+        /// <summary>
+        /// 字串反轉
+        /// </summary>
+        public static string StringReverse(this string s)
+        {
+            char[] chars = (s ?? "").ToCharArray();
+            Array.Reverse(chars);
+            return new string(chars);
+        }
+
+        /// <summary>
         /// 字串後面加上換行
         /// </summary>
         public static string AddNewLine(this string s)
