@@ -418,10 +418,10 @@ namespace SuppDoc
 
             foreach (List<Object> RowXlt in rowObj)
             {
-                dataGridView_檢測結果.Rows.Add(RowXlt.ToArray());
+                dataGridView_檢測結果.Rows.Add(RowXlt.Take(3).ToArray());
                 // Each row carries five values: label, result text, message, pass flag and result
-                // code. Only the first three are shown, because the grid has three columns. Index
-                // 3 drives the red colour.
+                // code. Only the first three are shown, because the grid has three columns (Mono's
+                // grid refuses more values than columns). Index 3 drives the red colour.
                 if (RowXlt[3].ToString().EqualsBool(false))
                 {
                     dataGridView_檢測結果.Rows[dataGridView_檢測結果.Rows.Count - 1].DefaultCellStyle.ForeColor = cFailColor;
