@@ -1538,6 +1538,7 @@ namespace SuppDoc
             this.radioButton_Y中小企業_是.AutoSize = true;
             this.radioButton_Y中小企業_是.Location = new System.Drawing.Point(182, 6);
             this.radioButton_Y中小企業_是.Name = "radioButton_Y中小企業_是";
+            this.radioButton_Y中小企業_是.Size = new System.Drawing.Size(38, 22);
             this.radioButton_Y中小企業_是.TabIndex = 1;
             this.radioButton_Y中小企業_是.Text = "是";
             this.radioButton_Y中小企業_是.UseVisualStyleBackColor = true;
@@ -1547,6 +1548,7 @@ namespace SuppDoc
             this.radioButton_Y中小企業_否.AutoSize = true;
             this.radioButton_Y中小企業_否.Location = new System.Drawing.Point(226, 6);
             this.radioButton_Y中小企業_否.Name = "radioButton_Y中小企業_否";
+            this.radioButton_Y中小企業_否.Size = new System.Drawing.Size(38, 22);
             this.radioButton_Y中小企業_否.TabIndex = 2;
             this.radioButton_Y中小企業_否.Text = "否";
             this.radioButton_Y中小企業_否.UseVisualStyleBackColor = true;
@@ -1676,6 +1678,7 @@ namespace SuppDoc
             this.radioButton_Y總人數逾百_是.AutoSize = true;
             this.radioButton_Y總人數逾百_是.Location = new System.Drawing.Point(182, 6);
             this.radioButton_Y總人數逾百_是.Name = "radioButton_Y總人數逾百_是";
+            this.radioButton_Y總人數逾百_是.Size = new System.Drawing.Size(38, 22);
             this.radioButton_Y總人數逾百_是.TabIndex = 1;
             this.radioButton_Y總人數逾百_是.Text = "是";
             this.radioButton_Y總人數逾百_是.UseVisualStyleBackColor = true;
@@ -1686,6 +1689,7 @@ namespace SuppDoc
             this.radioButton_Y總人數逾百_否.AutoSize = true;
             this.radioButton_Y總人數逾百_否.Location = new System.Drawing.Point(226, 6);
             this.radioButton_Y總人數逾百_否.Name = "radioButton_Y總人數逾百_否";
+            this.radioButton_Y總人數逾百_否.Size = new System.Drawing.Size(38, 22);
             this.radioButton_Y總人數逾百_否.TabIndex = 2;
             this.radioButton_Y總人數逾百_否.Text = "否";
             this.radioButton_Y總人數逾百_否.UseVisualStyleBackColor = true;
@@ -2902,6 +2906,7 @@ namespace SuppDoc
             this.radioButton_A01_成分專利期內藥品.AutoSize = true;
             this.radioButton_A01_成分專利期內藥品.Location = new System.Drawing.Point(6, 6);
             this.radioButton_A01_成分專利期內藥品.Name = "radioButton_A01_成分專利期內藥品";
+            this.radioButton_A01_成分專利期內藥品.Size = new System.Drawing.Size(136, 22);
             this.radioButton_A01_成分專利期內藥品.TabIndex = 0;
             this.radioButton_A01_成分專利期內藥品.Tag = "A01";
             this.radioButton_A01_成分專利期內藥品.Text = "成分專利期內藥品";
@@ -2912,6 +2917,7 @@ namespace SuppDoc
             this.radioButton_A02_成分列屬監視中藥品.AutoSize = true;
             this.radioButton_A02_成分列屬監視中藥品.Location = new System.Drawing.Point(6, 30);
             this.radioButton_A02_成分列屬監視中藥品.Name = "radioButton_A02_成分列屬監視中藥品";
+            this.radioButton_A02_成分列屬監視中藥品.Size = new System.Drawing.Size(150, 22);
             this.radioButton_A02_成分列屬監視中藥品.TabIndex = 1;
             this.radioButton_A02_成分列屬監視中藥品.Tag = "A02";
             this.radioButton_A02_成分列屬監視中藥品.Text = "成分列屬監視中藥品";
@@ -2922,6 +2928,7 @@ namespace SuppDoc
             this.radioButton_A03_研發廠成分專利過期藥品.AutoSize = true;
             this.radioButton_A03_研發廠成分專利過期藥品.Location = new System.Drawing.Point(6, 54);
             this.radioButton_A03_研發廠成分專利過期藥品.Name = "radioButton_A03_研發廠成分專利過期藥品";
+            this.radioButton_A03_研發廠成分專利過期藥品.Size = new System.Drawing.Size(178, 22);
             this.radioButton_A03_研發廠成分專利過期藥品.TabIndex = 2;
             this.radioButton_A03_研發廠成分專利過期藥品.Tag = "A03";
             this.radioButton_A03_研發廠成分專利過期藥品.Text = "研發廠成分專利過期藥品";
@@ -2932,6 +2939,7 @@ namespace SuppDoc
             this.radioButton_A04_BE對照標準品.AutoSize = true;
             this.radioButton_A04_BE對照標準品.Location = new System.Drawing.Point(6, 78);
             this.radioButton_A04_BE對照標準品.Name = "radioButton_A04_BE對照標準品";
+            this.radioButton_A04_BE對照標準品.Size = new System.Drawing.Size(110, 22);
             this.radioButton_A04_BE對照標準品.TabIndex = 3;
             this.radioButton_A04_BE對照標準品.Tag = "A04";
             this.radioButton_A04_BE對照標準品.Text = "BE對照標準品";
@@ -2942,6 +2950,7 @@ namespace SuppDoc
             this.radioButton_A05_生技新藥產業.AutoSize = true;
             this.radioButton_A05_生技新藥產業.Location = new System.Drawing.Point(6, 102);
             this.radioButton_A05_生技新藥產業.Name = "radioButton_A05_生技新藥產業";
+            this.radioButton_A05_生技新藥產業.Size = new System.Drawing.Size(108, 22);
             this.radioButton_A05_生技新藥產業.TabIndex = 4;
             this.radioButton_A05_生技新藥產業.Tag = "A05";
             this.radioButton_A05_生技新藥產業.Text = "生技新藥產業";
@@ -2952,6 +2961,7 @@ namespace SuppDoc
             this.radioButton_A06_BABE學名藥品.AutoSize = true;
             this.radioButton_A06_BABE學名藥品.Location = new System.Drawing.Point(6, 126);
             this.radioButton_A06_BABE學名藥品.Name = "radioButton_A06_BABE學名藥品";
+            this.radioButton_A06_BABE學名藥品.Size = new System.Drawing.Size(120, 22);
             this.radioButton_A06_BABE學名藥品.TabIndex = 5;
             this.radioButton_A06_BABE學名藥品.Tag = "A06";
             this.radioButton_A06_BABE學名藥品.Text = "BA/BE學名藥品";
@@ -2962,6 +2972,7 @@ namespace SuppDoc
             this.radioButton_A07_一般學名藥品.AutoSize = true;
             this.radioButton_A07_一般學名藥品.Location = new System.Drawing.Point(6, 150);
             this.radioButton_A07_一般學名藥品.Name = "radioButton_A07_一般學名藥品";
+            this.radioButton_A07_一般學名藥品.Size = new System.Drawing.Size(108, 22);
             this.radioButton_A07_一般學名藥品.TabIndex = 6;
             this.radioButton_A07_一般學名藥品.Tag = "A07";
             this.radioButton_A07_一般學名藥品.Text = "一般學名藥品";
@@ -3023,6 +3034,7 @@ namespace SuppDoc
             this.checkBox_pA01檢附.AutoSize = true;
             this.checkBox_pA01檢附.Location = new System.Drawing.Point(6, 28);
             this.checkBox_pA01檢附.Name = "checkBox_pA01檢附";
+            this.checkBox_pA01檢附.Size = new System.Drawing.Size(116, 22);
             this.checkBox_pA01檢附.TabIndex = 1;
             this.checkBox_pA01檢附.Tag = "pA01";
             this.checkBox_pA01檢附.Text = "pA01 檢附資料";
@@ -3033,6 +3045,7 @@ namespace SuppDoc
             this.checkBox_pA02檢附.AutoSize = true;
             this.checkBox_pA02檢附.Location = new System.Drawing.Point(6, 52);
             this.checkBox_pA02檢附.Name = "checkBox_pA02檢附";
+            this.checkBox_pA02檢附.Size = new System.Drawing.Size(116, 22);
             this.checkBox_pA02檢附.TabIndex = 2;
             this.checkBox_pA02檢附.Tag = "pA02";
             this.checkBox_pA02檢附.Text = "pA02 檢附資料";
@@ -3043,6 +3056,7 @@ namespace SuppDoc
             this.checkBox_pA03檢附.AutoSize = true;
             this.checkBox_pA03檢附.Location = new System.Drawing.Point(6, 76);
             this.checkBox_pA03檢附.Name = "checkBox_pA03檢附";
+            this.checkBox_pA03檢附.Size = new System.Drawing.Size(116, 22);
             this.checkBox_pA03檢附.TabIndex = 3;
             this.checkBox_pA03檢附.Tag = "pA03";
             this.checkBox_pA03檢附.Text = "pA03 檢附資料";
@@ -3053,6 +3067,7 @@ namespace SuppDoc
             this.checkBox_pA04檢附.AutoSize = true;
             this.checkBox_pA04檢附.Location = new System.Drawing.Point(6, 100);
             this.checkBox_pA04檢附.Name = "checkBox_pA04檢附";
+            this.checkBox_pA04檢附.Size = new System.Drawing.Size(116, 22);
             this.checkBox_pA04檢附.TabIndex = 4;
             this.checkBox_pA04檢附.Tag = "pA04";
             this.checkBox_pA04檢附.Text = "pA04 檢附資料";
@@ -3063,6 +3078,7 @@ namespace SuppDoc
             this.checkBox_pA05檢附.AutoSize = true;
             this.checkBox_pA05檢附.Location = new System.Drawing.Point(6, 124);
             this.checkBox_pA05檢附.Name = "checkBox_pA05檢附";
+            this.checkBox_pA05檢附.Size = new System.Drawing.Size(116, 22);
             this.checkBox_pA05檢附.TabIndex = 5;
             this.checkBox_pA05檢附.Tag = "pA05";
             this.checkBox_pA05檢附.Text = "pA05 檢附資料";
@@ -3074,6 +3090,7 @@ namespace SuppDoc
             this.checkBox_pA06檢附.AutoSize = true;
             this.checkBox_pA06檢附.Location = new System.Drawing.Point(6, 148);
             this.checkBox_pA06檢附.Name = "checkBox_pA06檢附";
+            this.checkBox_pA06檢附.Size = new System.Drawing.Size(116, 22);
             this.checkBox_pA06檢附.TabIndex = 6;
             this.checkBox_pA06檢附.Tag = "pA06";
             this.checkBox_pA06檢附.Text = "pA06 檢附資料";
@@ -3084,6 +3101,7 @@ namespace SuppDoc
             this.checkBox_pA07檢附.AutoSize = true;
             this.checkBox_pA07檢附.Location = new System.Drawing.Point(6, 172);
             this.checkBox_pA07檢附.Name = "checkBox_pA07檢附";
+            this.checkBox_pA07檢附.Size = new System.Drawing.Size(116, 22);
             this.checkBox_pA07檢附.TabIndex = 7;
             this.checkBox_pA07檢附.Tag = "pA07";
             this.checkBox_pA07檢附.Text = "pA07 檢附資料";
@@ -3094,6 +3112,7 @@ namespace SuppDoc
             this.checkBox_pA08檢附.AutoSize = true;
             this.checkBox_pA08檢附.Location = new System.Drawing.Point(6, 196);
             this.checkBox_pA08檢附.Name = "checkBox_pA08檢附";
+            this.checkBox_pA08檢附.Size = new System.Drawing.Size(116, 22);
             this.checkBox_pA08檢附.TabIndex = 8;
             this.checkBox_pA08檢附.Tag = "pA08";
             this.checkBox_pA08檢附.Text = "pA08 檢附資料";
@@ -3144,6 +3163,7 @@ namespace SuppDoc
             this.radioButton_B01_PICSGMPDMF.AutoSize = true;
             this.radioButton_B01_PICSGMPDMF.Location = new System.Drawing.Point(6, 6);
             this.radioButton_B01_PICSGMPDMF.Name = "radioButton_B01_PICSGMPDMF";
+            this.radioButton_B01_PICSGMPDMF.Size = new System.Drawing.Size(138, 22);
             this.radioButton_B01_PICSGMPDMF.TabIndex = 0;
             this.radioButton_B01_PICSGMPDMF.Tag = "B01";
             this.radioButton_B01_PICSGMPDMF.Text = "PIC/S GMP 及 DMF";
@@ -3154,6 +3174,7 @@ namespace SuppDoc
             this.radioButton_B02_PICSGMP.AutoSize = true;
             this.radioButton_B02_PICSGMP.Location = new System.Drawing.Point(6, 30);
             this.radioButton_B02_PICSGMP.Name = "radioButton_B02_PICSGMP";
+            this.radioButton_B02_PICSGMP.Size = new System.Drawing.Size(92, 22);
             this.radioButton_B02_PICSGMP.TabIndex = 1;
             this.radioButton_B02_PICSGMP.Tag = "B02";
             this.radioButton_B02_PICSGMP.Text = "PIC/S GMP";
@@ -3211,6 +3232,7 @@ namespace SuppDoc
             this.checkBox_pB01檢附.AutoSize = true;
             this.checkBox_pB01檢附.Location = new System.Drawing.Point(6, 28);
             this.checkBox_pB01檢附.Name = "checkBox_pB01檢附";
+            this.checkBox_pB01檢附.Size = new System.Drawing.Size(116, 22);
             this.checkBox_pB01檢附.TabIndex = 1;
             this.checkBox_pB01檢附.Tag = "pB01";
             this.checkBox_pB01檢附.Text = "pB01 檢附資料";
@@ -3222,6 +3244,7 @@ namespace SuppDoc
             this.checkBox_pB02檢附.AutoSize = true;
             this.checkBox_pB02檢附.Location = new System.Drawing.Point(6, 52);
             this.checkBox_pB02檢附.Name = "checkBox_pB02檢附";
+            this.checkBox_pB02檢附.Size = new System.Drawing.Size(116, 22);
             this.checkBox_pB02檢附.TabIndex = 2;
             this.checkBox_pB02檢附.Tag = "pB02";
             this.checkBox_pB02檢附.Text = "pB02 檢附資料";
@@ -3233,6 +3256,7 @@ namespace SuppDoc
             this.checkBox_pB03檢附.AutoSize = true;
             this.checkBox_pB03檢附.Location = new System.Drawing.Point(6, 76);
             this.checkBox_pB03檢附.Name = "checkBox_pB03檢附";
+            this.checkBox_pB03檢附.Size = new System.Drawing.Size(116, 22);
             this.checkBox_pB03檢附.TabIndex = 3;
             this.checkBox_pB03檢附.Tag = "pB03";
             this.checkBox_pB03檢附.Text = "pB03 檢附資料";
@@ -3243,6 +3267,7 @@ namespace SuppDoc
             this.checkBox_pB04檢附.AutoSize = true;
             this.checkBox_pB04檢附.Location = new System.Drawing.Point(6, 100);
             this.checkBox_pB04檢附.Name = "checkBox_pB04檢附";
+            this.checkBox_pB04檢附.Size = new System.Drawing.Size(116, 22);
             this.checkBox_pB04檢附.TabIndex = 4;
             this.checkBox_pB04檢附.Tag = "pB04";
             this.checkBox_pB04檢附.Text = "pB04 檢附資料";
@@ -3444,6 +3469,7 @@ namespace SuppDoc
             this.radioButton_C01_臺灣.AutoSize = true;
             this.radioButton_C01_臺灣.Location = new System.Drawing.Point(6, 6);
             this.radioButton_C01_臺灣.Name = "radioButton_C01_臺灣";
+            this.radioButton_C01_臺灣.Size = new System.Drawing.Size(52, 22);
             this.radioButton_C01_臺灣.TabIndex = 0;
             this.radioButton_C01_臺灣.Tag = "C01";
             this.radioButton_C01_臺灣.Text = "臺灣";
@@ -3454,6 +3480,7 @@ namespace SuppDoc
             this.radioButton_C02_十大醫藥先進國.AutoSize = true;
             this.radioButton_C02_十大醫藥先進國.Location = new System.Drawing.Point(6, 30);
             this.radioButton_C02_十大醫藥先進國.Name = "radioButton_C02_十大醫藥先進國";
+            this.radioButton_C02_十大醫藥先進國.Size = new System.Drawing.Size(122, 22);
             this.radioButton_C02_十大醫藥先進國.TabIndex = 1;
             this.radioButton_C02_十大醫藥先進國.Tag = "C02";
             this.radioButton_C02_十大醫藥先進國.Text = "十大醫藥先進國";
@@ -3464,6 +3491,7 @@ namespace SuppDoc
             this.radioButton_C03_其它.AutoSize = true;
             this.radioButton_C03_其它.Location = new System.Drawing.Point(6, 54);
             this.radioButton_C03_其它.Name = "radioButton_C03_其它";
+            this.radioButton_C03_其它.Size = new System.Drawing.Size(52, 22);
             this.radioButton_C03_其它.TabIndex = 2;
             this.radioButton_C03_其它.Tag = "C03";
             this.radioButton_C03_其它.Text = "其它";
@@ -3509,6 +3537,7 @@ namespace SuppDoc
             this.checkBox_pC01檢附.AutoSize = true;
             this.checkBox_pC01檢附.Location = new System.Drawing.Point(6, 6);
             this.checkBox_pC01檢附.Name = "checkBox_pC01檢附";
+            this.checkBox_pC01檢附.Size = new System.Drawing.Size(116, 22);
             this.checkBox_pC01檢附.TabIndex = 0;
             this.checkBox_pC01檢附.Tag = "pC01";
             this.checkBox_pC01檢附.Text = "pC01 檢附資料";
@@ -3569,6 +3598,7 @@ namespace SuppDoc
             this.radioButton_D01_四家以上.AutoSize = true;
             this.radioButton_D01_四家以上.Location = new System.Drawing.Point(6, 6);
             this.radioButton_D01_四家以上.Name = "radioButton_D01_四家以上";
+            this.radioButton_D01_四家以上.Size = new System.Drawing.Size(80, 22);
             this.radioButton_D01_四家以上.TabIndex = 0;
             this.radioButton_D01_四家以上.Tag = "D01";
             this.radioButton_D01_四家以上.Text = "四家以上";
@@ -3579,6 +3609,7 @@ namespace SuppDoc
             this.radioButton_D02_三家.AutoSize = true;
             this.radioButton_D02_三家.Location = new System.Drawing.Point(92, 6);
             this.radioButton_D02_三家.Name = "radioButton_D02_三家";
+            this.radioButton_D02_三家.Size = new System.Drawing.Size(52, 22);
             this.radioButton_D02_三家.TabIndex = 1;
             this.radioButton_D02_三家.Tag = "D02";
             this.radioButton_D02_三家.Text = "三家";
@@ -3589,6 +3620,7 @@ namespace SuppDoc
             this.radioButton_D03_二家.AutoSize = true;
             this.radioButton_D03_二家.Location = new System.Drawing.Point(150, 6);
             this.radioButton_D03_二家.Name = "radioButton_D03_二家";
+            this.radioButton_D03_二家.Size = new System.Drawing.Size(52, 22);
             this.radioButton_D03_二家.TabIndex = 2;
             this.radioButton_D03_二家.Tag = "D03";
             this.radioButton_D03_二家.Text = "二家";
@@ -3599,6 +3631,7 @@ namespace SuppDoc
             this.radioButton_D04_一家.AutoSize = true;
             this.radioButton_D04_一家.Location = new System.Drawing.Point(208, 6);
             this.radioButton_D04_一家.Name = "radioButton_D04_一家";
+            this.radioButton_D04_一家.Size = new System.Drawing.Size(52, 22);
             this.radioButton_D04_一家.TabIndex = 3;
             this.radioButton_D04_一家.Tag = "D04";
             this.radioButton_D04_一家.Text = "一家";
@@ -3609,6 +3642,7 @@ namespace SuppDoc
             this.radioButton_D05_無.AutoSize = true;
             this.radioButton_D05_無.Location = new System.Drawing.Point(266, 6);
             this.radioButton_D05_無.Name = "radioButton_D05_無";
+            this.radioButton_D05_無.Size = new System.Drawing.Size(38, 22);
             this.radioButton_D05_無.TabIndex = 4;
             this.radioButton_D05_無.Tag = "D05";
             this.radioButton_D05_無.Text = "無";
@@ -3655,6 +3689,7 @@ namespace SuppDoc
             this.checkBox_pD01檢附.AutoSize = true;
             this.checkBox_pD01檢附.Location = new System.Drawing.Point(6, 6);
             this.checkBox_pD01檢附.Name = "checkBox_pD01檢附";
+            this.checkBox_pD01檢附.Size = new System.Drawing.Size(116, 22);
             this.checkBox_pD01檢附.TabIndex = 0;
             this.checkBox_pD01檢附.Tag = "pD01";
             this.checkBox_pD01檢附.Text = "pD01 檢附資料";
@@ -3665,6 +3700,7 @@ namespace SuppDoc
             this.checkBox_pD02檢附.AutoSize = true;
             this.checkBox_pD02檢附.Location = new System.Drawing.Point(6, 30);
             this.checkBox_pD02檢附.Name = "checkBox_pD02檢附";
+            this.checkBox_pD02檢附.Size = new System.Drawing.Size(116, 22);
             this.checkBox_pD02檢附.TabIndex = 1;
             this.checkBox_pD02檢附.Tag = "pD02";
             this.checkBox_pD02檢附.Text = "pD02 檢附資料";
@@ -3704,6 +3740,7 @@ namespace SuppDoc
             this.radioButton_E01_四家以上.AutoSize = true;
             this.radioButton_E01_四家以上.Location = new System.Drawing.Point(6, 6);
             this.radioButton_E01_四家以上.Name = "radioButton_E01_四家以上";
+            this.radioButton_E01_四家以上.Size = new System.Drawing.Size(80, 22);
             this.radioButton_E01_四家以上.TabIndex = 0;
             this.radioButton_E01_四家以上.Tag = "E01";
             this.radioButton_E01_四家以上.Text = "四家以上";
@@ -3714,6 +3751,7 @@ namespace SuppDoc
             this.radioButton_E02_三家.AutoSize = true;
             this.radioButton_E02_三家.Location = new System.Drawing.Point(92, 6);
             this.radioButton_E02_三家.Name = "radioButton_E02_三家";
+            this.radioButton_E02_三家.Size = new System.Drawing.Size(52, 22);
             this.radioButton_E02_三家.TabIndex = 1;
             this.radioButton_E02_三家.Tag = "E02";
             this.radioButton_E02_三家.Text = "三家";
@@ -3724,6 +3762,7 @@ namespace SuppDoc
             this.radioButton_E03_二家.AutoSize = true;
             this.radioButton_E03_二家.Location = new System.Drawing.Point(150, 6);
             this.radioButton_E03_二家.Name = "radioButton_E03_二家";
+            this.radioButton_E03_二家.Size = new System.Drawing.Size(52, 22);
             this.radioButton_E03_二家.TabIndex = 2;
             this.radioButton_E03_二家.Tag = "E03";
             this.radioButton_E03_二家.Text = "二家";
@@ -3734,6 +3773,7 @@ namespace SuppDoc
             this.radioButton_E04_一家.AutoSize = true;
             this.radioButton_E04_一家.Location = new System.Drawing.Point(208, 6);
             this.radioButton_E04_一家.Name = "radioButton_E04_一家";
+            this.radioButton_E04_一家.Size = new System.Drawing.Size(52, 22);
             this.radioButton_E04_一家.TabIndex = 3;
             this.radioButton_E04_一家.Tag = "E04";
             this.radioButton_E04_一家.Text = "一家";
@@ -3744,6 +3784,7 @@ namespace SuppDoc
             this.radioButton_E05_無.AutoSize = true;
             this.radioButton_E05_無.Location = new System.Drawing.Point(266, 6);
             this.radioButton_E05_無.Name = "radioButton_E05_無";
+            this.radioButton_E05_無.Size = new System.Drawing.Size(38, 22);
             this.radioButton_E05_無.TabIndex = 4;
             this.radioButton_E05_無.Tag = "E05";
             this.radioButton_E05_無.Text = "無";
@@ -3790,6 +3831,7 @@ namespace SuppDoc
             this.checkBox_pE01檢附.AutoSize = true;
             this.checkBox_pE01檢附.Location = new System.Drawing.Point(6, 6);
             this.checkBox_pE01檢附.Name = "checkBox_pE01檢附";
+            this.checkBox_pE01檢附.Size = new System.Drawing.Size(116, 22);
             this.checkBox_pE01檢附.TabIndex = 0;
             this.checkBox_pE01檢附.Tag = "pE01";
             this.checkBox_pE01檢附.Text = "pE01 檢附資料";
@@ -3800,6 +3842,7 @@ namespace SuppDoc
             this.checkBox_pE02檢附.AutoSize = true;
             this.checkBox_pE02檢附.Location = new System.Drawing.Point(6, 30);
             this.checkBox_pE02檢附.Name = "checkBox_pE02檢附";
+            this.checkBox_pE02檢附.Size = new System.Drawing.Size(116, 22);
             this.checkBox_pE02檢附.TabIndex = 1;
             this.checkBox_pE02檢附.Tag = "pE02";
             this.checkBox_pE02檢附.Text = "pE02 檢附資料";
@@ -3839,6 +3882,7 @@ namespace SuppDoc
             this.radioButton_F01_四家以上.AutoSize = true;
             this.radioButton_F01_四家以上.Location = new System.Drawing.Point(6, 6);
             this.radioButton_F01_四家以上.Name = "radioButton_F01_四家以上";
+            this.radioButton_F01_四家以上.Size = new System.Drawing.Size(80, 22);
             this.radioButton_F01_四家以上.TabIndex = 0;
             this.radioButton_F01_四家以上.Tag = "F01";
             this.radioButton_F01_四家以上.Text = "四家以上";
@@ -3849,6 +3893,7 @@ namespace SuppDoc
             this.radioButton_F02_三家.AutoSize = true;
             this.radioButton_F02_三家.Location = new System.Drawing.Point(92, 6);
             this.radioButton_F02_三家.Name = "radioButton_F02_三家";
+            this.radioButton_F02_三家.Size = new System.Drawing.Size(52, 22);
             this.radioButton_F02_三家.TabIndex = 1;
             this.radioButton_F02_三家.Tag = "F02";
             this.radioButton_F02_三家.Text = "三家";
@@ -3859,6 +3904,7 @@ namespace SuppDoc
             this.radioButton_F03_二家.AutoSize = true;
             this.radioButton_F03_二家.Location = new System.Drawing.Point(150, 6);
             this.radioButton_F03_二家.Name = "radioButton_F03_二家";
+            this.radioButton_F03_二家.Size = new System.Drawing.Size(52, 22);
             this.radioButton_F03_二家.TabIndex = 2;
             this.radioButton_F03_二家.Tag = "F03";
             this.radioButton_F03_二家.Text = "二家";
@@ -3869,6 +3915,7 @@ namespace SuppDoc
             this.radioButton_F04_一家.AutoSize = true;
             this.radioButton_F04_一家.Location = new System.Drawing.Point(208, 6);
             this.radioButton_F04_一家.Name = "radioButton_F04_一家";
+            this.radioButton_F04_一家.Size = new System.Drawing.Size(52, 22);
             this.radioButton_F04_一家.TabIndex = 3;
             this.radioButton_F04_一家.Tag = "F04";
             this.radioButton_F04_一家.Text = "一家";
@@ -3879,6 +3926,7 @@ namespace SuppDoc
             this.radioButton_F05_無.AutoSize = true;
             this.radioButton_F05_無.Location = new System.Drawing.Point(266, 6);
             this.radioButton_F05_無.Name = "radioButton_F05_無";
+            this.radioButton_F05_無.Size = new System.Drawing.Size(38, 22);
             this.radioButton_F05_無.TabIndex = 4;
             this.radioButton_F05_無.Tag = "F05";
             this.radioButton_F05_無.Text = "無";
@@ -3925,6 +3973,7 @@ namespace SuppDoc
             this.checkBox_pF01檢附.AutoSize = true;
             this.checkBox_pF01檢附.Location = new System.Drawing.Point(6, 6);
             this.checkBox_pF01檢附.Name = "checkBox_pF01檢附";
+            this.checkBox_pF01檢附.Size = new System.Drawing.Size(116, 22);
             this.checkBox_pF01檢附.TabIndex = 0;
             this.checkBox_pF01檢附.Tag = "pF01";
             this.checkBox_pF01檢附.Text = "pF01 檢附資料";
@@ -3935,6 +3984,7 @@ namespace SuppDoc
             this.checkBox_pF02檢附.AutoSize = true;
             this.checkBox_pF02檢附.Location = new System.Drawing.Point(6, 30);
             this.checkBox_pF02檢附.Name = "checkBox_pF02檢附";
+            this.checkBox_pF02檢附.Size = new System.Drawing.Size(116, 22);
             this.checkBox_pF02檢附.TabIndex = 1;
             this.checkBox_pF02檢附.Tag = "pF02";
             this.checkBox_pF02檢附.Text = "pF02 檢附資料";
@@ -4079,6 +4129,7 @@ namespace SuppDoc
             this.checkBox_pG01檢附.AutoSize = true;
             this.checkBox_pG01檢附.Location = new System.Drawing.Point(6, 6);
             this.checkBox_pG01檢附.Name = "checkBox_pG01檢附";
+            this.checkBox_pG01檢附.Size = new System.Drawing.Size(116, 22);
             this.checkBox_pG01檢附.TabIndex = 0;
             this.checkBox_pG01檢附.Tag = "pG01";
             this.checkBox_pG01檢附.Text = "pG01 檢附資料";
@@ -4130,6 +4181,7 @@ namespace SuppDoc
             this.radioButton_H01_單次訂購是否折讓_是_健保價.AutoSize = true;
             this.radioButton_H01_單次訂購是否折讓_是_健保價.Location = new System.Drawing.Point(6, 6);
             this.radioButton_H01_單次訂購是否折讓_是_健保價.Name = "radioButton_H01_單次訂購是否折讓_是_健保價";
+            this.radioButton_H01_單次訂購是否折讓_是_健保價.Size = new System.Drawing.Size(136, 22);
             this.radioButton_H01_單次訂購是否折讓_是_健保價.TabIndex = 0;
             this.radioButton_H01_單次訂購是否折讓_是_健保價.Tag = "H01";
             this.radioButton_H01_單次訂購是否折讓_是_健保價.Text = "是，以健保價計算";
@@ -4140,6 +4192,7 @@ namespace SuppDoc
             this.radioButton_H02_單次訂購是否折讓_是_契約價.AutoSize = true;
             this.radioButton_H02_單次訂購是否折讓_是_契約價.Location = new System.Drawing.Point(6, 30);
             this.radioButton_H02_單次訂購是否折讓_是_契約價.Name = "radioButton_H02_單次訂購是否折讓_是_契約價";
+            this.radioButton_H02_單次訂購是否折讓_是_契約價.Size = new System.Drawing.Size(136, 22);
             this.radioButton_H02_單次訂購是否折讓_是_契約價.TabIndex = 1;
             this.radioButton_H02_單次訂購是否折讓_是_契約價.Tag = "H02";
             this.radioButton_H02_單次訂購是否折讓_是_契約價.Text = "是，以契約價計算";
@@ -4150,6 +4203,7 @@ namespace SuppDoc
             this.radioButton_H03_單次訂購是否折讓_否.AutoSize = true;
             this.radioButton_H03_單次訂購是否折讓_否.Location = new System.Drawing.Point(6, 54);
             this.radioButton_H03_單次訂購是否折讓_否.Name = "radioButton_H03_單次訂購是否折讓_否";
+            this.radioButton_H03_單次訂購是否折讓_否.Size = new System.Drawing.Size(38, 22);
             this.radioButton_H03_單次訂購是否折讓_否.TabIndex = 2;
             this.radioButton_H03_單次訂購是否折讓_否.Tag = "H03";
             this.radioButton_H03_單次訂購是否折讓_否.Text = "否";
@@ -4228,6 +4282,7 @@ namespace SuppDoc
             this.checkBox_pH01檢附.AutoSize = true;
             this.checkBox_pH01檢附.Location = new System.Drawing.Point(6, 6);
             this.checkBox_pH01檢附.Name = "checkBox_pH01檢附";
+            this.checkBox_pH01檢附.Size = new System.Drawing.Size(116, 22);
             this.checkBox_pH01檢附.TabIndex = 0;
             this.checkBox_pH01檢附.Tag = "pH01";
             this.checkBox_pH01檢附.Text = "pH01 檢附資料";
@@ -4372,6 +4427,7 @@ namespace SuppDoc
             this.checkBox_pI01檢附.AutoSize = true;
             this.checkBox_pI01檢附.Location = new System.Drawing.Point(6, 6);
             this.checkBox_pI01檢附.Name = "checkBox_pI01檢附";
+            this.checkBox_pI01檢附.Size = new System.Drawing.Size(116, 22);
             this.checkBox_pI01檢附.TabIndex = 0;
             this.checkBox_pI01檢附.Tag = "pI01";
             this.checkBox_pI01檢附.Text = "pI01 檢附資料";
@@ -4443,6 +4499,7 @@ namespace SuppDoc
             this.radioButton_J01_維持原合約折讓金額等值折讓.AutoSize = true;
             this.radioButton_J01_維持原合約折讓金額等值折讓.Location = new System.Drawing.Point(6, 6);
             this.radioButton_J01_維持原合約折讓金額等值折讓.Name = "radioButton_J01_維持原合約折讓金額等值折讓";
+            this.radioButton_J01_維持原合約折讓金額等值折讓.Size = new System.Drawing.Size(226, 22);
             this.radioButton_J01_維持原合約折讓金額等值折讓.TabIndex = 0;
             this.radioButton_J01_維持原合約折讓金額等值折讓.Tag = "J01";
             this.radioButton_J01_維持原合約折讓金額等值折讓.Text = "維持原合約折讓金額 (等值折讓)";
@@ -4453,6 +4510,7 @@ namespace SuppDoc
             this.radioButton_J02_維持原合約折讓比例等比折讓.AutoSize = true;
             this.radioButton_J02_維持原合約折讓比例等比折讓.Location = new System.Drawing.Point(6, 30);
             this.radioButton_J02_維持原合約折讓比例等比折讓.Name = "radioButton_J02_維持原合約折讓比例等比折讓";
+            this.radioButton_J02_維持原合約折讓比例等比折讓.Size = new System.Drawing.Size(226, 22);
             this.radioButton_J02_維持原合約折讓比例等比折讓.TabIndex = 1;
             this.radioButton_J02_維持原合約折讓比例等比折讓.Tag = "J02";
             this.radioButton_J02_維持原合約折讓比例等比折讓.Text = "維持原合約折讓比例 (等比折讓)";
@@ -4463,6 +4521,7 @@ namespace SuppDoc
             this.radioButton_J03_廠商吸收健保降價差之比例.AutoSize = true;
             this.radioButton_J03_廠商吸收健保降價差之比例.Location = new System.Drawing.Point(6, 54);
             this.radioButton_J03_廠商吸收健保降價差之比例.Name = "radioButton_J03_廠商吸收健保降價差之比例";
+            this.radioButton_J03_廠商吸收健保降價差之比例.Size = new System.Drawing.Size(212, 22);
             this.radioButton_J03_廠商吸收健保降價差之比例.TabIndex = 2;
             this.radioButton_J03_廠商吸收健保降價差之比例.Tag = "J03";
             this.radioButton_J03_廠商吸收健保降價差之比例.Text = "廠商吸收健保降價差之比例 A%";
@@ -4473,6 +4532,7 @@ namespace SuppDoc
             this.radioButton_J04_廠商吸收健保降價差_不提供.AutoSize = true;
             this.radioButton_J04_廠商吸收健保降價差_不提供.Location = new System.Drawing.Point(6, 78);
             this.radioButton_J04_廠商吸收健保降價差_不提供.Name = "radioButton_J04_廠商吸收健保降價差_不提供";
+            this.radioButton_J04_廠商吸收健保降價差_不提供.Size = new System.Drawing.Size(196, 22);
             this.radioButton_J04_廠商吸收健保降價差_不提供.TabIndex = 3;
             this.radioButton_J04_廠商吸收健保降價差_不提供.Tag = "J04";
             this.radioButton_J04_廠商吸收健保降價差_不提供.Text = "廠商吸收健保降價差 不提供";
@@ -4557,6 +4617,7 @@ namespace SuppDoc
             this.checkBox_pJ01檢附.AutoSize = true;
             this.checkBox_pJ01檢附.Location = new System.Drawing.Point(6, 6);
             this.checkBox_pJ01檢附.Name = "checkBox_pJ01檢附";
+            this.checkBox_pJ01檢附.Size = new System.Drawing.Size(116, 22);
             this.checkBox_pJ01檢附.TabIndex = 0;
             this.checkBox_pJ01檢附.Tag = "pJ01";
             this.checkBox_pJ01檢附.Text = "pJ01 檢附資料";
@@ -4790,6 +4851,7 @@ namespace SuppDoc
             this.checkBox_全選.AutoSize = true;
             this.checkBox_全選.Location = new System.Drawing.Point(6, 10);
             this.checkBox_全選.Name = "checkBox_全選";
+            this.checkBox_全選.Size = new System.Drawing.Size(52, 22);
             this.checkBox_全選.TabIndex = 0;
             this.checkBox_全選.Text = "全選";
             this.checkBox_全選.UseVisualStyleBackColor = true;
