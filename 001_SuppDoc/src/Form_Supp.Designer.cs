@@ -1113,9 +1113,11 @@ namespace SuppDoc
             this.tabControl_Main.Controls.Add(this.tabPage_投標需知說明);
             this.tabControl_Main.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl_Main.DrawMode = System.Windows.Forms.TabDrawMode.OwnerDrawFixed;
+            this.tabControl_Main.ItemSize = new System.Drawing.Size(130, 30);
             this.tabControl_Main.Location = new System.Drawing.Point(0, 0);
             this.tabControl_Main.Name = "tabControl_Main";
             this.tabControl_Main.Size = new System.Drawing.Size(1264, 930);
+            this.tabControl_Main.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
             this.tabControl_Main.TabIndex = 0;
             this.tabControl_Main.SelectedIndexChanged += new System.EventHandler(this.tabControl_Main_SelectedIndexChanged);
             // 
@@ -2066,7 +2068,7 @@ namespace SuppDoc
             this.panel_資格審查表列印.Controls.Add(this.label_prt資格列印序號);
             this.panel_資格審查表列印.Location = new System.Drawing.Point(334, 6);
             this.panel_資格審查表列印.Name = "panel_資格審查表列印";
-            this.panel_資格審查表列印.Size = new System.Drawing.Size(176, 34);
+            this.panel_資格審查表列印.Size = new System.Drawing.Size(520, 34);
             this.panel_資格審查表列印.TabIndex = 3;
             // 
             // label60
@@ -2193,9 +2195,11 @@ namespace SuppDoc
             this.tabControl3.Controls.Add(this.tabPage_服務建議書);
             this.tabControl3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.tabControl3.DrawMode = System.Windows.Forms.TabDrawMode.OwnerDrawFixed;
+            this.tabControl3.ItemSize = new System.Drawing.Size(120, 28);
             this.tabControl3.Location = new System.Drawing.Point(339, 3);
             this.tabControl3.Name = "tabControl3";
             this.tabControl3.Size = new System.Drawing.Size(914, 830);
+            this.tabControl3.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
             this.tabControl3.TabIndex = 2;
             this.tabControl3.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.tabControl3_DrawItem);
             this.tabControl3.Selected += new System.Windows.Forms.TabControlEventHandler(this.tabControl3_Selected);
@@ -2273,8 +2277,8 @@ namespace SuppDoc
             this.panel_項次規格.Controls.Add(this.label17);
             this.panel_項次規格.Controls.Add(this.textBox_E許可證到期日_日);
             this.panel_項次規格.Controls.Add(this.label_117);
-            this.panel_項次規格.Controls.Add(this.label_許可證到期日訊息);
             this.panel_項次規格.Controls.Add(this.label_E許可證到期日_尚未設定);
+            this.panel_項次規格.Controls.Add(this.label_許可證到期日訊息);
             this.panel_項次規格.Controls.Add(this.label19);
             this.panel_項次規格.Controls.Add(this.textBox_E健保代碼);
             this.panel_項次規格.Controls.Add(this.label_E健保代碼_尚未設定);
@@ -2282,8 +2286,8 @@ namespace SuppDoc
             this.panel_項次規格.Controls.Add(this.label_健保代碼訊息);
             this.panel_項次規格.Controls.Add(this.label20);
             this.panel_項次規格.Controls.Add(this.textBox_E健保價);
-            this.panel_項次規格.Controls.Add(this.label_數點後2位);
             this.panel_項次規格.Controls.Add(this.label_E健保價_尚未設定);
+            this.panel_項次規格.Controls.Add(this.label_數點後2位);
             this.panel_項次規格.Controls.Add(this.label73);
             this.panel_項次規格.Controls.Add(this.textBox_E英文品名);
             this.panel_項次規格.Controls.Add(this.label_E英文品名_尚未設定);
@@ -2305,7 +2309,7 @@ namespace SuppDoc
             this.panel_項次規格.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel_項次規格.Location = new System.Drawing.Point(6, 49);
             this.panel_項次規格.Name = "panel_項次規格";
-            this.panel_項次規格.Size = new System.Drawing.Size(748, 411);
+            this.panel_項次規格.Size = new System.Drawing.Size(890, 411);
             this.panel_項次規格.TabIndex = 1;
             // 
             // label_成分
@@ -2546,21 +2550,21 @@ namespace SuppDoc
             this.label_117.Name = "label_117";
             this.label_117.Text = "日";
             // 
-            // label_許可證到期日訊息
-            // 
-            this.label_許可證到期日訊息.AutoSize = true;
-            this.label_許可證到期日訊息.Location = new System.Drawing.Point(353, 150);
-            this.label_許可證到期日訊息.Name = "label_許可證到期日訊息";
-            this.label_許可證到期日訊息.Tag = "(民國年/月/日)";
-            this.label_許可證到期日訊息.Text = "(民國年/月/日)";
-            // 
             // label_E許可證到期日_尚未設定
             // 
             this.label_E許可證到期日_尚未設定.AutoSize = true;
             this.label_E許可證到期日_尚未設定.ForeColor = System.Drawing.Color.Red;
-            this.label_E許可證到期日_尚未設定.Location = new System.Drawing.Point(467, 150);
+            this.label_E許可證到期日_尚未設定.Location = new System.Drawing.Point(353, 150);
             this.label_E許可證到期日_尚未設定.Name = "label_E許可證到期日_尚未設定";
             this.label_E許可證到期日_尚未設定.Text = "尚未設定";
+            // 
+            // label_許可證到期日訊息
+            // 
+            this.label_許可證到期日訊息.AutoSize = true;
+            this.label_許可證到期日訊息.Location = new System.Drawing.Point(421, 150);
+            this.label_許可證到期日訊息.Name = "label_許可證到期日訊息";
+            this.label_許可證到期日訊息.Tag = "(民國年/月/日)";
+            this.label_許可證到期日訊息.Text = "(民國年/月/日)";
             // 
             // label19
             // 
@@ -2600,7 +2604,7 @@ namespace SuppDoc
             // 
             this.label_健保代碼訊息.AutoSize = true;
             this.label_健保代碼訊息.ForeColor = System.Drawing.Color.Red;
-            this.label_健保代碼訊息.Location = new System.Drawing.Point(720, 179);
+            this.label_健保代碼訊息.Location = new System.Drawing.Point(366, 179);
             this.label_健保代碼訊息.Name = "label_健保代碼訊息";
             this.label_健保代碼訊息.Text = "";
             this.label_健保代碼訊息.Visible = false;
@@ -2622,21 +2626,21 @@ namespace SuppDoc
             this.textBox_E健保價.Validated += new System.EventHandler(this.textBox_E健保價_Validated);
             this.textBox_E健保價.Validating += new System.ComponentModel.CancelEventHandler(this.textBox_E健保價_Validating);
             // 
-            // label_數點後2位
-            // 
-            this.label_數點後2位.AutoSize = true;
-            this.label_數點後2位.Location = new System.Drawing.Point(268, 208);
-            this.label_數點後2位.Name = "label_數點後2位";
-            this.label_數點後2位.Tag = "<= 請輸入至小數點後 2 位";
-            this.label_數點後2位.Text = "<= 請輸入至小數點後 2 位";
-            // 
             // label_E健保價_尚未設定
             // 
             this.label_E健保價_尚未設定.AutoSize = true;
             this.label_E健保價_尚未設定.ForeColor = System.Drawing.Color.Red;
-            this.label_E健保價_尚未設定.Location = new System.Drawing.Point(442, 208);
+            this.label_E健保價_尚未設定.Location = new System.Drawing.Point(268, 208);
             this.label_E健保價_尚未設定.Name = "label_E健保價_尚未設定";
             this.label_E健保價_尚未設定.Text = "尚未設定";
+            // 
+            // label_數點後2位
+            // 
+            this.label_數點後2位.AutoSize = true;
+            this.label_數點後2位.Location = new System.Drawing.Point(336, 208);
+            this.label_數點後2位.Name = "label_數點後2位";
+            this.label_數點後2位.Tag = "<= 請輸入至小數點後 2 位";
+            this.label_數點後2位.Text = "<= 請輸入至小數點後 2 位";
             // 
             // label73
             // 
@@ -2857,10 +2861,11 @@ namespace SuppDoc
             this.tabControl_服務建議書.Controls.Add(this.tabPage_吸收健保降價差);
             this.tabControl_服務建議書.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl_服務建議書.DrawMode = System.Windows.Forms.TabDrawMode.OwnerDrawFixed;
+            this.tabControl_服務建議書.ItemSize = new System.Drawing.Size(108, 28);
             this.tabControl_服務建議書.Location = new System.Drawing.Point(0, 0);
-            this.tabControl_服務建議書.Multiline = true;
             this.tabControl_服務建議書.Name = "tabControl_服務建議書";
             this.tabControl_服務建議書.Size = new System.Drawing.Size(906, 796);
+            this.tabControl_服務建議書.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
             this.tabControl_服務建議書.TabIndex = 0;
             this.tabControl_服務建議書.SelectedIndexChanged += new System.EventHandler(this.tabControl_服務建議書_SelectedIndexChanged);
             // 
@@ -3136,7 +3141,7 @@ namespace SuppDoc
             this.tabPage_藥品品質條件.Location = new System.Drawing.Point(4, 30);
             this.tabPage_藥品品質條件.Name = "tabPage_藥品品質條件";
             this.tabPage_藥品品質條件.Size = new System.Drawing.Size(898, 762);
-            this.tabPage_藥品品質條件.Text = "B.藥品品質條件";
+            this.tabPage_藥品品質條件.Text = "B.品質條件";
             this.tabPage_藥品品質條件.UseVisualStyleBackColor = true;
             // 
             // label33
@@ -3435,7 +3440,7 @@ namespace SuppDoc
             this.panel_製造產地顯示.Controls.Add(this.label_C00_製造國別顯示);
             this.panel_製造產地顯示.Location = new System.Drawing.Point(10, 38);
             this.panel_製造產地顯示.Name = "panel_製造產地顯示";
-            this.panel_製造產地顯示.Size = new System.Drawing.Size(78, 34);
+            this.panel_製造產地顯示.Size = new System.Drawing.Size(568, 34);
             this.panel_製造產地顯示.TabIndex = 1;
             // 
             // label41
@@ -3448,9 +3453,9 @@ namespace SuppDoc
             // 
             // label_C00_製造國別顯示
             // 
-            this.label_C00_製造國別顯示.AutoSize = true;
-            this.label_C00_製造國別顯示.Location = new System.Drawing.Point(62, 7);
+            this.label_C00_製造國別顯示.Location = new System.Drawing.Point(62, 6);
             this.label_C00_製造國別顯示.Name = "label_C00_製造國別顯示";
+            this.label_C00_製造國別顯示.Size = new System.Drawing.Size(500, 22);
             this.label_C00_製造國別顯示.Text = "";
             // 
             // panel_C製造國別
@@ -4153,7 +4158,7 @@ namespace SuppDoc
             this.tabPage_單次訂購達優惠數量.Location = new System.Drawing.Point(4, 30);
             this.tabPage_單次訂購達優惠數量.Name = "tabPage_單次訂購達優惠數量";
             this.tabPage_單次訂購達優惠數量.Size = new System.Drawing.Size(898, 762);
-            this.tabPage_單次訂購達優惠數量.Text = "H.單次訂購優惠";
+            this.tabPage_單次訂購達優惠數量.Text = "H.單次訂購";
             this.tabPage_單次訂購達優惠數量.UseVisualStyleBackColor = true;
             // 
             // label71
@@ -4306,7 +4311,7 @@ namespace SuppDoc
             this.tabPage_投標折讓以外優惠.Location = new System.Drawing.Point(4, 30);
             this.tabPage_投標折讓以外優惠.Name = "tabPage_投標折讓以外優惠";
             this.tabPage_投標折讓以外優惠.Size = new System.Drawing.Size(898, 762);
-            this.tabPage_投標折讓以外優惠.Text = "I.折讓以外優惠";
+            this.tabPage_投標折讓以外優惠.Text = "I.額外優惠";
             this.tabPage_投標折讓以外優惠.UseVisualStyleBackColor = true;
             // 
             // label80
@@ -4452,7 +4457,7 @@ namespace SuppDoc
             this.tabPage_吸收健保降價差.Location = new System.Drawing.Point(4, 30);
             this.tabPage_吸收健保降價差.Name = "tabPage_吸收健保降價差";
             this.tabPage_吸收健保降價差.Size = new System.Drawing.Size(898, 762);
-            this.tabPage_吸收健保降價差.Text = "J.吸收健保降價差";
+            this.tabPage_吸收健保降價差.Text = "J.降價差";
             this.tabPage_吸收健保降價差.UseVisualStyleBackColor = true;
             // 
             // label29
@@ -4703,14 +4708,14 @@ namespace SuppDoc
             // 
             // label_prt規格列印序號
             // 
-            this.label_prt規格列印序號.AutoSize = true;
-            this.label_prt規格列印序號.Location = new System.Drawing.Point(158, 5);
+            this.label_prt規格列印序號.Location = new System.Drawing.Point(158, 4);
             this.label_prt規格列印序號.Name = "label_prt規格列印序號";
+            this.label_prt規格列印序號.Size = new System.Drawing.Size(260, 22);
             this.label_prt規格列印序號.Text = "";
             // 
             // label88
             // 
-            this.label88.Location = new System.Drawing.Point(210, 4);
+            this.label88.Location = new System.Drawing.Point(424, 4);
             this.label88.Name = "label88";
             this.label88.Size = new System.Drawing.Size(148, 22);
             this.label88.Text = "服務建議書列印序號：";
@@ -4719,7 +4724,7 @@ namespace SuppDoc
             // label_prt服務建議書列印序號
             // 
             this.label_prt服務建議書列印序號.AutoSize = true;
-            this.label_prt服務建議書列印序號.Location = new System.Drawing.Point(364, 5);
+            this.label_prt服務建議書列印序號.Location = new System.Drawing.Point(578, 5);
             this.label_prt服務建議書列印序號.Name = "label_prt服務建議書列印序號";
             this.label_prt服務建議書列印序號.Text = "";
             // 
@@ -5080,7 +5085,7 @@ namespace SuppDoc
             this.panel12.Controls.Add(this.label_USB裝置空間不足_usb);
             this.panel12.Location = new System.Drawing.Point(6, 88);
             this.panel12.Name = "panel12";
-            this.panel12.Size = new System.Drawing.Size(132, 80);
+            this.panel12.Size = new System.Drawing.Size(860, 80);
             this.panel12.TabIndex = 5;
             // 
             // label_USB磁碟空間_usb
@@ -5184,7 +5189,7 @@ namespace SuppDoc
             this.panel25.Controls.Add(this.label_USB裝置空間不足);
             this.panel25.Location = new System.Drawing.Point(6, 88);
             this.panel25.Name = "panel25";
-            this.panel25.Size = new System.Drawing.Size(118, 80);
+            this.panel25.Size = new System.Drawing.Size(860, 80);
             this.panel25.TabIndex = 4;
             // 
             // label_USB磁碟空間
@@ -5284,7 +5289,7 @@ namespace SuppDoc
             this.panel17.Controls.Add(this.label_匯入中);
             this.panel17.Location = new System.Drawing.Point(10, 10);
             this.panel17.Name = "panel17";
-            this.panel17.Size = new System.Drawing.Size(564, 132);
+            this.panel17.Size = new System.Drawing.Size(1200, 132);
             this.panel17.TabIndex = 0;
             // 
             // label93
@@ -5337,7 +5342,7 @@ namespace SuppDoc
             this.panel16.Controls.Add(this.button_清除所有資料);
             this.panel16.Location = new System.Drawing.Point(10, 10);
             this.panel16.Name = "panel16";
-            this.panel16.Size = new System.Drawing.Size(374, 72);
+            this.panel16.Size = new System.Drawing.Size(1200, 72);
             this.panel16.TabIndex = 0;
             // 
             // label70
@@ -5500,7 +5505,6 @@ namespace SuppDoc
             this.tabPage_製造產地.ResumeLayout(false);
             this.tabPage_製造產地.PerformLayout();
             this.panel_製造產地顯示.ResumeLayout(false);
-            this.panel_製造產地顯示.PerformLayout();
             this.panel_C製造國別.ResumeLayout(false);
             this.panel_C製造國別.PerformLayout();
             this.panel28.ResumeLayout(false);
