@@ -818,5 +818,293 @@ namespace SuppDoc
             label_CC製造產地_尚未設定.Visible = false;
             button_刪除.Visible = false;
         }
+
+        #region 共用輸入檢查 (SetEvent)
+        private void MyEMail_Validating(object sender, CancelEventArgs e)
+        {
+            TextBox thisTextBox = sender as TextBox;
+            if (e.Cancel || thisTextBox == null || thisTextBox.Text.IsNullOrWhiteSpace())
+            {
+                return;
+            }
+            if (!System.Text.RegularExpressions.Regex.IsMatch(thisTextBox.Text.Trim(), @"^[A-Za-z0-9._%+\-]+@[A-Za-z0-9\-]+(\.[A-Za-z0-9\-]+)+$"))
+            {
+                string s = "E-Mail 格式錯誤!! 請輸入正確的 E-Mail";
+                MessageBox.Show(this, s, "輸入錯誤!!");
+                e.Cancel = true;
+                return;
+            }
+        }
+
+        private void MyNumberCheck_TextBox_Validating(object sender, CancelEventArgs e)
+        {
+            TextBox thisTextBox = sender as TextBox;
+            if (e.Cancel || thisTextBox == null || thisTextBox.Text.IsNullOrWhiteSpace())
+            {
+                return;
+            }
+            string str = thisTextBox.Text.Trim();
+            if (!str.IsIntNumber())
+            {
+                string s = "輸入格式錯誤!! 只能輸入數字";
+                MessageBox.Show(this, s, "輸入錯誤!!");
+                e.Cancel = true;
+                return;
+            }
+            // 廠商統編須為 8 碼且符合檢查碼.
+            if (thisTextBox == textBox_Y廠商統編 && !new ClassSystemModel().Check公司統編(str))
+            {
+                string s = "廠商統編錯誤!! 請輸入正確的 8 碼統一編號";
+                MessageBox.Show(this, s, "廠商統編輸入錯誤");
+                e.Cancel = true;
+                return;
+            }
+        }
+
+        private void MyNumberCheckCanZero_TextBox_Validating(object sender, CancelEventArgs e)
+        {
+            TextBox thisTextBox = sender as TextBox;
+            if (e.Cancel || thisTextBox == null || thisTextBox.Text.IsNullOrWhiteSpace())
+            {
+                return;
+            }
+            if (!thisTextBox.Text.Trim().IsIntNumber())
+            {
+                string s = "輸入格式錯誤!! 請輸入 0 或正整數";
+                MessageBox.Show(this, s, "輸入錯誤!!");
+                e.Cancel = true;
+                return;
+            }
+        }
+
+        private void MyNumberCheckNotZero_TextBox_Validating(object sender, CancelEventArgs e)
+        {
+            TextBox thisTextBox = sender as TextBox;
+            // 提示文字視同未輸入.
+            if (e.Cancel || thisTextBox == null || thisTextBox.Text.IsNullOrWhiteSpace() || thisTextBox.Text.Equals(s優惠A輸入))
+            {
+                return;
+            }
+            if (!thisTextBox.Text.Trim().IsDecimalNumber() || thisTextBox.Text.Trim().ToDecimal() == 0)
+            {
+                string s = "輸入值不可為 0!! 請輸入正確數值";
+                MessageBox.Show(this, s, "輸入錯誤!!");
+                e.Cancel = true;
+                return;
+            }
+        }
+
+        private void MyNumberCheckNotZeroFisrt_TextBox_Validating(object sender, CancelEventArgs e)
+        {
+            TextBox thisTextBox = sender as TextBox;
+            if (e.Cancel || thisTextBox == null || thisTextBox.Text.IsNullOrWhiteSpace())
+            {
+                return;
+            }
+            if (!System.Text.RegularExpressions.Regex.IsMatch(thisTextBox.Text.Trim(), @"^[1-9][0-9]*$"))
+            {
+                string s = "輸入格式錯誤!! 請輸入數字, 且第一碼不可為 0";
+                MessageBox.Show(this, s, "輸入錯誤!!");
+                e.Cancel = true;
+                return;
+            }
+        }
+
+        private void MyMobilePhoneCheck_TextBox_Validating(object sender, CancelEventArgs e)
+        {
+            TextBox thisTextBox = sender as TextBox;
+            if (e.Cancel || thisTextBox == null || GetmaskText(thisTextBox.Text, "-").Length == 0)
+            {
+                return;
+            }
+            if (!System.Text.RegularExpressions.Regex.IsMatch(GetmaskText(thisTextBox.Text, "-"), @"^09[0-9]{8}$"))
+            {
+                string s = "手機號碼格式錯誤!! 請輸入 09 開頭的 10 碼數字";
+                MessageBox.Show(this, s, "輸入錯誤!!");
+                e.Cancel = true;
+                return;
+            }
+        }
+
+        private void MyTWPhoneCheckNoAreaCode_TextBox_Validating(object sender, CancelEventArgs e)
+        {
+            TextBox thisTextBox = sender as TextBox;
+            if (e.Cancel || thisTextBox == null || GetmaskText(thisTextBox.Text, "-").Length == 0)
+            {
+                return;
+            }
+            if (!System.Text.RegularExpressions.Regex.IsMatch(GetmaskText(thisTextBox.Text, "-"), @"^[0-9]{5,8}$"))
+            {
+                string s = "電話號碼格式錯誤!! 請輸入不含區碼的 5~8 碼數字";
+                MessageBox.Show(this, s, "輸入錯誤!!");
+                e.Cancel = true;
+                return;
+            }
+        }
+
+        private void MyPricePercentCheck_TextBox_Validating(object sender, CancelEventArgs e)
+        {
+            TextBox thisTextBox = sender as TextBox;
+            if (e.Cancel || thisTextBox == null || thisTextBox.Text.IsNullOrWhiteSpace() || thisTextBox.Text.Equals(s優惠A輸入))
+            {
+                return;
+            }
+            if (!thisTextBox.Text.Trim().IsDecimalOnlye2Places() || thisTextBox.Text.Trim().ToDecimal() < 0)
+            {
+                string s = "輸入格式錯誤!! 請輸入正確含二位小數的數值，";
+                MessageBox.Show(this, s, "輸入錯誤!!");
+                e.Cancel = true;
+                return;
+            }
+        }
+
+        private void MyPercent5Check_TextBox_Validating(object sender, CancelEventArgs e)
+        {
+            TextBox thisTextBox = sender as TextBox;
+            if (e.Cancel || thisTextBox == null || thisTextBox.Text.IsNullOrWhiteSpace())
+            {
+                return;
+            }
+            // 百分比最多 5 碼 (如 12.50), 不可大於等於 100.
+            if (thisTextBox.Text.Trim().ToDecimal() >= 100)
+            {
+                string s = "百分比輸入值必須小於 100.00!! 請輸入正確數值";
+                MessageBox.Show(this, s, "輸入錯誤!!");
+                e.Cancel = true;
+                return;
+            }
+        }
+
+        private void MyDateMonthCheck_Validating(object sender, CancelEventArgs e)
+        {
+            TextBox thisTextBox = sender as TextBox;
+            if (e.Cancel || thisTextBox == null || thisTextBox.Text.IsNullOrWhiteSpace())
+            {
+                return;
+            }
+            if (!thisTextBox.Text.Trim().IsIntNumber() || !thisTextBox.Text.ToInt().IsInBetween(1, 12))
+            {
+                string s = "月的輸入值必須介於1~12間";
+                MessageBox.Show(this, s, "輸入錯誤!!");
+                e.Cancel = true;
+                return;
+            }
+            thisTextBox.Text = thisTextBox.Text.Trim().PadLeft(2, '0');
+        }
+
+        private void MyDateDayCheck_Validating(object sender, CancelEventArgs e)
+        {
+            TextBox thisTextBox = sender as TextBox;
+            if (e.Cancel || thisTextBox == null || thisTextBox.Text.IsNullOrWhiteSpace())
+            {
+                return;
+            }
+            if (!thisTextBox.Text.Trim().IsIntNumber() || !thisTextBox.Text.ToInt().IsInBetween(1, 31))
+            {
+                string s = "日的輸入值必須介於1~31間";
+                MessageBox.Show(this, s, "輸入錯誤!!");
+                e.Cancel = true;
+                return;
+            }
+            thisTextBox.Text = thisTextBox.Text.Trim().PadLeft(2, '0');
+        }
+
+        private void MyToolTip1_Enter(object sender, EventArgs e)
+        {
+            Control thisControl = sender as Control;
+            if (thisControl == null || toolTip1.GetToolTip(thisControl).IsNullOrWhiteSpace())
+            {
+                return;
+            }
+            toolTip1.Show(toolTip1.GetToolTip(thisControl), thisControl, 0, thisControl.Height, 5000);
+        }
+
+        private void MyToolTip1_Leave(object sender, EventArgs e)
+        {
+            Control thisControl = sender as Control;
+            if (thisControl != null)
+            {
+                toolTip1.Hide(thisControl);
+            }
+        }
+
+        /// <summary>按 Enter 跳到下一個輸入欄位.</summary>
+        private void MyKey_NextTab_KeyDown(object sender, KeyEventArgs e)
+        {
+            Control thisControl = sender as Control;
+            // 投標項次的 Enter 由 textBox_E投標項次_KeyDown 處理.
+            if (thisControl == null || e.KeyCode != Keys.Return || thisControl == textBox_E投標項次)
+            {
+                return;
+            }
+            e.SuppressKeyPress = true;
+            this.SelectNextControl(thisControl, true, true, true, true);
+        }
+
+        /// <summary>在頁籤上按 Enter 跳到下一頁.</summary>
+        private void myKey_NextTab_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
+        {
+            TabControl thisTab = sender as TabControl;
+            if (thisTab != null && e.KeyCode == Keys.Return && thisTab.SelectedIndex < thisTab.TabCount - 1)
+            {
+                thisTab.SelectedIndex++;
+            }
+        }
+
+        private void Mybutton刪除Hide_TextBox_TextChanged(object sender, EventArgs e)
+        {
+            if (bIsLoad)
+            {
+                return;
+            }
+            button_刪除.Visible = false;
+            bChange規格 = true;
+        }
+        #endregion
+
+        #region 資格存檔及未驗證
+        private void My資格Save_Validated(object sender, EventArgs e)
+        {
+            if (bIsLoad)
+            {
+                return;
+            }
+            bChange資格 = true;
+            updateXml資格(true);
+        }
+
+        private void My資格未驗證_ComboBox_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            if (bIsLoad)
+            {
+                return;
+            }
+            bChange資格 = true;
+            label_驗證結果.Text = Boolean.FalseString;
+            label_Y資格存檔OK.Visible = false;
+        }
+
+        private void my資格未驗證_RadioButton_CheckedChanged(object sender, EventArgs e)
+        {
+            if (bIsLoad)
+            {
+                return;
+            }
+            bChange資格 = true;
+            label_驗證結果.Text = Boolean.FalseString;
+            label_Y資格存檔OK.Visible = false;
+        }
+
+        private void radioButton_Y總人數逾百_是_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton radioButton = sender as RadioButton;
+            if (radioButton == null)
+            {
+                return;
+            }
+            // 選 [是] 才可輸入目前總人數、身心障礙人數及原住民人數.
+            panel_總人數逾百_是.Enabled = radioButton_Y總人數逾百_是.Checked;
+        }
+        #endregion
     }
 }
