@@ -740,6 +740,139 @@ namespace SuppDoc
             string sMessage = "";
             return Check廠商資格MustHaveValues(out sMessage, ShowMessage);
         }
+
+        private bool Check廠商資格MustHaveValues(out string sMessage, bool ShowMessage)
+        {
+            // 以畫面目前的輸入值檢查 (尚未存入資料).
+            SuppEntity wkSupp = new SuppEntity();
+            Get廠商資格(wkSupp);
+            sMessage = Get廠商資格Err(wkSupp);
+            if (ShowMessage && sMessage.Length > 0)
+            {
+                MessageBox.Show(this, sMessage, "必須輸入資料");
+            }
+            return sMessage.Length == 0;
+        }
+
+        /// <summary>
+        /// 檢查廠商資格
+        /// 回傳
+        /// 0: 有錯誤或無資格資料 1: 已檢查完成 2: 尚未列印
+        /// </summary>
+        private int CheckDataSetSupp廠商資格(bool OKShowMsg = true, bool ErrShowMsg = true, bool changeToErrorTabpage = false)
+        {
+            string returnMsg;
+            return CheckDataSetSupp廠商資格(out returnMsg, OKShowMsg, ErrShowMsg, changeToErrorTabpage, false);
+        }
+
+        private int CheckDataSetSupp廠商資格(out string ErrorMsg, bool OKShowMsg, bool ErrShowMsg, bool changeToErrorTabpage, bool checkPrint)
+        {
+            int XReturn = 0;
+            ErrorMsg = "沒有資格資料建立有誤!!";
+            if (Class_PublicVar.GetSupp資格Count() > 0)
+            {
+                ErrorMsg = Get廠商資格Err(Class_PublicVar.BaseSuppEntity);
+                XReturn = 1;
+                if (ErrorMsg.Length > 0)
+                {
+                    ErrorMsg = $@"==========[   檢查結果   ]=========={Environment.NewLine}{ErrorMsg}";
+                    XReturn = 0;
+                }
+                else if (checkPrint && !Class_PublicVar.BaseSuppEntity.是否已列印資格表)
+                {
+                    ErrorMsg = $@"[1] 資格審查表列印: 尚未列印{Environment.NewLine}";
+                    XReturn = 2;
+                }
+            }
+
+            if (ErrorMsg.Length > 0 && ErrShowMsg)
+            {
+                if (changeToErrorTabpage)
+                {
+                    tabControl_Main.SelectedTab = tabPage_投標資格資料;
+                }
+                MessageBox.Show(this, ErrorMsg, "必須輸入資料");
+            }
+            else if (ErrorMsg.Length == 0 && OKShowMsg)
+            {
+                MessageBox.Show(this, "投標資格必要的檢查成功!!", "檢查訊息");
+            }
+            return XReturn;
+        }
+
+        /// <summary>列出廠商資格未輸入或有誤的欄位, 沒有錯誤時回傳空字串.</summary>
+        private string Get廠商資格Err(SuppEntity dr)
+        {
+            string HasMustStr = $@": 必須輸入, 請檢查!!{Environment.NewLine}";
+            string HasMustSelectStr = $@": 必須選擇, 請檢查!!{Environment.NewLine}";
+            string HasMust數字Str = $@": 必須輸入正確值, 請檢查!!{Environment.NewLine}";
+            string ErrStr = "";
+            int errIdx = 1;
+            if (dr.廠商統編.IsNullOrWhiteSpace()) { ErrStr += $@"[{errIdx++}] 廠商統編{HasMustStr}"; }
+            else if (!new ClassSystemModel().Check公司統編(dr.廠商統編)) { ErrStr += $@"[{errIdx++}] 廠商統編 {dr.廠商統編}{HasMust數字Str}"; }
+            if (dr.廠商中文全名.IsNullOrWhiteSpace()) { ErrStr += $@"[{errIdx++}] 廠商全名{HasMustStr}"; }
+            if (dr.負責人.IsNullOrWhiteSpace()) { ErrStr += $@"[{errIdx++}] 負責人{HasMustStr}"; }
+            if (dr.匯款銀行名稱.IsNullOrWhiteSpace()) { ErrStr += $@"[{errIdx++}] 匯款銀行名稱{HasMustStr}"; }
+            if (dr.匯款銀行帳號.IsNullOrWhiteSpace()) { ErrStr += $@"[{errIdx++}] 匯款銀行帳號{HasMustStr}"; }
+
+            if (dr.押標金類別 == Enum押標金類別.none) { ErrStr += $@"[{errIdx++}] 押標金繳納方式{HasMustSelectStr}"; }
+            else
+            {
+                if (dr.押標金支付單位.IsNullOrWhiteSpace()) { ErrStr += $@"[{errIdx++}] 押標金{(dr.押標金類別 == Enum押標金類別.其他 ? "其他文件" : "支付單位")}{HasMustStr}"; }
+                if (dr.押標金類別 != Enum押標金類別.其他 && dr.押標金支付票據號碼.IsNullOrWhiteSpace()) { ErrStr += $@"[{errIdx++}] 押標金票據號碼{HasMustStr}"; }
+            }
+
+            if (dr.是否為中小企業.IsNullOrWhiteSpace()) { ErrStr += $@"[{errIdx++}] 是否為中小企業{HasMustSelectStr}"; }
+            if (dr.員工人數否逾百.IsNullOrWhiteSpace()) { ErrStr += $@"[{errIdx++}] 員工總人數是否逾100人{HasMustSelectStr}"; }
+            else if (dr.員工人數否逾百.Equals("1") && dr.員工總數 <= 0) { ErrStr += $@"[{errIdx++}] 目前總人數{HasMustStr}"; }
+
+            if (dr.授權參標人.IsNullOrWhiteSpace()) { ErrStr += $@"[{errIdx++}] 授權參標人{HasMustStr}"; }
+            if (dr.授權參標人手機.IsNullOrWhiteSpace()) { ErrStr += $@"[{errIdx++}] 授權參標人手機{HasMustStr}"; }
+            if (dr.授權參標人EMail.IsNullOrWhiteSpace()) { ErrStr += $@"[{errIdx++}] 授權參標人E-Mail{HasMustStr}"; }
+            if (dr.連絡人.IsNullOrWhiteSpace()) { ErrStr += $@"[{errIdx++}] 連絡人{HasMustStr}"; }
+            if (dr.連絡人手機.IsNullOrWhiteSpace()) { ErrStr += $@"[{errIdx++}] 連絡人手機{HasMustStr}"; }
+            if (dr.連絡人EMail.IsNullOrWhiteSpace()) { ErrStr += $@"[{errIdx++}] 連絡人E-Mail{HasMustStr}"; }
+
+            // 電話存為 區碼-號碼, 兩者都必須輸入.
+            string[] str電話 = (dr.電話 ?? "").Split('-');
+            if (str電話.Length < 2 || str電話[0].IsNullOrWhiteSpace() || str電話[1].IsNullOrWhiteSpace()) { ErrStr += $@"[{errIdx++}] 電話(含區碼){HasMustStr}"; }
+            if (dr.郵遞區號.IsNullOrWhiteSpace()) { ErrStr += $@"[{errIdx++}] 郵遞區號{HasMustStr}"; }
+            else if (!Check_郵遞區號_縣市(dr.郵遞區號.Trim())) { ErrStr += $@"[{errIdx++}] 郵遞區號 {dr.郵遞區號}{HasMust數字Str}"; }
+            if (dr.地址.IsNullOrWhiteSpace()) { ErrStr += $@"[{errIdx++}] 公司地址{HasMustStr}"; }
+            return ErrStr;
+        }
+
+        /// <summary>去除遮罩字元 (如手機號碼的 "-") 後的輸入值.</summary>
+        private string GetmaskText(string text, string mask)
+        {
+            return (text ?? "").Replace(mask, "").Trim();
+        }
+
+        //資格資料檢核
+        private void button_資格資料檢核_Click(object sender, EventArgs e)
+        {
+            Save廠商資格();
+            if (!bIsSaveXml)
+            {
+                SaveXML();
+            }
+
+            // 檢核成功後進入規格輸入.
+            if (CheckDataSetSupp廠商資格(true, true, false) != 0)
+            {
+                tabControl_Main.SelectedTab = tabPage_投標規格資料;
+            }
+        }
+
+        //連絡人同授權參標人
+        private void button_Y同授權參標人_Click(object sender, EventArgs e)
+        {
+            textBox_Y連絡人.Text = textBox_Y授權參標人.Text;
+            textBox_Y連絡人手機.Text = textBox_Y授權參標人手機.Text;
+            textBox_Y連絡人EMail.Text = textBox_Y授權參標人EMail.Text;
+            bChange資格 = true;
+            updateXml資格(true);
+        }
         #endregion
     }
 }
