@@ -481,6 +481,27 @@ namespace SuppDoc
             bIsLoad = false;
         }
 
+        /// <summary>點選明細中的項次, 載入該項次的規格及服務建議書.</summary>
+        private void dataGridView_List_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.RowIndex >= this.dataGridView_List.Rows.Count)
+            {
+                return;
+            }
+            CurrRow = this.dataGridView_List.Rows[e.RowIndex];
+            NowRowIndex = e.RowIndex;
+            string str投標項次 = CurrRow.Cells["聯採項次"].Value.ToString();
+            SuppSubEntity Entity = Class_PublicVar.ILBaseSuppSub.FirstOrDefault(x => x.聯採項次.Equals(str投標項次));
+            if (Entity == null)
+            {
+                return;
+            }
+            FillFieldFrom廠商規格(Entity);
+            bChange規格 = false;
+            // 剛載入未修改的項次才可以刪除.
+            button_刪除.Visible = true;
+        }
+
         /// <summary>確認那個Tab不出現.</summary>
         private void NoShowClear()
         {

@@ -614,6 +614,283 @@ namespace SuppDoc
                 control.ForeColor = Color.Blue;
             }
         }
+
+        /// <summary>
+        /// FillFieldFrom廠商規格 及 FillFieldFrom服務建議書 的反向: 把畫面的輸入值填入 Entity.
+        /// </summary>
+        private void FillFieldTo廠商規格(SuppSubEntity Entity)
+        {
+            // 日期存為民國年 yyy/MM/dd, 例如 113/05/20; 三欄都空白時存空字串.
+            string TwDate(TextBox y, TextBox m, TextBox d) =>
+                (y.Text + m.Text + d.Text).Trim().Length == 0 ? "" :
+                y.Text.Trim().PadLeft(3, '0') + "/" + m.Text.Trim().PadLeft(2, '0') + "/" + d.Text.Trim().PadLeft(2, '0');
+
+            Entity.聯採項次 = this.textBox_E投標項次.Text.Trim();
+            Entity.成分 = this.textBox_E成分.Text.Trim();
+            Entity.成分含量 = this.textBox_E成分含量.Text.Trim();
+            Entity.規格量 = this.textBox_E規格量.Text.Trim();
+            Entity.劑型 = this.label_E劑型.Text;
+            Entity.預算單價 = this.xmlItem.預算單價;
+            Entity.是否健保核價品項 = this.xmlItem.是否健保核價品項;
+            Entity.是否控制釋出劑型 = this.xmlItem.是否控制釋出劑型;
+            Entity.出貨包裝數量 = this.textBox_E包裝.Text.Trim();
+
+            // 代碼為 ILOther, ICOther, ISOther 時, 取 [其他] 輸入的文字.
+            Entity.許可證字代碼 = this.comboBox_E許可證字.SelectedValue == null ? "" : this.comboBox_E許可證字.SelectedValue.ToString();
+            Entity.許可證字 = Entity.許可證字代碼 == "ILOther" ? this.textBox_E許可證字_其他.Text.Trim() : this.comboBox_E許可證字.Text.Trim();
+            Entity.許可證號 = this.textBox_E許可證號.Text.Trim();
+            Entity.許可證到期日 = TwDate(this.textBox_E許可證到期日_年, this.textBox_E許可證到期日_月, this.textBox_E許可證到期日_日);
+            Entity.控制釋出劑型代碼 = this.xmlItem.是否控制釋出劑型 != "1" || this.comboBox_E控制釋出劑型.SelectedValue == null ? "" : this.comboBox_E控制釋出劑型.SelectedValue.ToString();
+            Entity.控制釋出劑型 = Entity.控制釋出劑型代碼 == "ICOther" ? this.textBox_E控制釋出劑型_其他.Text.Trim() : (Entity.控制釋出劑型代碼 == "" ? "" : this.comboBox_E控制釋出劑型.Text.Trim());
+            Entity.產地代碼 = this.comboBox_E產地.SelectedValue == null ? "" : this.comboBox_E產地.SelectedValue.ToString();
+            Entity.產地 = Entity.產地代碼 == "ISOther" ? this.textBox_E產地_其他.Text.Trim() : this.comboBox_E產地.Text.Trim();
+
+            Entity.健保代碼 = this.textBox_E健保代碼.Text.Trim();
+            Entity.健保價 = this.textBox_E健保價.Text.Trim().ToDecimal();
+            Entity.英文商品名 = this.textBox_E英文品名.Text.Trim();
+            Entity.中文商品名 = this.textBox_E中文品名.Text.Trim();
+            Entity.廠牌 = this.textBox_E廠牌.Text.Trim();
+            Entity.許可證藥商名稱 = this.textBox_E許可證藥商名稱.Text.Trim();
+
+            Entity.PicS發文字 = this.textBox_EPicS發文字.Text.Trim();
+            Entity.PicS發文號 = this.textBox_EPicS發文號.Text.Trim();
+            Entity.PicS發文日期 = TwDate(this.textBox_EPicS發文日期_年, this.textBox_EPicS發文日期_月, this.textBox_EPicS發文日期_日);
+            Entity.PicS有效期限 = TwDate(this.textBox_EPicS有效期限_年, this.textBox_EPicS有效期限_月, this.textBox_EPicS有效期限_日);
+
+            // 服務建議書 A-J: 選項存 RadioButton 的 Tag, 檢附資料存勾選的 CheckBox 的 Tag.
+            Entity.藥品分類 = GetRadioButtonSelect(this.panel_A藥品分類.Controls);
+            Entity.藥品分類_檢附資料 = GetCheckBoxSelect(this.panel_A藥品分類檢附.Controls);
+            Entity.藥品品質條件 = GetRadioButtonSelect(this.panel_B藥品品質條件.Controls);
+            Entity.藥品品質條件_檢附資料 = GetCheckBoxSelect(this.panel_B藥品品質條件檢附.Controls);
+            Entity.製造產地 = GetRadioButtonSelect(this.panel_C製造國別.Controls);
+            Entity.製造產地_檢附資料 = GetCheckBoxSelect(this.panel_C製造國別檢附.Controls);
+            Entity.國軍醫院使用經驗 = GetRadioButtonSelect(this.panel_D國軍醫院.Controls);
+            Entity.國軍醫院使用經驗_檢附資料 = GetCheckBoxSelect(this.panel_D國軍醫院檢附.Controls);
+            Entity.醫學中心使用經驗 = GetRadioButtonSelect(this.panel_E醫學中心.Controls);
+            Entity.醫學中心使用經驗_檢附資料 = GetCheckBoxSelect(this.panel_E醫學中心檢附.Controls);
+            Entity.其他區域醫院或地區醫院之使用經驗 = GetRadioButtonSelect(this.panel_F其他區域醫院.Controls);
+            Entity.其他區域醫院或地區醫院之使用經驗_檢附資料 = GetCheckBoxSelect(this.panel_F其他區域醫院檢附.Controls);
+            Entity.投標折讓X = this.textBox_G01_投標折讓X.Text.Trim();
+            Entity.投標折讓X_檢附資料 = GetCheckBoxSelect(this.panel_G投標折讓X檢附.Controls);
+            Entity.單次訂購達優惠數量是否願意提供折讓 = GetRadioButtonSelect(this.panel_H單次訂購.Controls);
+            Entity.單次訂購達優惠數量是否願意提供折讓_檢附資料 = GetCheckBoxSelect(this.panel_H單次訂購檢附.Controls);
+            Entity.投標折讓以外之優惠Y = this.textBox_I01_投標折讓以外之折讓Y.Text.Trim();
+            Entity.投標折讓以外之優惠Y_檢附資料 = GetCheckBoxSelect(this.panel_I投標折讓以外之折讓Y檢附.Controls);
+            // 選 J03 時存廠商吸收健保降價差之比例 A%, 其他存選項代碼.
+            string strJ = GetRadioButtonSelect(this.panel_J廠商吸收健保降價差之比例A.Controls);
+            Entity.健保藥價調降時之契約價金調整承諾優惠A = strJ.Equals(this.radioButton_J03_廠商吸收健保降價差之比例.Tag.ToString()) ? this.textBox_J03_優惠A.Text.Trim() : strJ;
+            Entity.健保藥價調降時之契約價金調整承諾優惠A_檢附資料 = GetCheckBoxSelect(this.panel_J廠商吸收健保降價差之比例A檢附.Controls);
+
+            // 有列印序號即為已列印.
+            Entity.列印規格驗證序號 = this.label_prt規格列印序號.Text;
+            Entity.是否已列印規格表 = !this.label_prt規格列印序號.Text.IsNullOrWhiteSpace();
+            Entity.列印服務建議書驗證序號 = this.label_prt服務建議書列印序號.Text;
+            Entity.是否已列印服務建議書 = !this.label_prt服務建議書列印序號.Text.IsNullOrWhiteSpace();
+        }
+
+        /// <summary>
+        /// 服務建議書 A-J 的選項, 檢附資料, PIC/S GMP 及試算結果. 檢附資料先設定, X 及 Y 最後設定,
+        /// 其 TextChanged 會計算試算結果 (並重設 bIsLoad).
+        /// </summary>
+        private void FillFieldFrom服務建議書(SuppSubEntity Entity)
+        {
+            string[] Split檢附(string s) => (s ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            void SetTwDate(string s, TextBox y, TextBox m, TextBox d)
+            {
+                s = s ?? "";
+                y.Text = s.Left(3).ToInt() == 0 ? "" : s.Left(3);
+                m.Text = s.Mid(4, 2).ToInt() == 0 ? "" : s.Mid(4, 2);
+                d.Text = s.Mid(7, 2).ToInt() == 0 ? "" : s.Mid(7, 2);
+            }
+
+            Null服務建議書();
+            Null服務建議書未設定();
+            this.bIsLoad = true;
+            this.label_CA藥品分類_尚未設定.Visible = !SetRadioButtonSelect(this.panel_A藥品分類.Controls, Entity.藥品分類 ?? "");
+            this.label_CB藥品品質條件_尚未設定.Visible = !SetRadioButtonSelect(this.panel_B藥品品質條件.Controls, Entity.藥品品質條件 ?? "");
+            this.textBox_EPicS發文字.Text = Entity.PicS發文字;
+            this.textBox_EPicS發文號.Text = Entity.PicS發文號;
+            SetTwDate(Entity.PicS發文日期, this.textBox_EPicS發文日期_年, this.textBox_EPicS發文日期_月, this.textBox_EPicS發文日期_日);
+            SetTwDate(Entity.PicS有效期限, this.textBox_EPicS有效期限_年, this.textBox_EPicS有效期限_月, this.textBox_EPicS有效期限_日);
+            this.label_CC製造產地_尚未設定.Visible = !SetRadioButtonSelect(this.panel_C製造國別.Controls, Entity.製造產地 ?? "");
+            this.label_C00_製造國別顯示.Text = Entity.產地;
+            this.label_CD國軍醫院_尚未設定.Visible = !SetRadioButtonSelect(this.panel_D國軍醫院.Controls, Entity.國軍醫院使用經驗 ?? "");
+            this.label_CE醫學中心_尚未設定.Visible = !SetRadioButtonSelect(this.panel_E醫學中心.Controls, Entity.醫學中心使用經驗 ?? "");
+            this.label_CF其他區域醫院_尚未設定.Visible = !SetRadioButtonSelect(this.panel_F其他區域醫院.Controls, Entity.其他區域醫院或地區醫院之使用經驗 ?? "");
+            this.label_CH單次訂購是否折讓_尚未設定.Visible = !SetRadioButtonSelect(this.panel_H單次訂購.Controls, Entity.單次訂購達優惠數量是否願意提供折讓 ?? "");
+
+            // 承諾優惠A 為選項代碼 (J 開頭), 否則為 J03 的比例 A%.
+            string strA = Entity.健保藥價調降時之契約價金調整承諾優惠A ?? "";
+            if (strA.IsNullOrWhiteSpace() || strA.StartsWith(this.radioButton_J01_維持原合約折讓金額等值折讓.Tag.ToString().Left(1)))
+            {
+                this.label_CJ健保藥價調降時之契約價金調整承諾優惠A_尚未設定.Visible = !SetRadioButtonSelect(this.panel_J廠商吸收健保降價差之比例A.Controls, strA);
+            }
+            else
+            {
+                SetRadioButtonSelect(this.panel_J廠商吸收健保降價差之比例A.Controls, this.radioButton_J03_廠商吸收健保降價差之比例.Tag.ToString());
+                this.panel_J廠商吸收健保降價差之比例A輸入.Visible = true;
+                this.textBox_J03_優惠A.Text = strA;
+            }
+
+            SetCheckBoxSelect(this.panel_A藥品分類檢附.Controls, Split檢附(Entity.藥品分類_檢附資料));
+            SetCheckBoxSelect(this.panel_B藥品品質條件檢附.Controls, Split檢附(Entity.藥品品質條件_檢附資料));
+            SetCheckBoxSelect(this.panel_C製造國別檢附.Controls, Split檢附(Entity.製造產地_檢附資料));
+            SetCheckBoxSelect(this.panel_D國軍醫院檢附.Controls, Split檢附(Entity.國軍醫院使用經驗_檢附資料));
+            SetCheckBoxSelect(this.panel_E醫學中心檢附.Controls, Split檢附(Entity.醫學中心使用經驗_檢附資料));
+            SetCheckBoxSelect(this.panel_F其他區域醫院檢附.Controls, Split檢附(Entity.其他區域醫院或地區醫院之使用經驗_檢附資料));
+            SetCheckBoxSelect(this.panel_G投標折讓X檢附.Controls, Split檢附(Entity.投標折讓X_檢附資料));
+            SetCheckBoxSelect(this.panel_H單次訂購檢附.Controls, Split檢附(Entity.單次訂購達優惠數量是否願意提供折讓_檢附資料));
+            SetCheckBoxSelect(this.panel_I投標折讓以外之折讓Y檢附.Controls, Split檢附(Entity.投標折讓以外之優惠Y_檢附資料));
+            SetCheckBoxSelect(this.panel_J廠商吸收健保降價差之比例A檢附.Controls, Split檢附(Entity.健保藥價調降時之契約價金調整承諾優惠A_檢附資料));
+            this.panel_PICS_GMP.Visible = this.checkBox_pB02檢附.Checked;
+            this.label_prt服務建議書列印序號.Text = Entity.列印服務建議書驗證序號;
+
+            this.textBox_G01_投標折讓X.Text = Entity.投標折讓X;
+            this.textBox_I01_投標折讓以外之折讓Y.Text = Entity.投標折讓以外之優惠Y;
+            this.bIsLoad = false;
+        }
+
+        /// <summary>
+        /// 取得選取的 RadioButton 的 Tag, 沒有選取時回傳空字串. SetRadioButtonSelect 的反向.
+        /// </summary>
+        private string GetRadioButtonSelect(Control.ControlCollection control)
+        {
+            RadioButton r = control.OfType<RadioButton>().FirstOrDefault(x => x.Checked);
+            return r == null ? "" : r.Tag.ToString();
+        }
+
+        /// <summary>
+        /// 取得勾選的 CheckBox 的 Tag, 以 "," 分隔. SetCheckBoxSelect 的反向.
+        /// </summary>
+        private string GetCheckBoxSelect(Control.ControlCollection control)
+        {
+            return string.Join(",", control.OfType<CheckBox>().Where(x => x.Checked).Select(x => x.Tag.ToString()));
+        }
+
+        /// <summary>
+        /// 顯示訊息, 切換到欄位所在的頁籤並設定焦點; 回傳 false.
+        /// </summary>
+        private bool Show廠商規格Err(Control control, string msg)
+        {
+            MessageBox.Show(this, msg, "必須輸入資料");
+            for (Control c = control.Parent; c != null && c != this.tabPage_投標規格資料; c = c.Parent)
+            {
+                TabPage page = c as TabPage;
+                if (page != null && page.Parent is TabControl)
+                {
+                    ((TabControl)page.Parent).SelectedTab = page;
+                }
+            }
+            control.Focus();
+            return false;
+        }
+
+        /// <summary>
+        /// 顯示訊息並切換到服務建議書的指定頁籤; 回傳 false.
+        /// </summary>
+        private bool Show服務建議書Err(TabPage page, string msg)
+        {
+            MessageBox.Show(this, msg, "必須輸入資料");
+            SetTabPage服務建議書(page);
+            return false;
+        }
+
+        /// <summary>
+        /// 切換到服務建議書, page 不為 null 時再切換到服務建議書的該頁籤.
+        /// </summary>
+        private void SetTabPage服務建議書(TabPage page = null)
+        {
+            this.tabControl3.SelectedTab = this.tabPage_服務建議書;
+            if (page != null)
+            {
+                this.tabControl_服務建議書.SelectedTab = page;
+            }
+        }
+
+        private void My規格Save_Validated(object sender, EventArgs e)
+        {
+            if (bIsLoad)
+            {
+                return;
+            }
+            updateXml規格(true);
+        }
+
+        private void My規格未驗證_ComboBox_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            Set規格未驗證();
+        }
+
+        private void My規格未驗證_RadioButton_CheckedChanged(object sender, EventArgs e)
+        {
+            // 只處理被選取的那一個, 取消選取的不重複存檔.
+            RadioButton thisRadio = sender as RadioButton;
+            if (thisRadio != null && thisRadio.Checked)
+            {
+                Set規格未驗證();
+            }
+        }
+
+        private void My規格未驗證_CheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            Set規格未驗證();
+        }
+
+        /// <summary>
+        /// 規格或服務建議書已變更: 須重新驗證及列印, 並存檔 (同 checkBox_pB01檢附_CheckedChanged).
+        /// </summary>
+        private void Set規格未驗證()
+        {
+            if (bIsLoad)
+            {
+                return;
+            }
+            label_E規格及服務建議書存檔OK.Visible = false;
+            label_驗證結果.Text = Boolean.FalseString;
+            label_prt規格列印序號.Text = "";
+            label_prt服務建議書列印序號.Text = "";
+            button_刪除.Visible = false;
+            bChange規格 = true;
+            updateXml規格(true);
+        }
+
+        //新增
+        private void button_新增_Click(object sender, EventArgs e)
+        {
+            Save廠商規格GetData();
+            if (!bIsSaveXml)
+            {
+                SaveXML();
+            }
+            Null廠商規格(false);
+            this.NowRowIndex = -1;
+            this.dataGridView_List.ClearSelection();
+            this.tabControl3.SelectedTab = this.tabPage_項次規格;
+            this.textBox_E投標項次.Focus();
+        }
+
+        //刪除
+        private void button_刪除_Click(object sender, EventArgs e)
+        {
+            string str投標項次 = this.textBox_E投標項次.Text.Trim();
+            SuppSubEntity wkSupp = Class_PublicVar.ILBaseSuppSub.FirstOrDefault(x => x.聯採項次.Equals(str投標項次));
+            if (wkSupp == null)
+            {
+                return;
+            }
+            if (MessageBox.Show(this, "是否確定要刪除投標項次: " + str投標項次 + " 的規格及服務建議書資料??", "刪除確認",
+                MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
+            {
+                return;
+            }
+
+            // 從清單及資料檔移除, 再重新載入明細.
+            Class_PublicVar.ILBaseSuppSub.Remove(wkSupp);
+            label_驗證結果.Text = Boolean.FalseString;
+            updateDSXml廠商規格Only();
+            Null廠商規格(false);
+            LoaddataGridView_List(0, 0);
+        }
         #endregion
     }
 }
