@@ -352,9 +352,10 @@ namespace SuppDoc
                 label_數點後2位.Text = label_數點後2位.Tag.ToString();
                 label_數點後2位.ForeColor = SystemColors.ControlText;
             }
-            // The X% validation is re-run after every accepted price change, so the derived
-            // contract price follows the new price.
+            // The X% validation and the Y% trial are re-run after every accepted price change, so
+            // the derived contract price and cost price follow the new price.
             textBox_G01_投標折讓X_Validating(textBox_G01_投標折讓X, new System.ComponentModel.CancelEventArgs());
+            textBox_I01_投標折讓以外之折讓Y_TextChanged(textBox_I01_投標折讓以外之折讓Y, EventArgs.Empty);
         }
 
         private void textBox_E健保價_Validated(object sender, EventArgs e)
