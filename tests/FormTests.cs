@@ -1,0 +1,228 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Class_SUPP;
+using SuppDoc;
+using Xunit;
+
+namespace SuppDoc.Tests
+{
+    /// <summary>
+    /// Form_Supp as Program.Main starts it, on its own UI thread, with the data file in a temporary
+    /// folder; ModalAnswerer answers every dialog. Issues 5 (qualification) and 6 (items).
+    /// </summary>
+    [Collection("Class_PublicVar")]
+    public class FormTests : IDisposable
+    {
+        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+        readonly string strDir = Path.Combine(Path.GetTempPath(), "SuppDocFormTests" + Guid.NewGuid().ToString("N"));
+        ModalAnswerer dialogs;
+
+        public FormTests() => Directory.CreateDirectory(strDir);
+
+        public void Dispose() => Directory.Delete(strDir, true);
+
+        void OnUiThread(Action body)
+        {
+            Exception error = null;
+            ThreadExceptionEventHandler onError = (s, e) => error = error ?? e.Exception;
+            var t = new Thread(() =>
+            {
+                Application.ThreadException += onError;
+                try { using (dialogs = new ModalAnswerer()) body(); }
+                catch (Exception ex) { error = error ?? ex; }
+                Application.ThreadException -= onError;
+            });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            t.Join();
+            if (error != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        /// <summary>Program.Main's start, the data file (none when fresh) in the temporary folder.</summary>
+        Form_Supp Start(bool fresh)
+        {
+            Class_PublicVar.GetPropertiesSettingsDefault();
+            Class_PublicVar.strXmlSavePathFile = Path.Combine(strDir, "廠商資規格.xml");
+            if (fresh) File.Delete(Class_PublicVar.strXmlSavePathFile);
+            Assert.True(Class_PublicVar.InitProgram());
+            var form = new Form_Supp();
+            form.Show();
+            Pump();
+            return form;
+        }
+
+        static void Pump()
+        {
+            for (int i = 0; i < 10; i++) { Application.DoEvents(); Thread.Sleep(10); }
+        }
+
+        static Control C(Form_Supp form, string name) => (Control)typeof(Form_Supp).GetField(name, Private).GetValue(form);
+
+        static void Raise(Control c, string on, EventArgs e) =>
+            c.GetType().GetMethod(on, Private, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
+
+        /// <summary>Types into a box and leaves it; true when the box refuses the text.</summary>
+        static bool Type(Form_Supp form, string box, string text)
+        {
+            Control c = C(form, box);
+            c.Text = text;
+            var e = new CancelEventArgs();
+            Raise(c, "OnValidating", e);
+            if (!e.Cancel) Raise(c, "OnValidated", EventArgs.Empty);
+            return e.Cancel;
+        }
+
+        static void Click(Form_Supp form, string button) => Raise(C(form, button), "OnClick", EventArgs.Empty);
+
+        /// <summary>A supplier with a valid 統編 and a new item of the tender list that the 健保 prices.</summary>
+        Form_Supp StartWithItem(out ITEMEntity item)
+        {
+            var form = Start(true);
+            Assert.False(Type(form, "textBox_Y廠商統編", "22099131"));
+            ((TabControl)C(form, "tabControl_Main")).SelectedTab = (TabPage)C(form, "tabPage_投標規格資料");
+            item = Class_PublicVar.listItem.First(x => x.是否健保核價品項 == "1");
+            Assert.False(Type(form, "textBox_E投標項次", item.項次));
+            return form;
+        }
+
+        [Fact]
+        public void Qualification_typed_in_is_saved_and_shown_again_after_a_restart()
+        {
+            OnUiThread(() =>
+            {
+                var form = Start(true);
+                Assert.False(Type(form, "textBox_Y廠商統編", "22099131"));
+                Assert.False(Type(form, "textBox_Y授權參標人手機", "0912-345-678"));
+                Click(form, "button_Y同授權參標人");
+                ((RadioButton)C(form, "radioButton_Y中小企業_是")).Checked = true;
+                Assert.False(Type(form, "textBox_Y廠商全名", "範例藥品股份有限公司"));
+                form.Close();
+                Pump();
+                Assert.True(File.Exists(Class_PublicVar.strXmlSavePathFile));
+
+                var again = Start(false);
+                Assert.Equal("範例藥品股份有限公司", C(again, "textBox_Y廠商全名").Text);
+                Assert.Equal("0912345678", C(again, "textBox_Y連絡人手機").Text);
+                Assert.True(((RadioButton)C(again, "radioButton_Y中小企業_是")).Checked);
+                again.Dispose();
+            });
+        }
+
+        [Fact]
+        public void Qualification_check_names_the_missing_field()
+        {
+            OnUiThread(() =>
+            {
+                var form = Start(true);
+                Type(form, "textBox_Y廠商統編", "22099131");
+                Type(form, "textBox_Y廠商全名", "範例藥品股份有限公司");
+                dialogs.Texts.Clear();
+                Click(form, "button_資格資料檢核");
+                Assert.Contains(dialogs.Texts, t => t.Contains("負責人: 必須輸入"));
+                Assert.DoesNotContain(dialogs.Texts, t => t.Contains("廠商全名"));
+                form.Dispose();
+            });
+        }
+
+        [Theory]
+        [InlineData("textBox_Y廠商統編", "22099132", "22099131")]
+        [InlineData("textBox_Y廠商統編", "2209913", "04595257")]
+        [InlineData("textBox_Y授權參標人EMail", "someone@example", "someone@example.com.tw")]
+        [InlineData("textBox_Y連絡人手機", "0212345678", "0912-345-678")]
+        public void A_bad_統編_email_or_mobile_is_refused(string box, string bad, string good)
+        {
+            OnUiThread(() =>
+            {
+                var form = Start(true);
+                Assert.True(Type(form, box, bad));
+                Assert.NotEmpty(dialogs.Texts);
+                Assert.False(Type(form, box, good));
+                form.Dispose();
+            });
+        }
+
+        [Fact]
+        public void An_item_takes_the_list_defaults_is_saved_listed_loaded_on_a_click_and_deleted()
+        {
+            OnUiThread(() =>
+            {
+                var form = StartWithItem(out ITEMEntity item);
+                Assert.Equal(item.成分, C(form, "textBox_E成分").Text);
+                Assert.False(Type(form, "textBox_E廠牌", "範例廠牌"));
+                SuppSubEntity saved = Class_PublicVar.ILBaseSuppSub.Single();
+                Assert.Equal(item.項次, saved.聯採項次);
+                Assert.Equal(item.預算單價, saved.預算單價);
+                Assert.Equal("範例廠牌", saved.廠牌);
+                var grid = (DataGridView)C(form, "dataGridView_List");
+                Assert.Equal(1, grid.Rows.Count);
+
+                Click(form, "button_新增");
+                Assert.Equal("", C(form, "textBox_E廠牌").Text);
+                Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(0, 0));
+                Assert.Equal("範例廠牌", C(form, "textBox_E廠牌").Text);
+
+                Click(form, "button_刪除");
+                Assert.Empty(Class_PublicVar.ILBaseSuppSub);
+                Assert.Equal(0, grid.Rows.Count);
+                Assert.DoesNotContain("範例廠牌", File.ReadAllText(Class_PublicVar.strXmlSavePathFile));
+                form.Dispose();
+            });
+        }
+
+        [Theory]
+        [InlineData("12")]
+        [InlineData("12a4")]
+        [InlineData("9999")]
+        public void An_unknown_or_not_4_digit_投標項次_is_refused(string no)
+        {
+            OnUiThread(() =>
+            {
+                var form = Start(true);
+                Type(form, "textBox_Y廠商統編", "22099131");
+                Assert.DoesNotContain(Class_PublicVar.listItem, x => x.項次 == no);
+                Assert.True(Type(form, "textBox_E投標項次", no));
+                Assert.Empty(Class_PublicVar.ILBaseSuppSub);
+                form.Dispose();
+            });
+        }
+
+        [Fact]
+        public void Item_check_names_the_missing_field()
+        {
+            OnUiThread(() =>
+            {
+                var form = StartWithItem(out _);
+                dialogs.Texts.Clear();
+                Click(form, "button_規格資料檢核");
+                Assert.Contains(dialogs.Texts, t => t.Contains("出貨包裝數量: 必須輸入"));
+                form.Dispose();
+            });
+        }
+
+        [Fact]
+        public void The_X_and_Y_trial_prices_follow_the_entered_健保價()
+        {
+            OnUiThread(() =>
+            {
+                var form = StartWithItem(out ITEMEntity item);
+                Assert.False(Type(form, "textBox_E健保價", item.預算單價.ToString("0.00")));
+                Assert.False(Type(form, "textBox_G01_投標折讓X", "10"));
+                Assert.False(Type(form, "textBox_I01_投標折讓以外之折讓Y", "5"));
+                decimal w = Math.Round(item.預算單價 * 0.8m, 2);
+                Assert.False(Type(form, "textBox_E健保價", w.ToString("0.00")));
+                decimal p = Math.Round(w * 90 / 100, 2, MidpointRounding.AwayFromZero);
+                decimal c1 = Math.Round(w * 90 * 95 / 10000, 2, MidpointRounding.AwayFromZero);
+                Assert.EndsWith(p.ToString(), C(form, "label_G契約價無").Text);
+                Assert.EndsWith(c1.ToString(), C(form, "label_I01_投標折讓以外之折讓Y無").Text);
+                Assert.Equal("10", Class_PublicVar.ILBaseSuppSub.Single().投標折讓X);
+                form.Dispose();
+            });
+        }
+    }
+}
