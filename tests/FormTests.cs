@@ -155,10 +155,22 @@ namespace SuppDoc.Tests
                 var form = StartWithItem(out ITEMEntity item);
                 Assert.Equal(item.成分, C(form, "textBox_E成分").Text);
                 Assert.False(Type(form, "textBox_E廠牌", "範例廠牌"));
+                // 許可證字 [其他] with its text, a date and a service-proposal choice with its attachment.
+                var combo = (ComboBox)C(form, "comboBox_E許可證字");
+                combo.SelectedValue = "ILOther";
+                Raise(combo, "OnSelectionChangeCommitted", EventArgs.Empty);
+                Assert.False(Type(form, "textBox_E許可證字_其他", "衛部藥輸"));
+                Assert.False(Type(form, "textBox_E許可證到期日_年", "115"));
+                Assert.False(Type(form, "textBox_E許可證到期日_月", "3"));
+                Assert.False(Type(form, "textBox_E許可證到期日_日", "9"));
+                ((RadioButton)C(form, "radioButton_A07_一般學名藥品")).Checked = true;
+                ((CheckBox)C(form, "checkBox_pA02檢附")).Checked = true;
                 SuppSubEntity saved = Class_PublicVar.ILBaseSuppSub.Single();
                 Assert.Equal(item.項次, saved.聯採項次);
                 Assert.Equal(item.預算單價, saved.預算單價);
                 Assert.Equal("範例廠牌", saved.廠牌);
+                Assert.Equal("ILOther/衛部藥輸/115/03/09/A07/pA02",
+                    string.Join("/", saved.許可證字代碼, saved.許可證字, saved.許可證到期日, saved.藥品分類, saved.藥品分類_檢附資料));
                 var grid = (DataGridView)C(form, "dataGridView_List");
                 Assert.Equal(1, grid.Rows.Count);
 
@@ -166,6 +178,10 @@ namespace SuppDoc.Tests
                 Assert.Equal("", C(form, "textBox_E廠牌").Text);
                 Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(0, 0));
                 Assert.Equal("範例廠牌", C(form, "textBox_E廠牌").Text);
+                Assert.Equal("衛部藥輸", C(form, "textBox_E許可證字_其他").Text);
+                Assert.Equal("03", C(form, "textBox_E許可證到期日_月").Text);
+                Assert.True(((RadioButton)C(form, "radioButton_A07_一般學名藥品")).Checked);
+                Assert.True(((CheckBox)C(form, "checkBox_pA02檢附")).Checked);
 
                 Click(form, "button_刪除");
                 Assert.Empty(Class_PublicVar.ILBaseSuppSub);
