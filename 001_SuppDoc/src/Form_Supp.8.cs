@@ -400,7 +400,7 @@ namespace SuppDoc
 
             foreach (List<Object> RowXlt in rowObj)
             {
-                dataGridView_檢測結果.Rows.Add(RowXlt.Take(3).ToArray());
+                dataGridView_檢測結果.Rows.Add(RowXlt.ToArray());
                 // Each row carries five values: label, result text, message, pass flag and result
                 // code. Only the first three are shown, because the grid has three columns. Index
                 // 3 drives the red colour.
