@@ -80,6 +80,24 @@ namespace SuppDoc
 
         }
 
+        /// <summary>
+        /// 服務建議書選項代碼(RadioButton.Tag)對應選項文字(RadioButton.Text), 供 ChangeReport申請品項總表Values 使用
+        /// </summary>
+        private Dictionary<String, String> ExportExcelChangeValues_No()
+        {
+            Dictionary<String, String> dic = new Dictionary<String, String>();
+            Panel[] panels = { panel_A藥品分類, panel_B藥品品質條件, panel_C製造國別, panel_D國軍醫院, panel_E醫學中心,
+                               panel_F其他區域醫院, panel_H單次訂購, panel_J廠商吸收健保降價差之比例A };
+            foreach (Panel p in panels)
+            {
+                foreach (RadioButton r in p.Controls.OfType<RadioButton>())
+                {
+                    dic[r.Tag.ToString()] = r.Text;
+                }
+            }
+            return dic;
+        }
+
         //保存規格資料
         private void SaveReShow規格()
         {
@@ -400,10 +418,10 @@ namespace SuppDoc
 
             foreach (List<Object> RowXlt in rowObj)
             {
-                dataGridView_檢測結果.Rows.Add(RowXlt.ToArray());
+                dataGridView_檢測結果.Rows.Add(RowXlt.Take(3).ToArray());
                 // Each row carries five values: label, result text, message, pass flag and result
-                // code. Only the first three are shown, because the grid has three columns. Index
-                // 3 drives the red colour.
+                // code. Only the first three are shown, because the grid has three columns (Mono's
+                // grid refuses more values than columns). Index 3 drives the red colour.
                 if (RowXlt[3].ToString().EqualsBool(false))
                 {
                     dataGridView_檢測結果.Rows[dataGridView_檢測結果.Rows.Count - 1].DefaultCellStyle.ForeColor = cFailColor;
