@@ -4,6 +4,9 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
+// The answerers walk Application.OpenForms, which every test thread shares, so tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace SuppDoc.Tests
 {
     /// <summary>
