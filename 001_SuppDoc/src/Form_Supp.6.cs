@@ -785,6 +785,8 @@ namespace SuppDoc
                 SetRadioButtonSelectColor(thisRadio);
             }
             label_CA藥品分類_尚未設定.Visible = false;
+            // Null檢附 hid the attachment boxes; a choice shows them for the user to tick.
+            foreach (Control c in panel_A藥品分類檢附.Controls) { c.Visible = true; }
             button_刪除.Visible = false;
         }
 
@@ -801,6 +803,7 @@ namespace SuppDoc
                 SetRadioButtonSelectColor(thisRadio);
             }
             label_CB藥品品質條件_尚未設定.Visible = false;
+            foreach (Control c in panel_B藥品品質條件檢附.Controls) { c.Visible = true; }
             button_刪除.Visible = false;
         }
 

@@ -16,6 +16,7 @@ namespace SuppDoc
             }
 
             this.label_CD國軍醫院_尚未設定.Visible = false;
+            foreach (System.Windows.Forms.Control c in this.panel_D國軍醫院檢附.Controls) { c.Visible = true; }
 
             button_刪除.Visible = false;
         }
@@ -29,6 +30,7 @@ namespace SuppDoc
             }
 
             this.label_CF其他區域醫院_尚未設定.Visible = false;
+            foreach (System.Windows.Forms.Control c in this.panel_F其他區域醫院檢附.Controls) { c.Visible = true; }
 
             button_刪除.Visible = false;
         }
@@ -42,6 +44,7 @@ namespace SuppDoc
             }
 
             this.label_CE醫學中心_尚未設定.Visible = false;
+            foreach (System.Windows.Forms.Control c in this.panel_E醫學中心檢附.Controls) { c.Visible = true; }
 
             button_刪除.Visible = false;
         }
