@@ -24,15 +24,18 @@ namespace SuppDoc.Tests
         static void Raise(Control c, string on, EventArgs e) =>
             c.GetType().GetMethod(on, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
 
-        /// <summary>Types into a box and leaves it: the box must take the text.</summary>
-        void Type(string box, string text)
+        /// <summary>Types into each box (name, text, name, text...) and leaves it: the box must take the text.</summary>
+        void Type(params string[] boxText)
         {
-            Control c = C<Control>(box);
-            c.Text = text;
-            var e = new CancelEventArgs();
-            Raise(c, "OnValidating", e);
-            Assert.False(e.Cancel, box);
-            Raise(c, "OnValidated", EventArgs.Empty);
+            for (int i = 0; i < boxText.Length; i += 2)
+            {
+                Control c = C<Control>(boxText[i]);
+                c.Text = boxText[i + 1];
+                var e = new CancelEventArgs();
+                Raise(c, "OnValidating", e);
+                Assert.False(e.Cancel, boxText[i]);
+                Raise(c, "OnValidated", EventArgs.Empty);
+            }
         }
 
         void Choose(string combo, string value)
@@ -72,24 +75,19 @@ namespace SuppDoc.Tests
                     Application.DoEvents();
 
                     Pick("radioButton_YA郵政匯票", "radioButton_Y中小企業_是", "radioButton_Y總人數逾百_否");
-                    foreach (string[] b in new[] { new[] { "textBox_Y廠商統編", "22099131" }, new[] { "textBox_Y廠商全名", "範例藥品股份有限公司" },
-                        new[] { "textBox_Y負責人", "王大明" }, new[] { "textBox_Y匯款銀行名稱", "範例銀行" }, new[] { "textBox_Y匯款銀行帳號", "012345678901" },
-                        new[] { "textBox_YA郵政匯票", "郵局" }, new[] { "textBox_YA郵政匯票號碼", "A123" }, new[] { "textBox_Y授權參標人", "陳小華" },
-                        new[] { "textBox_Y授權參標人手機", "0912345678" }, new[] { "textBox_Y授權參標人EMail", "a@example.com" }, new[] { "textBox_Y電話區碼", "02" },
-                        new[] { "textBox_Y電話", "23456789" }, new[] { "textBox_Y郵遞區號", "100" }, new[] { "textBox_Y公司地址", "臺北市中正區範例路1號" } })
-                        Type(b[0], b[1]);
+                    Type("textBox_Y廠商統編", "22099131", "textBox_Y廠商全名", "範例藥品股份有限公司", "textBox_Y負責人", "王大明", "textBox_Y匯款銀行名稱", "範例銀行",
+                        "textBox_Y匯款銀行帳號", "012345678901", "textBox_YA郵政匯票", "郵局", "textBox_YA郵政匯票號碼", "A123", "textBox_Y授權參標人", "陳小華",
+                        "textBox_Y授權參標人手機", "0912345678", "textBox_Y授權參標人EMail", "a@example.com", "textBox_Y電話區碼", "02",
+                        "textBox_Y電話", "23456789", "textBox_Y郵遞區號", "100", "textBox_Y公司地址", "臺北市中正區範例路1號");
                     Click("button_Y同授權參標人");
 
                     Tab("tabPage_投標規格資料");
                     ITEMEntity item = Class_PublicVar.listItem.First(x => x.是否健保核價品項 == "1" && x.是否控制釋出劑型 == "0");
                     Type("textBox_E投標項次", item.項次);
                     Choose("comboBox_E許可證字", "IL03");
-                    foreach (string[] b in new[] { new[] { "textBox_E包裝", "100" }, new[] { "textBox_E許可證號", "012345" },
-                        new[] { "textBox_E許可證到期日_年", "118" }, new[] { "textBox_E許可證到期日_月", "12" }, new[] { "textBox_E許可證到期日_日", "31" },
-                        new[] { "textBox_E健保代碼", "AC12345100" }, new[] { "textBox_E健保價", item.預算單價.ToString("0.00") },
-                        new[] { "textBox_E英文品名", "Sample" }, new[] { "textBox_E中文品名", "範例膠囊" }, new[] { "textBox_E廠牌", "範例" },
-                        new[] { "textBox_E許可證藥商名稱", "範例藥品" } })
-                        Type(b[0], b[1]);
+                    Type("textBox_E包裝", "100", "textBox_E許可證號", "012345", "textBox_E許可證到期日_年", "118", "textBox_E許可證到期日_月", "12",
+                        "textBox_E許可證到期日_日", "31", "textBox_E健保代碼", "AC12345100", "textBox_E健保價", item.預算單價.ToString("0.00"),
+                        "textBox_E英文品名", "Sample", "textBox_E中文品名", "範例膠囊", "textBox_E廠牌", "範例", "textBox_E許可證藥商名稱", "範例藥品");
                     Choose("comboBox_E產地", "IS01");
 
                     C<TabControl>("tabControl3").SelectedTab = C<TabPage>("tabPage_服務建議書");
@@ -97,10 +95,8 @@ namespace SuppDoc.Tests
                     Tick("tabPage_藥品分類", "checkBox_pA01檢附");
                     Pick("radioButton_B01_PICSGMPDMF");
                     Tick("tabPage_藥品品質條件", "checkBox_pB02檢附");
-                    foreach (string[] b in new[] { new[] { "textBox_EPicS發文字", "FDA" }, new[] { "textBox_EPicS發文號", "1234" },
-                        new[] { "textBox_EPicS發文日期_年", "112" }, new[] { "textBox_EPicS發文日期_月", "1" }, new[] { "textBox_EPicS發文日期_日", "5" },
-                        new[] { "textBox_EPicS有效期限_年", "116" }, new[] { "textBox_EPicS有效期限_月", "6" }, new[] { "textBox_EPicS有效期限_日", "30" } })
-                        Type(b[0], b[1]);
+                    Type("textBox_EPicS發文字", "FDA", "textBox_EPicS發文號", "1234", "textBox_EPicS發文日期_年", "112", "textBox_EPicS發文日期_月", "1",
+                        "textBox_EPicS發文日期_日", "5", "textBox_EPicS有效期限_年", "116", "textBox_EPicS有效期限_月", "6", "textBox_EPicS有效期限_日", "30");
                     Pick("radioButton_D01_四家以上", "radioButton_E02_三家", "radioButton_F05_無");
                     Tick("tabPage_使用經驗", "checkBox_pD01檢附");
                     Tick("tabPage_使用經驗", "checkBox_pE01檢附");
@@ -120,7 +116,7 @@ namespace SuppDoc.Tests
                     foreach (string b in new[] { "button_投標資格審查列印", "button_投標規格列印", "button_投標服務建議書列印", "button_申請品項總表列印" })
                         Click(b);
                     Assert.Equal(4, dialogs.Texts.Count(t => t.StartsWith("Form_ReportViewer")));
-                    Assert.All(C<DataGridView>("dataGridView_檢測結果").Rows.Cast<DataGridViewRow>(), r => Assert.Equal("成功", r.Cells[1].Value));
+                    Assert.Equal(new[] { "成功", "成功" }, C<DataGridView>("dataGridView_檢測結果").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
                     Assert.True(C<Button>("button_下一步匯出投標").Enabled);
 
                     Click("button_下一步匯出投標");
