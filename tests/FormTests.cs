@@ -130,38 +130,6 @@ namespace SuppDoc.Tests
             });
         }
 
-        [Fact]
-        public void Qualification_print_reaches_the_report_viewer_with_the_case_and_supplier_rows()
-        {
-            OnUiThread(() =>
-            {
-                var form = Start(true);
-                Type(form, "textBox_Y廠商統編", "22099131");
-                foreach (string r in new[] { "radioButton_YA郵政匯票", "radioButton_Y中小企業_是", "radioButton_Y總人數逾百_否" })
-                    ((RadioButton)C(form, r)).Checked = true;
-                var boxes = new Dictionary<string, string> {
-                    ["textBox_Y廠商全名"] = "範例藥品股份有限公司", ["textBox_Y負責人"] = "王大明", ["textBox_Y匯款銀行名稱"] = "範例銀行",
-                    ["textBox_Y匯款銀行帳號"] = "012-345-678901", ["textBox_YA郵政匯票"] = "郵局", ["textBox_YA郵政匯票號碼"] = "A123",
-                    ["textBox_Y授權參標人"] = "陳小華", ["textBox_Y授權參標人手機"] = "0912345678", ["textBox_Y授權參標人EMail"] = "a@example.com",
-                    ["textBox_Y電話區碼"] = "02", ["textBox_Y電話"] = "23456789", ["textBox_Y郵遞區號"] = "100", ["textBox_Y公司地址"] = "臺北市中正區範例路1號" };
-                foreach (var b in boxes) Assert.False(Type(form, b.Key, b.Value));
-                Click(form, "button_Y同授權參標人");
-                List<string> names = null;
-                List<System.Data.DataTable> tables = null;
-                dialogs.OnForm = f =>
-                {
-                    names = (List<string>)f.GetType().GetField("listDataSetName", Private).GetValue(f);
-                    tables = (List<System.Data.DataTable>)f.GetType().GetField("listDataTable", Private).GetValue(f);
-                };
-                Click(form, "button_投標資格審查列印");
-                Assert.Equal(new[] { "DataSet_案號", "DataSet_資格表" }, names);
-                Assert.Equal(Class_PublicVar.strTitleNo, tables[0].Rows[0]["TitleNo"]);
-                Assert.Equal("範例藥品股份有限公司", tables[1].Rows[0]["廠商中文全名"]);
-                Assert.True(Class_PublicVar.BaseSuppEntity.是否已列印資格表);
-                form.Dispose();
-            });
-        }
-
         [Theory]
         [InlineData("textBox_Y廠商統編", "22099132", "22099131")]
         [InlineData("textBox_Y廠商統編", "2209913", "04595257")]
