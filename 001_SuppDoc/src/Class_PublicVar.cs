@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Class_SUPP;
 
@@ -277,6 +278,17 @@ namespace SuppDoc
         #endregion
 
         #region 外觀
+        /// <summary>
+        /// RTF taken from a RichTextBox, made readable again. Mono's RichTextBox writes each character
+        /// past ASCII as \' and its whole code in hex (使 as \'4F7F), but \' takes two hex digits, so
+        /// every reader, Mono's own too, shows 使 as "O7F"; those runs are written as \uN? instead.
+        /// </summary>
+        public static string RtfUnicode(string strRtf)
+        {
+            return !strRtf.Contains("{\\*\\generator Mono RichTextBox;}") ? strRtf
+                : Regex.Replace(strRtf, @"\\'([0-9A-F]{4})", m => "\\u" + Convert.ToInt32(m.Groups[1].Value, 16) + "?");
+        }
+
         /// <summary>服務建議書 tabs.</summary>
         public static void tabControl_1_DrawItem(object sender, DrawItemEventArgs e)
         {

@@ -21,7 +21,13 @@ namespace SuppDoc
         public string strRTFMessage
         {
             get { return this.richTextBox1.Rtf; }
-            set { this.richTextBox1.Rtf = value; }
+            set
+            {
+                // The window is made first: Mono's RichTextBox gives all its text its own Font and
+                // ForeColor when the window is made.
+                _ = this.richTextBox1.Handle;
+                this.richTextBox1.Rtf = Class_PublicVar.RtfUnicode(value);
+            }
         }
     }
 }

@@ -60,11 +60,11 @@ namespace SuppDoc
             // Move the caret to the end so SelectedRtf inserts the section after the existing text
             // instead of replacing a selection.
             rtb.Select(rtb.Text.Length, 0);
-            rtb.SelectedRtf = Set操作資格說明().Rtf;
+            rtb.SelectedRtf = Class_PublicVar.RtfUnicode(Set操作資格說明().Rtf);
 
             rtb.AppendText(Environment.NewLine);
             rtb.Select(rtb.Text.Length, 0);
-            rtb.SelectedRtf = Set操作規格說明().Rtf;
+            rtb.SelectedRtf = Class_PublicVar.RtfUnicode(Set操作規格說明().Rtf);
             rtb.AppendText(Environment.NewLine);
 
             // Color and font are set again after the pasted sections so this header does not take
@@ -99,8 +99,10 @@ namespace SuppDoc
             rtb.SelectionFont = fontDefault12;
             rtb.AppendText("    若未出現隨身碟, 請使用 Windows 檢查是否能找到該隨身碟, 並按 [偵測 USB 裝置] 來偵測隨身碟位置");
 
-            // Assigning Rtf replaces the whole guide text in one step.
-            this.richTextBox_說明.Rtf = rtb.Rtf;
+            // Assigning Rtf replaces the whole guide text in one step. Its window is made first: Mono's
+            // RichTextBox gives all its text its own Font and ForeColor when the window is made.
+            _ = this.richTextBox_說明.Handle;
+            this.richTextBox_說明.Rtf = Class_PublicVar.RtfUnicode(rtb.Rtf);
         }
 
         /// <summary>
@@ -122,7 +124,8 @@ namespace SuppDoc
                 RichTextBoxAppendText(rtb, lines[i] + Environment.NewLine, Color.Black, fontDefault12);
             }
 
-            this.richTextBox_投標須知說明.Rtf = rtb.Rtf;
+            _ = this.richTextBox_投標須知說明.Handle;     // as in Set使用注意事項
+            this.richTextBox_投標須知說明.Rtf = Class_PublicVar.RtfUnicode(rtb.Rtf);
         }
         // 自定義方法來添加文字並設置顏色和字型大小
         void RichTextBoxAppendText(RichTextBox rtb, string Text, Color color, string fontName, float fontSize, FontStyle fontStyle)
