@@ -163,7 +163,7 @@ namespace SuppDoc
         {
             // The existence test looks at the file in the program folder, because that is the file
             // the import will overwrite.
-            string strSuppOldFileName = Path.Combine(Application.StartupPath, "廠商資規格.xml");
+            string strSuppOldFileName = Class_PublicVar.strXmlSavePathFile;
             if (File.Exists(strSuppOldFileName))
             {
                 string msg = "目前資料已存在, 是否要刪除全部資料??";
@@ -212,7 +212,7 @@ namespace SuppDoc
                 // overwrites the copy in the program folder.
                 foreach (String file in Directory.GetFiles(strPath, "廠商資規格.xml"))
                 {
-                    strNewFileName = Path.Combine(Application.StartupPath, Path.GetFileName(file));
+                    strNewFileName = Class_PublicVar.strXmlSavePathFile;
                     label_匯入中.Text = "開始匯入舊版資規格資料 :" + strNewFileName;
                     label_匯入中.Refresh();
                     File.Copy(file, strNewFileName, true);
@@ -771,7 +771,7 @@ namespace SuppDoc
                 }
             }
             // If the root directory check fails, strSource stays empty and GetFiles below throws.
-            String strDestion = Application.StartupPath;
+            String strDestion = Path.GetDirectoryName(Class_PublicVar.strXmlSavePathFile);
 
             Cursor = Cursors.WaitCursor;
             Form_msgShow msg1 = new Form_msgShow();

@@ -405,7 +405,7 @@ namespace SuppDoc
 
             this.Cursor = Cursors.WaitCursor;
 
-            string strTempPath = Application.StartupPath;
+            string strTempPath = Path.GetDirectoryName(Class_PublicVar.strXmlSavePathFile);
             Form_msgShow dlg = new Form_msgShow();
             // strSuppNoPath holds the eight-character prefix from the last folder name tested, not
             // a full path. It is also what gets returned as SuppViaNo.
