@@ -9,7 +9,8 @@ namespace SuppDoc.Tests
     /// <summary>
     /// Answers the modal dialogs that the program opens while a test drives it, so that none can hang
     /// the run: each message box is recorded and answered with <see cref="MessageBoxAnswer"/>; any other
-    /// modal window (folder picker, report viewer, notice) is recorded by its type and closed with Cancel.
+    /// modal window (folder picker, report viewer, notice) is recorded by its type and closed with
+    /// <see cref="FormAnswer"/> (Cancel by default).
     /// </summary>
     internal sealed class ModalAnswerer : IDisposable
     {
@@ -19,6 +20,8 @@ namespace SuppDoc.Tests
         public DialogResult MessageBoxAnswer = DialogResult.Yes;
         /// <summary>Called with each modal form other than a message box before it is closed.</summary>
         public Action<Form> OnForm;
+        /// <summary>The answer to each modal form other than a message box; Cancel when not set.</summary>
+        public Func<Form, DialogResult> FormAnswer;
 
         public ModalAnswerer()
         {
@@ -37,7 +40,7 @@ namespace SuppDoc.Tests
                         Texts.Add(f.GetType().Name + ": " + f.Text);
                         OnForm?.Invoke(f);
                         Closed.Add(f);
-                        f.DialogResult = DialogResult.Cancel;
+                        f.DialogResult = FormAnswer?.Invoke(f) ?? DialogResult.Cancel;
                     }
                 }
             };
