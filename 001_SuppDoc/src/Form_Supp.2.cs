@@ -628,13 +628,13 @@ namespace SuppDoc
 
         /// <summary>
         /// True when the program runs straight out of a zip file: the unzip tool then starts it from a
-        /// temporary folder, where the saved data would be lost, so the user is told to extract it first.
+        /// temporary folder (Temp1_xxx.zip, Rar$EXnn, 7zOnn), where the saved data would be lost, so the
+        /// user is told to extract it first.
         /// </summary>
         private bool Validate解壓縮()
         {
             string strStartupPath = Application.StartupPath;
-            if (strStartupPath.StartsWith(Path.GetTempPath(), StringComparison.OrdinalIgnoreCase)
-                && (strStartupPath.IndexOf(".zip", StringComparison.OrdinalIgnoreCase) >= 0 || strStartupPath.Contains("Rar$")))
+            if (strStartupPath.Split('\\', '/').Any(x => x.EndsWith(".zip", StringComparison.OrdinalIgnoreCase) || x.StartsWith("Rar$") || x.StartsWith("7zO")))
             {
                 MessageBox.Show(this, "請先將壓縮檔解壓縮到資料夾後, 再執行本程式!!" + Environment.NewLine + "目前路徑: " + strStartupPath,
                     "尚未解壓縮", MessageBoxButtons.OK, MessageBoxIcon.Warning);
