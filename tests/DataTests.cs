@@ -14,21 +14,9 @@ namespace SuppDoc.Tests
     /// moved to a temporary folder; nothing here opens a dialog.
     /// </summary>
     [Collection("Class_PublicVar")]
-    public class DataTests : IDisposable
+    public class DataTests : FormDriver
     {
-        private readonly string strDir = Path.Combine(Path.GetTempPath(), "SuppDocDataTests" + Guid.NewGuid().ToString("N"));
-
-        public DataTests()
-        {
-            Directory.CreateDirectory(strDir);
-            Class_PublicVar.GetPropertiesSettingsDefault();
-            Class_PublicVar.strXmlSavePathFile = Path.Combine(strDir, "廠商資規格.xml");
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(strDir, true);
-        }
+        public DataTests() => Settings();
 
         private static void SaveSupplier(string str統編, params string[] str項次)
         {

@@ -1,13 +1,8 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Class_SUPP;
-using SuppDoc;
 using Xunit;
 
 namespace SuppDoc.Tests
@@ -17,78 +12,17 @@ namespace SuppDoc.Tests
     /// folder; ModalAnswerer answers every dialog. Issues 5 (qualification) and 6 (items).
     /// </summary>
     [Collection("Class_PublicVar")]
-    public class FormTests : IDisposable
+    public class FormTests : FormDriver
     {
-        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-        readonly string strDir = Path.Combine(Path.GetTempPath(), "SuppDocFormTests" + Guid.NewGuid().ToString("N"));
-        ModalAnswerer dialogs;
-
-        public FormTests() => Directory.CreateDirectory(strDir);
-
-        public void Dispose() => Directory.Delete(strDir, true);
-
-        void OnUiThread(Action body)
-        {
-            Exception error = null;
-            ThreadExceptionEventHandler onError = (s, e) => error = error ?? e.Exception;
-            var t = new Thread(() =>
-            {
-                Application.ThreadException += onError;
-                try { using (dialogs = new ModalAnswerer()) body(); }
-                catch (Exception ex) { error = error ?? ex; }
-                Application.ThreadException -= onError;
-            });
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
-            t.Join();
-            if (error != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
-        }
-
-        /// <summary>Program.Main's start, the data file (none when fresh) in the temporary folder.</summary>
-        Form_Supp Start(bool fresh)
-        {
-            Class_PublicVar.GetPropertiesSettingsDefault();
-            Class_PublicVar.strXmlSavePathFile = Path.Combine(strDir, "廠商資規格.xml");
-            if (fresh) File.Delete(Class_PublicVar.strXmlSavePathFile);
-            Assert.True(Class_PublicVar.InitProgram());
-            var form = new Form_Supp();
-            form.Show();
-            Pump();
-            return form;
-        }
-
-        static void Pump()
-        {
-            for (int i = 0; i < 10; i++) { Application.DoEvents(); Thread.Sleep(10); }
-        }
-
-        static Control C(Form_Supp form, string name) => (Control)typeof(Form_Supp).GetField(name, Private).GetValue(form);
-
-        static void Raise(Control c, string on, EventArgs e) =>
-            c.GetType().GetMethod(on, Private, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
-
-        /// <summary>Types into a box and leaves it; true when the box refuses the text.</summary>
-        static bool Type(Form_Supp form, string box, string text)
-        {
-            Control c = C(form, box);
-            c.Text = text;
-            var e = new CancelEventArgs();
-            Raise(c, "OnValidating", e);
-            if (!e.Cancel) Raise(c, "OnValidated", EventArgs.Empty);
-            return e.Cancel;
-        }
-
-        static void Click(Form_Supp form, string button) => Raise(C(form, button), "OnClick", EventArgs.Empty);
-
         /// <summary>A supplier with a valid 統編 and a new item of the tender list that the 健保 prices.</summary>
-        Form_Supp StartWithItem(out ITEMEntity item)
+        ITEMEntity StartWithItem()
         {
-            var form = Start(true);
-            Assert.False(Type(form, "textBox_Y廠商統編", "22099131"));
-            ((TabControl)C(form, "tabControl_Main")).SelectedTab = (TabPage)C(form, "tabPage_投標規格資料");
-            item = Class_PublicVar.listItem.First(x => x.是否健保核價品項 == "1");
-            Assert.False(Type(form, "textBox_E投標項次", item.項次));
-            return form;
+            Start();
+            Assert.False(Type("textBox_Y廠商統編", "22099131"));
+            Tab("tabPage_投標規格資料");
+            ITEMEntity item = Class_PublicVar.listItem.First(x => x.是否健保核價品項 == "1");
+            Assert.False(Type("textBox_E投標項次", item.項次));
+            return item;
         }
 
         [Fact]
@@ -96,21 +30,20 @@ namespace SuppDoc.Tests
         {
             OnUiThread(() =>
             {
-                var form = Start(true);
-                Assert.False(Type(form, "textBox_Y廠商統編", "22099131"));
-                Assert.False(Type(form, "textBox_Y授權參標人手機", "0912-345-678"));
-                Click(form, "button_Y同授權參標人");
-                ((RadioButton)C(form, "radioButton_Y中小企業_是")).Checked = true;
-                Assert.False(Type(form, "textBox_Y廠商全名", "範例藥品股份有限公司"));
+                Start();
+                Assert.False(Type("textBox_Y廠商統編", "22099131"));
+                Assert.False(Type("textBox_Y授權參標人手機", "0912-345-678"));
+                Click("button_Y同授權參標人");
+                C<RadioButton>("radioButton_Y中小企業_是").Checked = true;
+                Assert.False(Type("textBox_Y廠商全名", "範例藥品股份有限公司"));
                 form.Close();
                 Pump();
                 Assert.True(File.Exists(Class_PublicVar.strXmlSavePathFile));
 
-                var again = Start(false);
-                Assert.Equal("範例藥品股份有限公司", C(again, "textBox_Y廠商全名").Text);
-                Assert.Equal("0912345678", C(again, "textBox_Y連絡人手機").Text);
-                Assert.True(((RadioButton)C(again, "radioButton_Y中小企業_是")).Checked);
-                again.Dispose();
+                Start();
+                Assert.Equal("範例藥品股份有限公司", C<Control>("textBox_Y廠商全名").Text);
+                Assert.Equal("0912345678", C<Control>("textBox_Y連絡人手機").Text);
+                Assert.True(C<RadioButton>("radioButton_Y中小企業_是").Checked);
             });
         }
 
@@ -119,14 +52,13 @@ namespace SuppDoc.Tests
         {
             OnUiThread(() =>
             {
-                var form = Start(true);
-                Type(form, "textBox_Y廠商統編", "22099131");
-                Type(form, "textBox_Y廠商全名", "範例藥品股份有限公司");
+                Start();
+                Type("textBox_Y廠商統編", "22099131");
+                Type("textBox_Y廠商全名", "範例藥品股份有限公司");
                 dialogs.Texts.Clear();
-                Click(form, "button_資格資料檢核");
+                Click("button_資格資料檢核");
                 Assert.Contains(dialogs.Texts, t => t.Contains("負責人: 必須輸入"));
                 Assert.DoesNotContain(dialogs.Texts, t => t.Contains("廠商全名"));
-                form.Dispose();
             });
         }
 
@@ -139,11 +71,10 @@ namespace SuppDoc.Tests
         {
             OnUiThread(() =>
             {
-                var form = Start(true);
-                Assert.True(Type(form, box, bad));
+                Start();
+                Assert.True(Type(box, bad));
                 Assert.NotEmpty(dialogs.Texts);
-                Assert.False(Type(form, box, good));
-                form.Dispose();
+                Assert.False(Type(box, good));
             });
         }
 
@@ -152,42 +83,41 @@ namespace SuppDoc.Tests
         {
             OnUiThread(() =>
             {
-                var form = StartWithItem(out ITEMEntity item);
-                Assert.Equal(item.成分, C(form, "textBox_E成分").Text);
-                Assert.False(Type(form, "textBox_E廠牌", "範例廠牌"));
+                ITEMEntity item = StartWithItem();
+                Assert.Equal(item.成分, C<Control>("textBox_E成分").Text);
+                Assert.False(Type("textBox_E廠牌", "範例廠牌"));
                 // 許可證字 [其他] with its text, a date and a service-proposal choice with its attachment.
-                var combo = (ComboBox)C(form, "comboBox_E許可證字");
+                var combo = C<ComboBox>("comboBox_E許可證字");
                 combo.SelectedValue = "ILOther";
                 Raise(combo, "OnSelectionChangeCommitted", EventArgs.Empty);
-                Assert.False(Type(form, "textBox_E許可證字_其他", "衛部藥輸"));
-                Assert.False(Type(form, "textBox_E許可證到期日_年", "115"));
-                Assert.False(Type(form, "textBox_E許可證到期日_月", "3"));
-                Assert.False(Type(form, "textBox_E許可證到期日_日", "9"));
-                ((RadioButton)C(form, "radioButton_A07_一般學名藥品")).Checked = true;
-                ((CheckBox)C(form, "checkBox_pA02檢附")).Checked = true;
+                Assert.False(Type("textBox_E許可證字_其他", "衛部藥輸"));
+                Assert.False(Type("textBox_E許可證到期日_年", "115"));
+                Assert.False(Type("textBox_E許可證到期日_月", "3"));
+                Assert.False(Type("textBox_E許可證到期日_日", "9"));
+                C<RadioButton>("radioButton_A07_一般學名藥品").Checked = true;
+                C<CheckBox>("checkBox_pA02檢附").Checked = true;
                 SuppSubEntity saved = Class_PublicVar.ILBaseSuppSub.Single();
                 Assert.Equal(item.項次, saved.聯採項次);
                 Assert.Equal(item.預算單價, saved.預算單價);
                 Assert.Equal("範例廠牌", saved.廠牌);
                 Assert.Equal("ILOther/衛部藥輸/115/03/09/A07/pA02",
                     string.Join("/", saved.許可證字代碼, saved.許可證字, saved.許可證到期日, saved.藥品分類, saved.藥品分類_檢附資料));
-                var grid = (DataGridView)C(form, "dataGridView_List");
+                var grid = C<DataGridView>("dataGridView_List");
                 Assert.Equal(1, grid.Rows.Count);
 
-                Click(form, "button_新增");
-                Assert.Equal("", C(form, "textBox_E廠牌").Text);
+                Click("button_新增");
+                Assert.Equal("", C<Control>("textBox_E廠牌").Text);
                 Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(0, 0));
-                Assert.Equal("範例廠牌", C(form, "textBox_E廠牌").Text);
-                Assert.Equal("衛部藥輸", C(form, "textBox_E許可證字_其他").Text);
-                Assert.Equal("03", C(form, "textBox_E許可證到期日_月").Text);
-                Assert.True(((RadioButton)C(form, "radioButton_A07_一般學名藥品")).Checked);
-                Assert.True(((CheckBox)C(form, "checkBox_pA02檢附")).Checked);
+                Assert.Equal("範例廠牌", C<Control>("textBox_E廠牌").Text);
+                Assert.Equal("衛部藥輸", C<Control>("textBox_E許可證字_其他").Text);
+                Assert.Equal("03", C<Control>("textBox_E許可證到期日_月").Text);
+                Assert.True(C<RadioButton>("radioButton_A07_一般學名藥品").Checked);
+                Assert.True(C<CheckBox>("checkBox_pA02檢附").Checked);
 
-                Click(form, "button_刪除");
+                Click("button_刪除");
                 Assert.Empty(Class_PublicVar.ILBaseSuppSub);
                 Assert.Equal(0, grid.Rows.Count);
                 Assert.DoesNotContain("範例廠牌", File.ReadAllText(Class_PublicVar.strXmlSavePathFile));
-                form.Dispose();
             });
         }
 
@@ -199,12 +129,11 @@ namespace SuppDoc.Tests
         {
             OnUiThread(() =>
             {
-                var form = Start(true);
-                Type(form, "textBox_Y廠商統編", "22099131");
+                Start();
+                Type("textBox_Y廠商統編", "22099131");
                 Assert.DoesNotContain(Class_PublicVar.listItem, x => x.項次 == no);
-                Assert.True(Type(form, "textBox_E投標項次", no));
+                Assert.True(Type("textBox_E投標項次", no));
                 Assert.Empty(Class_PublicVar.ILBaseSuppSub);
-                form.Dispose();
             });
         }
 
@@ -213,11 +142,10 @@ namespace SuppDoc.Tests
         {
             OnUiThread(() =>
             {
-                var form = StartWithItem(out _);
+                StartWithItem();
                 dialogs.Texts.Clear();
-                Click(form, "button_規格資料檢核");
+                Click("button_規格資料檢核");
                 Assert.Contains(dialogs.Texts, t => t.Contains("出貨包裝數量: 必須輸入"));
-                form.Dispose();
             });
         }
 
@@ -226,18 +154,17 @@ namespace SuppDoc.Tests
         {
             OnUiThread(() =>
             {
-                var form = StartWithItem(out ITEMEntity item);
-                Assert.False(Type(form, "textBox_E健保價", item.預算單價.ToString("0.00")));
-                Assert.False(Type(form, "textBox_G01_投標折讓X", "10"));
-                Assert.False(Type(form, "textBox_I01_投標折讓以外之折讓Y", "5"));
+                ITEMEntity item = StartWithItem();
+                Assert.False(Type("textBox_E健保價", item.預算單價.ToString("0.00")));
+                Assert.False(Type("textBox_G01_投標折讓X", "10"));
+                Assert.False(Type("textBox_I01_投標折讓以外之折讓Y", "5"));
                 decimal w = Math.Round(item.預算單價 * 0.8m, 2);
-                Assert.False(Type(form, "textBox_E健保價", w.ToString("0.00")));
+                Assert.False(Type("textBox_E健保價", w.ToString("0.00")));
                 decimal p = Math.Round(w * 90 / 100, 2, MidpointRounding.AwayFromZero);
                 decimal c1 = Math.Round(w * 90 * 95 / 10000, 2, MidpointRounding.AwayFromZero);
-                Assert.EndsWith(p.ToString(), C(form, "label_G契約價無").Text);
-                Assert.EndsWith(c1.ToString(), C(form, "label_I01_投標折讓以外之折讓Y無").Text);
+                Assert.EndsWith(p.ToString(), C<Control>("label_G契約價無").Text);
+                Assert.EndsWith(c1.ToString(), C<Control>("label_I01_投標折讓以外之折讓Y無").Text);
                 Assert.Equal("10", Class_PublicVar.ILBaseSuppSub.Single().投標折讓X);
-                form.Dispose();
             });
         }
     }

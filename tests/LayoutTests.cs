@@ -10,7 +10,7 @@ namespace SuppDoc.Tests
 {
     /// <summary>Form_Supp's layout: the containers SetEvent and the code walk hold their controls, with the Tags the code reads.</summary>
     [Collection("Class_PublicVar")]
-    public class LayoutTests
+    public class LayoutTests : FormDriver
     {
         static readonly string[] 資格Panels = { "panel_投標資格", "groupBox_貨歀支付帳號", "panel_押標金輸入", "panel_是否為中小企業", "panel_總人數逾百",
             "panel_總人數逾百_是", "panel_是否為中小企業_否", "panel_連絡處所", "panel_連絡人" };
@@ -26,47 +26,44 @@ namespace SuppDoc.Tests
         [Fact]
         public void Form_Supp_panels_hold_their_controls_and_the_Tags_the_code_reads()
         {
-            using (var modal = new ModalAnswerer())
+            OnUiThread(() =>
             {
                 // As Program.Main does before it creates the window.
-                Class_PublicVar.GetPropertiesSettingsDefault();
-                Assert.True(Class_PublicVar.InitProgram(), modal.All);
+                Settings();
+                Assert.True(Class_PublicVar.InitProgram(), dialogs.All);
+                form = new Form_Supp();
+                var c = typeof(Form_Supp).GetFields(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+                    .Where(f => typeof(Control).IsAssignableFrom(f.FieldType)).ToDictionary(f => f.Name, f => (Control)f.GetValue(form));
+                Assert.All(c, kv => Assert.Equal(kv.Key, kv.Value?.Name));
 
-                using (var form = new Form_Supp())
+                foreach (var kv in c)
                 {
-                    var c = typeof(Form_Supp).GetFields(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly)
-                        .Where(f => typeof(Control).IsAssignableFrom(f.FieldType)).ToDictionary(f => f.Name, f => (Control)f.GetValue(form));
-                    Assert.All(c, kv => Assert.Equal(kv.Key, kv.Value?.Name));
-
-                    foreach (var kv in c)
+                    string parent = kv.Value.Parent?.Name;
+                    var radio = Regex.Match(kv.Key, @"^radioButton_(([A-J])\d\d)_");
+                    var check = Regex.Match(kv.Key, @"^checkBox_(p([A-J])\d\d)檢附$");
+                    if (radio.Success)
                     {
-                        string parent = kv.Value.Parent?.Name;
-                        var radio = Regex.Match(kv.Key, @"^radioButton_(([A-J])\d\d)_");
-                        var check = Regex.Match(kv.Key, @"^checkBox_(p([A-J])\d\d)檢附$");
-                        if (radio.Success)
-                        {
-                            Assert.Equal(RadioPanels[radio.Groups[2].Value[0]], parent);
-                            Assert.Equal(radio.Groups[1].Value, kv.Value.Tag);
-                        }
-                        else if (check.Success)
-                        {
-                            Assert.Equal(RadioPanels[check.Groups[2].Value[0]] + "檢附", parent);
-                            Assert.Equal(check.Groups[1].Value, kv.Value.Tag);
-                        }
-                        else if (Regex.IsMatch(kv.Key, @"^(textBox|comboBox|radioButton)_Y"))
-                            Assert.Contains(parent, 資格Panels);
-                        else if (Regex.IsMatch(kv.Key, @"^(textBox|comboBox)_[EGIJ]"))
-                            Assert.Contains(parent, 規格Panels);
+                        Assert.Equal(RadioPanels[radio.Groups[2].Value[0]], parent);
+                        Assert.Equal(radio.Groups[1].Value, kv.Value.Tag);
                     }
-                    Assert.All(TaggedLabels, n => Assert.False(string.IsNullOrEmpty(c[n].Tag as string), n));
-
-                    var main = (TabControl)c["tabControl_Main"];
-                    Assert.Equal(9, main.TabPages.Count);
-                    Assert.Equal(8, ((TabControl)c["tabControl_服務建議書"]).TabPages.Count);
-                    Assert.All(new[] { main, (TabControl)c["tabControl_服務建議書"], (TabControl)c["tabControl3"] },
-                        t => Assert.Equal(TabDrawMode.OwnerDrawFixed, t.DrawMode));
+                    else if (check.Success)
+                    {
+                        Assert.Equal(RadioPanels[check.Groups[2].Value[0]] + "檢附", parent);
+                        Assert.Equal(check.Groups[1].Value, kv.Value.Tag);
+                    }
+                    else if (Regex.IsMatch(kv.Key, @"^(textBox|comboBox|radioButton)_Y"))
+                        Assert.Contains(parent, 資格Panels);
+                    else if (Regex.IsMatch(kv.Key, @"^(textBox|comboBox)_[EGIJ]"))
+                        Assert.Contains(parent, 規格Panels);
                 }
-            }
+                Assert.All(TaggedLabels, n => Assert.False(string.IsNullOrEmpty(c[n].Tag as string), n));
+
+                var main = (TabControl)c["tabControl_Main"];
+                Assert.Equal(9, main.TabPages.Count);
+                Assert.Equal(8, ((TabControl)c["tabControl_服務建議書"]).TabPages.Count);
+                Assert.All(new[] { main, (TabControl)c["tabControl_服務建議書"], (TabControl)c["tabControl3"] },
+                    t => Assert.Equal(TabDrawMode.OwnerDrawFixed, t.DrawMode));
+            });
         }
     }
 }

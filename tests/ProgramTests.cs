@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Class_SUPP;
 using Xunit;
@@ -15,46 +13,15 @@ namespace SuppDoc.Tests
     /// old-version import, clearing, the help texts and exercise mode.
     /// </summary>
     [Collection("Class_PublicVar")]
-    public class ProgramTests : IDisposable
+    public class ProgramTests : FormDriver
     {
-        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-        readonly string strDir = Path.Combine(Path.GetTempPath(), "SuppDocProgramTests" + Guid.NewGuid().ToString("N"));
-        ModalAnswerer dialogs;
-        Form_Supp form;
-
-        public ProgramTests() => Directory.CreateDirectory(strDir);
-
-        public void Dispose() => Directory.Delete(strDir, true);
-
-        /// <summary>Runs the body on an STA thread with ModalAnswerer; any exception there fails the test.</summary>
-        void OnUiThread(Action body)
-        {
-            Exception error = null;
-            ThreadExceptionEventHandler onError = (s, e) => error = error ?? e.Exception;
-            var t = new Thread(() =>
-            {
-                Application.ThreadException += onError;
-                try { using (dialogs = new ModalAnswerer()) { body(); form?.Dispose(); } }
-                catch (Exception ex) { error = error ?? ex; }
-                Application.ThreadException -= onError;
-            });
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
-            t.Join();
-            if (error != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
-        }
-
         /// <summary>Program.Main's start; with a name, a supplier of that name and one item are saved first.</summary>
         void Start(string name = null, bool exercise = false)
         {
-            Class_PublicVar.GetPropertiesSettingsDefault();
-            Class_PublicVar.strXmlSavePathFile = Path.Combine(strDir, "廠商資規格.xml");
+            Settings();
             if (name != null && Class_PublicVar.InitProgram()) Save(name, Class_PublicVar.strXmlSavePathFile);
             Class_PublicVar.bExercise = exercise;
-            Assert.True(Class_PublicVar.InitProgram());
-            form = new Form_Supp();
-            form.Show();
-            Pump();
+            Open();
         }
 
         static void Save(string name, string file)
@@ -64,21 +31,6 @@ namespace SuppDoc.Tests
             Class_PublicVar.UpdateTo廠商規格DS(new SuppSubEntity { 聯採項次 = Class_PublicVar.listItem[0].項次, 廠牌 = name });
             Class_PublicVar.SaveSuppXml(file);
         }
-
-        static void Pump()
-        {
-            for (int i = 0; i < 10; i++) { Application.DoEvents(); Thread.Sleep(10); }
-        }
-
-        T C<T>(string name) => (T)typeof(Form_Supp).GetField(name, Private).GetValue(form);
-
-        void Tab(string page)
-        {
-            C<TabControl>("tabControl_Main").SelectedTab = C<TabPage>(page);
-            Pump();
-        }
-
-        void Click(string button) => typeof(Button).GetMethod("OnClick", Private).Invoke(C<Button>(button), new object[] { EventArgs.Empty });
 
         /// <summary>The supplier and its item as the form and the data show them.</summary>
         void AssertShown(string name)

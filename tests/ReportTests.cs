@@ -1,9 +1,6 @@
-using System;
 using System.Collections.Generic;
 using System.Data;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Class_SUPP;
 using Microsoft.Reporting.WinForms;
@@ -17,20 +14,16 @@ namespace SuppDoc.Tests
     /// which ModalAnswerer closes after the report's data sources and its message line are recorded.
     /// </summary>
     [Collection("Class_PublicVar")]
-    public class ReportTests : IDisposable
+    public class ReportTests : FormDriver
     {
-        private readonly string strDir = Path.Combine(Path.GetTempPath(), "SuppDocReportTests" + Guid.NewGuid().ToString("N"));
         private readonly List<Dictionary<string, DataTable>> reports = new List<Dictionary<string, DataTable>>();
         private readonly List<string> viewerTexts = new List<string>();
-        private readonly ModalAnswerer answerer = new ModalAnswerer { MessageBoxAnswer = DialogResult.No };
-        private readonly Form_Supp form;
 
         public ReportTests()
         {
-            Directory.CreateDirectory(strDir);
-            Class_PublicVar.GetPropertiesSettingsDefault();
+            dialogs = new ModalAnswerer { MessageBoxAnswer = DialogResult.No };
+            Settings();
             Assert.True(Class_PublicVar.InitProgram());
-            Class_PublicVar.strXmlSavePathFile = Path.Combine(strDir, "廠商資規格.xml");
             Class_PublicVar.Clear_清除所有資料Only();
             SuppEntity s = Class_PublicVar.BaseSuppEntity;
             s.廠商統編 = "04595257"; s.廠商中文全名 = "範例藥品股份有限公司"; s.負責人 = "王大明";
@@ -57,7 +50,7 @@ namespace SuppDoc.Tests
             });
             Class_PublicVar.SaveSuppXml();
 
-            answerer.OnForm = f =>
+            dialogs.OnForm = f =>
             {
                 ReportViewer rv = f.Controls.OfType<ReportViewer>().FirstOrDefault();
                 if (rv == null) { return; }
@@ -65,27 +58,23 @@ namespace SuppDoc.Tests
                 // The viewer's line shows the report's file name, or what the file lacks (a data source or field).
                 viewerTexts.Add(rv.Controls.OfType<Label>().Single().Text);
             };
-            form = new Form_Supp();
-            form.Show();
-            Application.DoEvents();
+            Open();
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            answerer.MessageBoxAnswer = DialogResult.Yes;
+            dialogs.MessageBoxAnswer = DialogResult.Yes;
             form.Close();
             Application.DoEvents();
             form.Dispose();
-            answerer.Dispose();
-            Directory.Delete(strDir, true);
+            dialogs.Dispose();
+            base.Dispose();
         }
-
-        private T Ctl<T>(string name) => (T)typeof(Form_Supp).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
         private void Click(string tabPage, string button)
         {
-            Ctl<TabControl>("tabControl_Main").SelectedTab = Ctl<TabPage>(tabPage);
-            Ctl<Button>(button).PerformClick();
+            Tab(tabPage);
+            C<Button>(button).PerformClick();
         }
 
         [Fact]
@@ -93,7 +82,7 @@ namespace SuppDoc.Tests
         {
             SuppEntity s = Class_PublicVar.BaseSuppEntity;
             Click("tabPage_列印作業", "button_投標資格審查列印");
-            Assert.True(s.是否已列印資格表, answerer.All);
+            Assert.True(s.是否已列印資格表, dialogs.All);
             Assert.StartsWith(s.廠商統編, s.列印資格驗證序號);
             var rep = Assert.Single(reports);
             Assert.Equal("Report_資格.rdlc", viewerTexts[0]);
@@ -107,10 +96,10 @@ namespace SuppDoc.Tests
             Assert.Equal("Report_申請品項總表.rdlc", viewerTexts.Last());
             Assert.Equal(s.列印投標品項申請表驗證序號, rep["DataSet1"].Rows[0]["列印投標品項申請表驗證序號"]);
             DataRow dr = Assert.Single(rep["DataSet_申請品項總表"].Rows.Cast<DataRow>());
-            Assert.Equal(Ctl<RadioButton>("radioButton_A01_成分專利期內藥品").Text, dr["藥品分類"]);
-            Assert.Equal(Ctl<RadioButton>("radioButton_E02_三家").Text, dr["醫學中心使用經驗"]);
-            Assert.Equal(Ctl<RadioButton>("radioButton_H01_單次訂購是否折讓_是_健保價").Text, dr["單次訂購達優惠數量是否願意提供折讓"]);
-            Assert.Equal(Ctl<RadioButton>("radioButton_J03_廠商吸收健保降價差之比例").Text, dr["健保藥價調降時之契約價金調整承諾優惠A"]);
+            Assert.Equal(C<RadioButton>("radioButton_A01_成分專利期內藥品").Text, dr["藥品分類"]);
+            Assert.Equal(C<RadioButton>("radioButton_E02_三家").Text, dr["醫學中心使用經驗"]);
+            Assert.Equal(C<RadioButton>("radioButton_H01_單次訂購是否折讓_是_健保價").Text, dr["單次訂購達優惠數量是否願意提供折讓"]);
+            Assert.Equal(C<RadioButton>("radioButton_J03_廠商吸收健保降價差之比例").Text, dr["健保藥價調降時之契約價金調整承諾優惠A"]);
             Assert.Equal("30％", dr["廠商吸收健保價差之比率A"]);
         }
 
@@ -118,20 +107,20 @@ namespace SuppDoc.Tests
         public void SpecAndServiceProposalPrints()
         {
             SuppSubEntity item = Class_PublicVar.ILBaseSuppSub.Single();
-            Ctl<TabControl>("tabControl_Main").SelectedTab = Ctl<TabPage>("tabPage_列印作業");
-            DataGridView grid = Ctl<DataGridView>("dataGridView_規格列印");
+            Tab("tabPage_列印作業");
+            DataGridView grid = C<DataGridView>("dataGridView_規格列印");
             Assert.Equal(item.聯採項次, grid.Rows[0].Cells["項次"].Value);
 
             // With nothing selected nothing is printed.
-            Ctl<CheckBox>("checkBox_全選").Checked = false;
+            C<CheckBox>("checkBox_全選").Checked = false;
             Click("tabPage_列印作業", "button_投標規格列印");
             Assert.Empty(reports);
             Assert.False(item.是否已列印規格表);
 
-            Ctl<CheckBox>("checkBox_全選").Checked = true;
+            C<CheckBox>("checkBox_全選").Checked = true;
             Click("tabPage_列印作業", "button_投標規格列印");
             Click("tabPage_列印作業", "button_投標服務建議書列印");
-            Assert.True(item.是否已列印規格表 && item.是否已列印服務建議書, answerer.All);
+            Assert.True(item.是否已列印規格表 && item.是否已列印服務建議書, dialogs.All);
             Assert.StartsWith("04595257", item.列印規格驗證序號);
             Assert.Equal(true, grid.Rows[0].Cells["是否已列印服務建議書"].Value);
             Assert.Equal(2, reports.Count);
