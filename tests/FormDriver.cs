@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
@@ -51,26 +52,51 @@ namespace SuppDoc.Tests
             Open();
         }
 
-        /// <summary>Runs the body on an STA thread with ModalAnswerer; any exception there fails the test.</summary>
+        /// <summary>
+        /// The one STA thread on which every test's windows are made and driven: Mono's WinForms and libgdiplus
+        /// are not safe with windows on many threads.
+        /// </summary>
+        static readonly BlockingCollection<Action> uiWork = new BlockingCollection<Action>();
+
+        static FormDriver()
+        {
+            var t = new Thread(() => { foreach (Action work in uiWork.GetConsumingEnumerable()) work(); }) { IsBackground = true };
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+        }
+
+        /// <summary>Runs the body on the UI thread with ModalAnswerer; any exception there fails the test.</summary>
         protected void OnUiThread(Action body)
         {
             Exception error = null;
             ThreadExceptionEventHandler onError = (s, e) => error = error ?? e.Exception;
-            var t = new Thread(() =>
+            using (var done = new ManualResetEventSlim())
             {
-                Application.ThreadException += onError;
-                try { using (dialogs = new ModalAnswerer()) { body(); form?.Dispose(); } }
-                catch (Exception ex) { error = error ?? ex; }
-                Application.ThreadException -= onError;
-            });
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
-            t.Join();
+                uiWork.Add(() =>
+                {
+                    Application.ThreadException += onError;
+                    try { using (dialogs = new ModalAnswerer()) { body(); form?.Dispose(); } }
+                    catch (Exception ex) { error = error ?? ex; }
+                    Application.ThreadException -= onError;
+                    // The test's fonts are freed now, while nothing is drawn (see Pump).
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
+                    done.Set();
+                });
+                done.Wait();
+            }
             if (error != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
         }
 
+        /// <summary>
+        /// Lets the window handle what is queued. The fonts that the program left behind are freed first, while
+        /// nothing is drawn: libgdiplus frees a font's family unguarded, so a finalizer that frees one while the
+        /// window makes another corrupts the heap (free(): invalid next size, in GdipDeleteFontFamily).
+        /// </summary>
         protected static void Pump()
         {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             for (int i = 0; i < 10; i++) { Application.DoEvents(); Thread.Sleep(10); }
         }
 

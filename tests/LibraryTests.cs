@@ -12,9 +12,13 @@ using OfficeOpenXml;
 using Xunit;
 
 // Jobs 13-15 of JOBS.md: the three libraries, through their public calls.
-public class LibraryTests
+public class LibraryTests : IDisposable
 {
-    static string NewDir() { var d = Path.Combine(Path.GetTempPath(), "suppdoc-" + Guid.NewGuid().ToString("N")); Directory.CreateDirectory(d); return d; }
+    readonly string root = Path.Combine(Path.GetTempPath(), "suppdoc-" + Guid.NewGuid().ToString("N"));
+
+    string NewDir() { var d = Path.Combine(root, Guid.NewGuid().ToString("N")); Directory.CreateDirectory(d); return d; }
+
+    public void Dispose() { if (Directory.Exists(root)) Directory.Delete(root, true); }
 
     static DataTable Items()
     {

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -21,7 +22,6 @@ namespace SuppDoc.Tests
 
         public ReportTests()
         {
-            dialogs = new ModalAnswerer { MessageBoxAnswer = DialogResult.No };
             Settings();
             Assert.True(Class_PublicVar.InitProgram());
             Class_PublicVar.Clear_清除所有資料Only();
@@ -49,7 +49,12 @@ namespace SuppDoc.Tests
                 健保藥價調降時之契約價金調整承諾優惠A = "30", 健保藥價調降時之契約價金調整承諾優惠A_檢附資料 = "pJ01",
             });
             Class_PublicVar.SaveSuppXml();
+        }
 
+        /// <summary>Starts the program with the saved fixture and runs the test; the viewers are recorded and closed.</summary>
+        private void Run(Action test) => OnUiThread(() =>
+        {
+            dialogs.MessageBoxAnswer = DialogResult.No;
             dialogs.OnForm = f =>
             {
                 ReportViewer rv = f.Controls.OfType<ReportViewer>().FirstOrDefault();
@@ -59,17 +64,11 @@ namespace SuppDoc.Tests
                 viewerTexts.Add(rv.Controls.OfType<Label>().Single().Text);
             };
             Open();
-        }
-
-        public override void Dispose()
-        {
+            test();
             dialogs.MessageBoxAnswer = DialogResult.Yes;
             form.Close();
-            Application.DoEvents();
-            form.Dispose();
-            dialogs.Dispose();
-            base.Dispose();
-        }
+            Pump();
+        });
 
         private void Click(string tabPage, string button)
         {
@@ -78,7 +77,7 @@ namespace SuppDoc.Tests
         }
 
         [Fact]
-        public void QualificationAndSummaryPrints()
+        public void QualificationAndSummaryPrints() => Run(() =>
         {
             SuppEntity s = Class_PublicVar.BaseSuppEntity;
             Click("tabPage_列印作業", "button_投標資格審查列印");
@@ -101,10 +100,10 @@ namespace SuppDoc.Tests
             Assert.Equal(C<RadioButton>("radioButton_H01_單次訂購是否折讓_是_健保價").Text, dr["單次訂購達優惠數量是否願意提供折讓"]);
             Assert.Equal(C<RadioButton>("radioButton_J03_廠商吸收健保降價差之比例").Text, dr["健保藥價調降時之契約價金調整承諾優惠A"]);
             Assert.Equal("30％", dr["廠商吸收健保價差之比率A"]);
-        }
+        });
 
         [Fact]
-        public void SpecAndServiceProposalPrints()
+        public void SpecAndServiceProposalPrints() => Run(() =>
         {
             SuppSubEntity item = Class_PublicVar.ILBaseSuppSub.Single();
             Tab("tabPage_列印作業");
@@ -130,6 +129,6 @@ namespace SuppDoc.Tests
                 new[] { spec["TitleNo"], spec["廠商統編"], spec["聯採項次"], spec["列印規格驗證序號"] });
             Assert.Equal(item.列印服務建議書驗證序號, proposal["列印服務建議書驗證序號"]);
             Assert.Equal("A01", proposal["藥品分類"]);
-        }
+        });
     }
 }
