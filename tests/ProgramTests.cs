@@ -58,6 +58,20 @@ namespace SuppDoc.Tests
         }
 
         [Fact]
+        public void Yes_to_the_end_question_closes_the_window_while_a_field_refuses_its_text()
+        {
+            OnUiThread(() =>
+            {
+                Start();
+                Assert.Equal("0", C<TextBox>("textBox_Y目前總人數").Text);
+                form.Close();
+                Pump();
+                Assert.Contains("是否要結束程式?", dialogs.Texts);
+                Assert.True(form.IsDisposed);
+            });
+        }
+
+        [Fact]
         public void Export_writes_the_supplier_folder_and_reading_it_back_replaces_the_current_data()
         {
             OnUiThread(() =>

@@ -561,6 +561,8 @@ namespace SuppDoc
                 e.Cancel = true;
                 return;
             }
+            // Yes closes the program, even when a field's check had already cancelled the close.
+            e.Cancel = false;
         }
 
         private void Form_Supp_Shown(object sender, EventArgs e)
