@@ -150,6 +150,21 @@ namespace SuppDoc.Tests
         }
 
         [Fact]
+        public void The_許可證到期日_not_set_mark_clears_once_年_月_and_日_are_entered_in_turn()
+        {
+            OnUiThread(() =>
+            {
+                StartWithItem();
+                var mark = C<Label>("label_E許可證到期日_尚未設定");
+                Assert.False(Type("textBox_E許可證到期日_年", "115"));
+                Assert.False(Type("textBox_E許可證到期日_月", "3"));
+                Assert.True(mark.Visible);
+                Assert.False(Type("textBox_E許可證到期日_日", "9"));
+                Assert.False(mark.Visible);
+            });
+        }
+
+        [Fact]
         public void The_X_and_Y_trial_prices_follow_the_entered_健保價()
         {
             OnUiThread(() =>

@@ -2374,6 +2374,7 @@ namespace SuppDoc
             this.label_E劑型.Location = new System.Drawing.Point(614, 37);
             this.label_E劑型.Name = "label_E劑型";
             this.label_E劑型.Text = "";
+            this.label_E劑型.Visible = false;
             // 
             // label_DefPrice
             // 
@@ -2529,6 +2530,7 @@ namespace SuppDoc
             this.textBox_E許可證到期日_月.Size = new System.Drawing.Size(35, 25);
             this.textBox_E許可證到期日_月.TabIndex = 20;
             this.textBox_E許可證到期日_月.Validating += new System.ComponentModel.CancelEventHandler(this.textBox_E許可證到期日_月_Validating);
+            this.textBox_E許可證到期日_月.Validated += new System.EventHandler(this.textBox_E許可證到期日_年_Validated);
             // 
             // label17
             // 
@@ -2545,6 +2547,7 @@ namespace SuppDoc
             this.textBox_E許可證到期日_日.Size = new System.Drawing.Size(35, 25);
             this.textBox_E許可證到期日_日.TabIndex = 22;
             this.textBox_E許可證到期日_日.Validating += new System.ComponentModel.CancelEventHandler(this.textBox_E許可證到期日_日_Validating);
+            this.textBox_E許可證到期日_日.Validated += new System.EventHandler(this.textBox_E許可證到期日_年_Validated);
             // 
             // label_117
             // 
