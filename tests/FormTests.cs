@@ -150,16 +150,19 @@ namespace SuppDoc.Tests
         }
 
         [Fact]
-        public void The_許可證到期日_not_set_mark_clears_once_年_月_and_日_are_entered_in_turn()
+        public void The_許可證到期日_not_set_mark_clears_once_年_月_and_日_make_a_date_and_a_wrong_date_is_told_once()
         {
             OnUiThread(() =>
             {
                 StartWithItem();
                 var mark = C<Label>("label_E許可證到期日_尚未設定");
                 Assert.False(Type("textBox_E許可證到期日_年", "115"));
-                Assert.False(Type("textBox_E許可證到期日_月", "3"));
+                Assert.False(Type("textBox_E許可證到期日_月", "2"));
+                dialogs.Texts.Clear();
+                Type("textBox_E許可證到期日_日", "30");
+                Assert.Equal("輸入許可證到期日, 日期錯誤!!", dialogs.All);    // once
                 Assert.True(mark.Visible);
-                Assert.False(Type("textBox_E許可證到期日_日", "9"));
+                Assert.False(Type("textBox_E許可證到期日_日", "28"));
                 Assert.False(mark.Visible);
             });
         }

@@ -460,7 +460,6 @@ namespace SuppDoc
                     e.Cancel = true;
                     return;
                 }
-                check許可證到期日(); 
             }
         }
 
@@ -476,7 +475,6 @@ namespace SuppDoc
                     e.Cancel = true;
                     return;
                 }
-                check許可證到期日();
             }
         }
 
