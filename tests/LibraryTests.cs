@@ -108,6 +108,8 @@ public class LibraryTests : IDisposable
         Assert.Equal("1130305", cs.ADDateToTwDate("20240305"));
         Assert.Equal("20240305", cs.TwDateToADDate("113/03/05"));
         Assert.Equal("1130305", cs.DateToTwDate(new DateTime(2024, 3, 5)));
+        Assert.Equal("1130229", cs.DateToTwDate(new DateTime(2024, 2, 29)));
+        Assert.Equal("1130229140509", cs.DateToTwDateTime(new DateTime(2024, 2, 29, 14, 5, 9)));
         Assert.Equal(new DateTime(2024, 3, 5), cs.TwDateToDate("113年03月05日"));
         Assert.True(cs.TwDateCheck("1130229"));
         Assert.False(cs.TwDateCheck("1130230"));

@@ -392,9 +392,9 @@ namespace gClassSystemModel
         /// <returns>中華民國年月日(yyyMMdd)</returns>
         public string DateToTwDate(DateTime dtDate)
         {
-            // The "yyy" format pads the year to at least three digits: 2024-03-05 minus 1911 years
-            // gives year 113, so "1130305"; 1999 gives "0880101".
-            return dtDate.AddYears(-1911).ToString("yyyMMdd");
+            // The year minus 1911 is padded to at least three digits: 2024-03-05 gives year 113,
+            // so "1130305"; 1999 gives "0880101".
+            return string.Format("{0:000}{1:MMdd}", dtDate.Year - 1911, dtDate);
         }
 
         /// <summary>
@@ -405,8 +405,7 @@ namespace gClassSystemModel
         {
             // Uses the local clock; the result is the same "yyyMMdd" shape as the overload above.
             DateTime dtNow = DateTime.Now;
-            dtNow = dtNow.AddYears(-1911);
-            return dtNow.ToString("yyyMMdd");
+            return string.Format("{0:000}{1:MMdd}", dtNow.Year - 1911, dtNow);
         }
 
 
@@ -419,7 +418,7 @@ namespace gClassSystemModel
         {
             // Same year shift as DateToTwDate, with time: 2024-03-05 14:05:09 gives
             // "1130305140509".
-            return dtDate.AddYears(-1911).ToString("yyyMMddHHmmss");
+            return string.Format("{0:000}{1:MMddHHmmss}", dtDate.Year - 1911, dtDate);
         }
 
         /// <summary>
@@ -429,8 +428,7 @@ namespace gClassSystemModel
         public string DateToTwDateTime()
         {
             DateTime dtNow = DateTime.Now;
-            dtNow = dtNow.AddYears(-1911);
-            return dtNow.ToString("yyyMMddHHmmss");
+            return string.Format("{0:000}{1:MMddHHmmss}", dtNow.Year - 1911, dtNow);
         }
 
 
