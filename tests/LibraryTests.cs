@@ -138,6 +138,7 @@ public class LibraryTests : IDisposable
     public void WordCng_Numerals(int n, WordCngFlag flag, string expected)
     {
         Assert.Equal(expected, new ClassSystemModel().WordCng(n, flag));
+        Assert.Equal(expected, new ClassSystemModel().WordCng((long)n, flag));
     }
 
     [Theory]

@@ -1242,6 +1242,9 @@ namespace gClassSystemModel
                     }
                     sReturn = iYear.ToString() + "年" + iMonth.ToString() + "月" + iDay.ToString() + "日";
                     break;
+                case WordCngFlag.符合CNS:
+                    sReturn = this.WordCng(iNum).Replace("○", "〇");
+                    break;
                 case WordCngFlag.flag數字轉為0國字數字:
                 default:
                     TemNum = iNum.ToString();
