@@ -982,7 +982,8 @@ namespace gClassSystemModel
                     }
                     break;
                 // Formal amount style: 1005 gives "壹仟零零伍", which becomes "壹仟零伍" after merging.
-                // Units, including 萬/億/兆, are only written next to a digit that is not zero.
+                // 拾/佰/仟 are only written next to a digit that is not zero, and 萬/億/兆 when their
+                // group of four digits is not all zeros (50000000 gives "伍仟萬", 100000000 "壹億").
                 case WordCngFlag.flag數字轉為4國字金錢:
                     if (iNum == 0)
                     {
@@ -997,10 +998,10 @@ namespace gClassSystemModel
                         {
                             iTemVal = (int)(iVal % 10);
 
-                            if (iMaxlen > 0 && iTemVal > 0)
+                            if (iMaxlen > 0 && iVal % 10000 > 0)
                             {
                                 sReturn = (iMaxlen % 4 == 0 ? strNum1[iMaxlen / 4 + 12] : "") + sReturn;
-                                sReturn = (iMaxlen % 4 > 0 ? strNum1[iMaxlen % 4 + 9] : "") + sReturn;
+                                sReturn = (iMaxlen % 4 > 0 && iTemVal > 0 ? strNum1[iMaxlen % 4 + 9] : "") + sReturn;
                             }
                             // A zero in the units place is left out, so 1000 gives "壹仟" instead of
                             // ending in 零.
@@ -1012,6 +1013,7 @@ namespace gClassSystemModel
                         {
                             sReturn = sReturn.Replace("零零", "零");
                         }
+                        sReturn = sReturn.Replace("零萬", "萬").Replace("零億", "億").Replace("零兆", "兆");
                         //去除掉最後面的零
                         if (sReturn.Substring(sReturn.Length - 1, 1) == "零")
                             sReturn = sReturn.Substring(0, sReturn.Length - 1);
@@ -1196,10 +1198,10 @@ namespace gClassSystemModel
                         {
                             iTemVal = (int)(iVal % 10);
 
-                            if (iMaxlen > 0 && iTemVal > 0)
+                            if (iMaxlen > 0 && iVal % 10000 > 0)
                             {
                                 sReturn = (iMaxlen % 4 == 0 ? strNum1[iMaxlen / 4 + 12] : "") + sReturn;
-                                sReturn = (iMaxlen % 4 > 0 ? strNum1[iMaxlen % 4 + 9] : "") + sReturn;
+                                sReturn = (iMaxlen % 4 > 0 && iTemVal > 0 ? strNum1[iMaxlen % 4 + 9] : "") + sReturn;
                             }
                             sReturn = ((iMaxlen == 0 && iTemVal == 0) ? "" : strNum1[iTemVal]) + sReturn;
                             iVal = iVal / 10;
@@ -1209,6 +1211,7 @@ namespace gClassSystemModel
                         {
                             sReturn = sReturn.Replace("零零", "零");
                         }
+                        sReturn = sReturn.Replace("零萬", "萬").Replace("零億", "億").Replace("零兆", "兆");
                         //去除掉最後面的零
                         if (sReturn.Substring(sReturn.Length - 1, 1) == "零")
                             sReturn = sReturn.Substring(0, sReturn.Length - 1);
