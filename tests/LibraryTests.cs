@@ -129,6 +129,7 @@ public class LibraryTests : IDisposable
     [InlineData(105, WordCngFlag.flag數字轉為3簡字金錢, "一百○五")]
     [InlineData(1005, WordCngFlag.flag數字轉為4國字金錢, "壹仟零伍")]
     [InlineData(50000000, WordCngFlag.flag數字轉為4國字金錢, "伍仟萬")]
+    [InlineData(0, WordCngFlag.flag數字轉為2年度, "")]
     [InlineData(11303, WordCngFlag.flag數字轉為5日期之年月, "一百一十三年三月")]
     [InlineData(1130305, WordCngFlag.flag數字轉為6國字日期之年月日, "一百一十三年三月五日")]
     [InlineData(1130305, WordCngFlag.flag數字轉為7日期之年月日, "113年3月5日")]

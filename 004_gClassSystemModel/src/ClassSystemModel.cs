@@ -942,7 +942,7 @@ namespace gClassSystemModel
                             sReturn = sReturn.Replace("零零", "零");
                         }
                         //去除掉最後面的零
-                        if (sReturn.Substring(sReturn.Length - 1, 1) == "零")
+                        if (sReturn.EndsWith("零"))
                             sReturn = sReturn.Substring(0, sReturn.Length - 1);
                     }
                     break;
@@ -1147,7 +1147,7 @@ namespace gClassSystemModel
                             sReturn = sReturn.Replace("零零", "零");
                         }
                         //去除掉最後面的零
-                        if (sReturn.Substring(sReturn.Length - 1, 1) == "零")
+                        if (sReturn.EndsWith("零"))
                             sReturn = sReturn.Substring(0, sReturn.Length - 1);
                     }
                     break;
