@@ -146,6 +146,7 @@ public class LibraryTests : IDisposable
     [Theory]
     [InlineData("04595257", true, true)]
     [InlineData("10458574", true, true)]   // 7th digit 7: sum ending in 9 also passes
+    [InlineData("10458575", true, true)]   // and so does the sum ending in 0
     [InlineData("12345670", false, false)]
     [InlineData("0459525", false, false)]
     [InlineData("0459525A", false, false)]

@@ -1478,7 +1478,9 @@ namespace gClassSystemModel
         public bool Check公司統編CheckSum(string SuppNumber)
         {
             int? iCheckSum = Get公司統編CheckSum(SuppNumber);
-            if (iCheckSum != null && iCheckSum.ToString() == SuppNumber.Trim().Right(1))
+            // A 7th digit of 7 (7 * 4 = 28, 2 + 8 = 10) counts as 1 in Get公司統編CheckSum, or as 0,
+            // which makes the check value one higher; both are valid, as in Check公司統編.
+            if (iCheckSum != null && (iCheckSum.ToString() == SuppNumber.Trim().Right(1) || (SuppNumber.Trim().Substring(6, 1) == "7" && ((iCheckSum + 1) % 10).ToString() == SuppNumber.Trim().Right(1))))
                 return true;
             else
                 return false;
