@@ -216,7 +216,10 @@ public class LibraryTests : IDisposable
         Assert.ThrowsAny<Exception>(() => ZipProg.UNZipToPath(outDir, zip, "wrong"));
         Assert.Equal(2, ZipProg.UNZipToPath(outDir, zip, "pw"));
         Assert.Equal("廠商資料", File.ReadAllText(Directory.GetFiles(outDir, "資料.txt", SearchOption.AllDirectories).Single()));
-        Assert.Equal("廠商資料b", Encoding.UTF8.GetString(ZipProg.UNZipToStream(zip, "pw").ToArray()));
+        // the returned stream is open
+        MemoryStream s = ZipProg.UNZipToStream(zip, "pw");
+        s.Position = 0;
+        Assert.Equal("廠商資料b", new StreamReader(s).ReadToEnd());
         Assert.Equal(0, ZipProg.UNZipToPath(outDir, Path.Combine(dir, "none.zip")));
     }
 

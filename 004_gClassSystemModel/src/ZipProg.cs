@@ -25,7 +25,7 @@ namespace gClassSystemModel
         {
             if (!File.Exists(strFileName)) { return null; }
             Encoding NR東亞語系 = Encoding.GetEncoding(950);
-            using (MemoryStream inputStream = new MemoryStream())
+            MemoryStream inputStream = new MemoryStream();
             using (ZipFile zipper = new ZipFile(NR東亞語系))
             {
                 if (password != null && password != string.Empty && password != "")
@@ -51,7 +51,7 @@ namespace gClassSystemModel
         public static MemoryStream AddZipStream(List<string> listFileName, string password = "", string comment = "")
         {
             Encoding NR東亞語系 = Encoding.GetEncoding(950);
-            using (MemoryStream inputStream = new MemoryStream())
+            MemoryStream inputStream = new MemoryStream();
             using (ZipFile zipper = new ZipFile(NR東亞語系))
             {
                 if (password != null && password != string.Empty && password != "")
@@ -81,7 +81,7 @@ namespace gClassSystemModel
         {
             if (!File.Exists(strZipFileName)) { return null; }
             Encoding NR東亞語系 = Encoding.GetEncoding(950);
-            using (MemoryStream outputStream = new MemoryStream())
+            MemoryStream outputStream = new MemoryStream();
             using (ZipFile unzip = ZipFile.Read(strZipFileName, new ReadOptions { Encoding = NR東亞語系 }))
             {
                 if (password != null && password != string.Empty && password != "")
@@ -106,7 +106,7 @@ namespace gClassSystemModel
         {
             if (!File.Exists(strZipFileName)) { return null; }
             Encoding NR東亞語系 = Encoding.GetEncoding(950);
-            using (MemoryStream outputStream = new MemoryStream())
+            MemoryStream outputStream = new MemoryStream();
             using (ZipFile unzip = ZipFile.Read(strZipFileName, new ReadOptions { Encoding = NR東亞語系 }))
             {
                 if (password != null && password != string.Empty && password != "")
@@ -131,7 +131,7 @@ namespace gClassSystemModel
         {
             if (!File.Exists(strZipFileName)) { return null; }
             Encoding NR東亞語系 = Encoding.GetEncoding(950);
-            using (MemoryStream outputStream = new MemoryStream())
+            MemoryStream outputStream = new MemoryStream();
             using (ZipFile unzip = ZipFile.Read(strZipFileName, new ReadOptions { Encoding = NR東亞語系 }))
             {
                 if (password != null && password != string.Empty && password != "")
