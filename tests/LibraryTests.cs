@@ -216,7 +216,8 @@ public class LibraryTests : IDisposable
         Assert.ThrowsAny<Exception>(() => ZipProg.UNZipToPath(outDir, zip, "wrong"));
         Assert.Equal(2, ZipProg.UNZipToPath(outDir, zip, "pw"));
         Assert.Equal("廠商資料", File.ReadAllText(Directory.GetFiles(outDir, "資料.txt", SearchOption.AllDirectories).Single()));
-        // the returned stream is open
+        // streams: the returned ones are open, and appending keeps the first entry
+        File.WriteAllBytes(zip, ZipProg.AppendZipStream(src2, ZipProg.AddZipStream(src, "pw"), "pw").ToArray());
         MemoryStream s = ZipProg.UNZipToStream(zip, "pw");
         s.Position = 0;
         Assert.Equal("廠商資料b", new StreamReader(s).ReadToEnd());

@@ -162,7 +162,9 @@ namespace gClassSystemModel
         public static MemoryStream AppendZipStream(string strFileName, MemoryStream outputStream, string password = "", string comment = "")
         {
             if (!File.Exists(strFileName)) { return outputStream; }
-            using (ZipFile zipper = new ZipFile(Encoding.GetEncoding(950)))
+            // A zip already in the stream is read from a copy and written back whole with the new
+            // entry (DotNetZip cannot save into the stream it reads); an empty stream starts a new zip.
+            using (ZipFile zipper = outputStream.Length == 0 ? new ZipFile(Encoding.GetEncoding(950)) : ZipFile.Read(new MemoryStream(outputStream.ToArray()), new ReadOptions { Encoding = Encoding.GetEncoding(950) }))
             {
                 if (password != null && password != string.Empty && password != "")
                 {
@@ -173,6 +175,7 @@ namespace gClassSystemModel
                     zipper.Comment = comment;
                 }
                 zipper.AddFile(strFileName);
+                outputStream.SetLength(0);
                 zipper.Save(outputStream);
                 return outputStream;
             }
@@ -187,7 +190,9 @@ namespace gClassSystemModel
         /// <returns>壓縮後STREAM</returns>
         public static MemoryStream AppendZipStream(List<string> listFileName, MemoryStream outputStream, string password = "", string comment = "")
         {
-            using (ZipFile zipper = new ZipFile(Encoding.GetEncoding(950)))
+            // A zip already in the stream is read from a copy and written back whole with the new
+            // entry (DotNetZip cannot save into the stream it reads); an empty stream starts a new zip.
+            using (ZipFile zipper = outputStream.Length == 0 ? new ZipFile(Encoding.GetEncoding(950)) : ZipFile.Read(new MemoryStream(outputStream.ToArray()), new ReadOptions { Encoding = Encoding.GetEncoding(950) }))
             {
                 if (password != null && password != string.Empty && password != "")
                 {
@@ -198,6 +203,7 @@ namespace gClassSystemModel
                     zipper.Comment = comment;
                 }
                 zipper.AddFiles(listFileName);
+                outputStream.SetLength(0);
                 zipper.Save(outputStream);
                 return outputStream;
             }
