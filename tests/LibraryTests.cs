@@ -236,6 +236,7 @@ public class LibraryTests : IDisposable
         Assert.Equal("x", AesBase64Url.AesDecode(k, iv, AesBase64Url.AesEncode(k, iv, "x")));
         Assert.Equal("", AesBase64Url.AesDecode("not base64!"));
         Assert.Equal("甲", AesBase64Url.AesDecode<Pair>(AesBase64Url.AesEncode(new Pair { A = "甲" })).A);
+        Assert.Equal(new byte[] { 1, 2, 3 }, new byte[] { 1, 2, 3 }.ObjectToXmlSerializerByte().XmlSerializerByteToObject());
     }
 
     [Fact]

@@ -260,9 +260,8 @@ namespace gClassSystemModel
         /// <returns></returns>
         public static Object XmlSerializerByteToObject(this byte[] model)
         {
-            using (MemoryStream ms = new MemoryStream())
+            using (MemoryStream ms = new MemoryStream(model))
             {
-                ms.Read(model, 0, model.Count());
                 XmlSerializer xmlSerializer = new XmlSerializer(model.GetType());
                 return xmlSerializer.Deserialize(ms);
             }
