@@ -311,6 +311,8 @@ public class LibraryTests : IDisposable
         var ph = new simplePlaceHolderTextBox { PlaceHolderText = "請輸入" };
         Assert.Equal("", ph.Text);
         Assert.Equal("請輸入", ((TextBox)ph).Text);
+        ph.Text = "甲";
+        Assert.Equal("甲", ph.Text);
 
         Assert.Throws<ArgumentException>(() => new TransparentPanel { Opacity = 101 });
     }

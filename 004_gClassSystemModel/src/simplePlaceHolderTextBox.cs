@@ -41,7 +41,7 @@ namespace gClassSystemModel
         public new string Text
         {
             get { return isPlaceHolder == false ? base.Text : string.Empty; }
-            set { base.Text = value; }
+            set { removePlaceHolder(); base.Text = value; }
         }
 
         private void setPlaceholder()
