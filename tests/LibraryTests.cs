@@ -52,9 +52,10 @@ public class LibraryTests : IDisposable
     public void Excel_AppendAndRowRules(string ext)
     {
         string f = Path.Combine(NewDir(), "a" + ext);
-        // rows are 1-based for both formats: row 0 is refused, an empty table is refused
+        // rows are 1-based for both formats: row 0 is refused, an empty or null table is refused
         Assert.False(DatatableRenderExcelUseExtension.DataTableToExcelFile(Items(), f, "S", 0, 1, true));
         Assert.False(DatatableRenderExcelUseExtension.DataTableToExcelFile(Items().Clone(), f));
+        Assert.False(DatatableRenderExcelUseExtension.DataTableToExcelFile(null, f));
         Assert.False(File.Exists(f));
         // header and 2 rows at row 1, then 2 more rows without header right below
         Assert.True(DatatableRenderExcelUseExtension.DataTableToExcelFileAppend(Items(), f, "S", 1, 1, true));

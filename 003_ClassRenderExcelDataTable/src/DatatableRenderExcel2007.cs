@@ -26,7 +26,7 @@ namespace ClassRenderExcelDataTable
         public static bool RenderDataTableToExcel2007File(DataTable SourceTable, string excelFilePath)
         {
             // A table with a blank TableName is written to a sheet called "$Sheet1".
-            string sheetName = (String.IsNullOrWhiteSpace(SourceTable.TableName) ? "$Sheet1" : SourceTable.TableName);
+            string sheetName = (String.IsNullOrWhiteSpace(SourceTable?.TableName) ? "$Sheet1" : SourceTable.TableName);
             return RenderDataTableToExcel2007File(SourceTable, excelFilePath, sheetName);
         }
 
@@ -82,7 +82,7 @@ namespace ClassRenderExcelDataTable
        /// <param name="bPrintHeader"></param>
         public static bool RenderDataTableToExcel2007File(DataTable SourceTable, string excelFilePath, string Address,bool bPrintHeader)
        {
-           string sheetName = (String.IsNullOrWhiteSpace(SourceTable.TableName) ? "$Sheet1" : SourceTable.TableName);
+           string sheetName = (String.IsNullOrWhiteSpace(SourceTable?.TableName) ? "$Sheet1" : SourceTable.TableName);
             // An empty Address is replaced by "A1" in the called overload.
             return RenderDataTableToExcel2007File(SourceTable, excelFilePath, sheetName, Address, bPrintHeader);
        }
@@ -97,7 +97,7 @@ namespace ClassRenderExcelDataTable
        /// <param name="bPrintHeader"></param>
         public static bool RenderDataTableToExcel2007File(DataTable SourceTable, string excelFilePath, int intRow, int intCol, bool bPrintHeader)
        {
-           string sheetName = (String.IsNullOrWhiteSpace(SourceTable.TableName) ? "$Sheet1" : SourceTable.TableName);
+           string sheetName = (String.IsNullOrWhiteSpace(SourceTable?.TableName) ? "$Sheet1" : SourceTable.TableName);
             return RenderDataTableToExcel2007File(SourceTable, excelFilePath, sheetName, intRow, intCol, bPrintHeader);
        }
 
