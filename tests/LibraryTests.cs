@@ -87,12 +87,14 @@ public class LibraryTests : IDisposable
 
         DatatableRenderExcelUseExtension.SetExcelFileRowHide(f7, "nosuch", new List<int> { 2 });
         DatatableRenderExcelUseExtension.SetExcelFileColHide(f7, 1, 2);
+        DatatableRenderExcelUseExtension.SetExcelFileColHide(f7, 9, new List<int> { 1 });   // no sheet 9: the first
         using (var p = new ExcelPackage(new FileInfo(f7)))
         {
             var ws = p.Workbook.Worksheets.First();
             Assert.True(ws.Row(2).Hidden);
             Assert.False(ws.Row(3).Hidden);
             Assert.True(ws.Column(2).Hidden);
+            Assert.True(ws.Column(1).Hidden);
         }
     }
 

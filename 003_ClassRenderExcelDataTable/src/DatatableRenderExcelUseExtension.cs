@@ -305,7 +305,7 @@ namespace ClassRenderExcelDataTable
                 }
 
                 // An index with no worksheet falls back to the first sheet instead of failing.
-                ExcelWorksheet worksheet = package.Workbook.Worksheets[intSheetIndex] ?? package.Workbook.Worksheets.First();
+                ExcelWorksheet worksheet = package.Workbook.Worksheets.ElementAtOrDefault(intSheetIndex - 1) ?? package.Workbook.Worksheets.First();
 
                 //要隱藏 還是要用
                 ExcelRow obeyRow = worksheet.Row(intHideRow);
@@ -373,7 +373,7 @@ namespace ClassRenderExcelDataTable
                     package.Load(stream);
                 }
 
-                ExcelWorksheet worksheet = package.Workbook.Worksheets[intSheetIndex] ?? package.Workbook.Worksheets.First();
+                ExcelWorksheet worksheet = package.Workbook.Worksheets.ElementAtOrDefault(intSheetIndex - 1) ?? package.Workbook.Worksheets.First();
 
                 // All rows are hidden in one load and save, so the list costs one rewrite of the
                 // file, not one per row. Repeating a row in the list has no further effect.
@@ -452,7 +452,7 @@ namespace ClassRenderExcelDataTable
                     package.Load(stream);
                 }
 
-                ExcelWorksheet worksheet = package.Workbook.Worksheets[intSheetIndex] ?? package.Workbook.Worksheets.First();
+                ExcelWorksheet worksheet = package.Workbook.Worksheets.ElementAtOrDefault(intSheetIndex - 1) ?? package.Workbook.Worksheets.First();
 
                 //要隱藏 還是要用
                 ExcelColumn obeyRow = worksheet.Column(intHideCol);
@@ -491,7 +491,7 @@ namespace ClassRenderExcelDataTable
                     package.Load(stream);
                 }
 
-                ExcelWorksheet worksheet = package.Workbook.Worksheets[intSheetIndex] ?? package.Workbook.Worksheets.First();
+                ExcelWorksheet worksheet = package.Workbook.Worksheets.ElementAtOrDefault(intSheetIndex - 1) ?? package.Workbook.Worksheets.First();
 
                 //要隱藏 還是要用
                 foreach (var intHideCol in HideCol)
