@@ -52,9 +52,10 @@ public class LibraryTests : IDisposable
     public void Excel_AppendAndRowRules(string ext)
     {
         string f = Path.Combine(NewDir(), "a" + ext);
-        // rows are 1-based for both formats: row 0 is refused, an empty table is refused
+        // rows are 1-based for both formats: row 0 is refused, an empty or null table is refused
         Assert.False(DatatableRenderExcelUseExtension.DataTableToExcelFile(Items(), f, "S", 0, 1, true));
         Assert.False(DatatableRenderExcelUseExtension.DataTableToExcelFile(Items().Clone(), f));
+        Assert.False(DatatableRenderExcelUseExtension.DataTableToExcelFile(null, f));
         Assert.False(File.Exists(f));
         // header and 2 rows at row 1, then 2 more rows without header right below
         Assert.True(DatatableRenderExcelUseExtension.DataTableToExcelFileAppend(Items(), f, "S", 1, 1, true));
@@ -86,12 +87,14 @@ public class LibraryTests : IDisposable
 
         DatatableRenderExcelUseExtension.SetExcelFileRowHide(f7, "nosuch", new List<int> { 2 });
         DatatableRenderExcelUseExtension.SetExcelFileColHide(f7, 1, 2);
+        DatatableRenderExcelUseExtension.SetExcelFileColHide(f7, 9, new List<int> { 1 });   // no sheet 9: the first
         using (var p = new ExcelPackage(new FileInfo(f7)))
         {
             var ws = p.Workbook.Worksheets.First();
             Assert.True(ws.Row(2).Hidden);
             Assert.False(ws.Row(3).Hidden);
             Assert.True(ws.Column(2).Hidden);
+            Assert.True(ws.Column(1).Hidden);
         }
     }
 
@@ -108,6 +111,8 @@ public class LibraryTests : IDisposable
         Assert.Equal("1130305", cs.ADDateToTwDate("20240305"));
         Assert.Equal("20240305", cs.TwDateToADDate("113/03/05"));
         Assert.Equal("1130305", cs.DateToTwDate(new DateTime(2024, 3, 5)));
+        Assert.Equal("1130229", cs.DateToTwDate(new DateTime(2024, 2, 29)));
+        Assert.Equal("1130229140509", cs.DateToTwDateTime(new DateTime(2024, 2, 29, 14, 5, 9)));
         Assert.Equal(new DateTime(2024, 3, 5), cs.TwDateToDate("113年03月05日"));
         Assert.True(cs.TwDateCheck("1130229"));
         Assert.False(cs.TwDateCheck("1130230"));
@@ -126,6 +131,8 @@ public class LibraryTests : IDisposable
     [InlineData(12, WordCngFlag.flag數字轉為1月份, "十二")]
     [InlineData(105, WordCngFlag.flag數字轉為3簡字金錢, "一百○五")]
     [InlineData(1005, WordCngFlag.flag數字轉為4國字金錢, "壹仟零伍")]
+    [InlineData(50000000, WordCngFlag.flag數字轉為4國字金錢, "伍仟萬")]
+    [InlineData(0, WordCngFlag.flag數字轉為2年度, "")]
     [InlineData(11303, WordCngFlag.flag數字轉為5日期之年月, "一百一十三年三月")]
     [InlineData(1130305, WordCngFlag.flag數字轉為6國字日期之年月日, "一百一十三年三月五日")]
     [InlineData(1130305, WordCngFlag.flag數字轉為7日期之年月日, "113年3月5日")]
@@ -136,11 +143,13 @@ public class LibraryTests : IDisposable
     public void WordCng_Numerals(int n, WordCngFlag flag, string expected)
     {
         Assert.Equal(expected, new ClassSystemModel().WordCng(n, flag));
+        Assert.Equal(expected, new ClassSystemModel().WordCng((long)n, flag));
     }
 
     [Theory]
     [InlineData("04595257", true, true)]
     [InlineData("10458574", true, true)]   // 7th digit 7: sum ending in 9 also passes
+    [InlineData("10458575", true, true)]   // and so does the sum ending in 0
     [InlineData("12345670", false, false)]
     [InlineData("0459525", false, false)]
     [InlineData("0459525A", false, false)]
@@ -210,7 +219,11 @@ public class LibraryTests : IDisposable
         Assert.ThrowsAny<Exception>(() => ZipProg.UNZipToPath(outDir, zip, "wrong"));
         Assert.Equal(2, ZipProg.UNZipToPath(outDir, zip, "pw"));
         Assert.Equal("廠商資料", File.ReadAllText(Directory.GetFiles(outDir, "資料.txt", SearchOption.AllDirectories).Single()));
-        Assert.Equal("廠商資料b", Encoding.UTF8.GetString(ZipProg.UNZipToStream(zip, "pw").ToArray()));
+        // streams: the returned ones are open, and appending keeps the first entry
+        File.WriteAllBytes(zip, ZipProg.AppendZipStream(src2, ZipProg.AddZipStream(src, "pw"), "pw").ToArray());
+        MemoryStream s = ZipProg.UNZipToStream(zip, "pw");
+        s.Position = 0;
+        Assert.Equal("廠商資料b", new StreamReader(s).ReadToEnd());
         Assert.Equal(0, ZipProg.UNZipToPath(outDir, Path.Combine(dir, "none.zip")));
     }
 
@@ -226,6 +239,7 @@ public class LibraryTests : IDisposable
         Assert.Equal("x", AesBase64Url.AesDecode(k, iv, AesBase64Url.AesEncode(k, iv, "x")));
         Assert.Equal("", AesBase64Url.AesDecode("not base64!"));
         Assert.Equal("甲", AesBase64Url.AesDecode<Pair>(AesBase64Url.AesEncode(new Pair { A = "甲" })).A);
+        Assert.Equal(new byte[] { 1, 2, 3 }, new byte[] { 1, 2, 3 }.ObjectToXmlSerializerByte().XmlSerializerByteToObject());
     }
 
     [Fact]
@@ -300,6 +314,8 @@ public class LibraryTests : IDisposable
         var ph = new simplePlaceHolderTextBox { PlaceHolderText = "請輸入" };
         Assert.Equal("", ph.Text);
         Assert.Equal("請輸入", ((TextBox)ph).Text);
+        ph.Text = "甲";
+        Assert.Equal("甲", ph.Text);
 
         Assert.Throws<ArgumentException>(() => new TransparentPanel { Opacity = 101 });
     }

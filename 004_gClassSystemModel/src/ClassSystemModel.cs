@@ -392,9 +392,9 @@ namespace gClassSystemModel
         /// <returns>中華民國年月日(yyyMMdd)</returns>
         public string DateToTwDate(DateTime dtDate)
         {
-            // The "yyy" format pads the year to at least three digits: 2024-03-05 minus 1911 years
-            // gives year 113, so "1130305"; 1999 gives "0880101".
-            return dtDate.AddYears(-1911).ToString("yyyMMdd");
+            // The year minus 1911 is padded to at least three digits: 2024-03-05 gives year 113,
+            // so "1130305"; 1999 gives "0880101".
+            return string.Format("{0:000}{1:MMdd}", dtDate.Year - 1911, dtDate);
         }
 
         /// <summary>
@@ -405,8 +405,7 @@ namespace gClassSystemModel
         {
             // Uses the local clock; the result is the same "yyyMMdd" shape as the overload above.
             DateTime dtNow = DateTime.Now;
-            dtNow = dtNow.AddYears(-1911);
-            return dtNow.ToString("yyyMMdd");
+            return string.Format("{0:000}{1:MMdd}", dtNow.Year - 1911, dtNow);
         }
 
 
@@ -419,7 +418,7 @@ namespace gClassSystemModel
         {
             // Same year shift as DateToTwDate, with time: 2024-03-05 14:05:09 gives
             // "1130305140509".
-            return dtDate.AddYears(-1911).ToString("yyyMMddHHmmss");
+            return string.Format("{0:000}{1:MMddHHmmss}", dtDate.Year - 1911, dtDate);
         }
 
         /// <summary>
@@ -429,8 +428,7 @@ namespace gClassSystemModel
         public string DateToTwDateTime()
         {
             DateTime dtNow = DateTime.Now;
-            dtNow = dtNow.AddYears(-1911);
-            return dtNow.ToString("yyyMMddHHmmss");
+            return string.Format("{0:000}{1:MMddHHmmss}", dtNow.Year - 1911, dtNow);
         }
 
 
@@ -944,7 +942,7 @@ namespace gClassSystemModel
                             sReturn = sReturn.Replace("零零", "零");
                         }
                         //去除掉最後面的零
-                        if (sReturn.Substring(sReturn.Length - 1, 1) == "零")
+                        if (sReturn.EndsWith("零"))
                             sReturn = sReturn.Substring(0, sReturn.Length - 1);
                     }
                     break;
@@ -984,7 +982,8 @@ namespace gClassSystemModel
                     }
                     break;
                 // Formal amount style: 1005 gives "壹仟零零伍", which becomes "壹仟零伍" after merging.
-                // Units, including 萬/億/兆, are only written next to a digit that is not zero.
+                // 拾/佰/仟 are only written next to a digit that is not zero, and 萬/億/兆 when their
+                // group of four digits is not all zeros (50000000 gives "伍仟萬", 100000000 "壹億").
                 case WordCngFlag.flag數字轉為4國字金錢:
                     if (iNum == 0)
                     {
@@ -999,10 +998,10 @@ namespace gClassSystemModel
                         {
                             iTemVal = (int)(iVal % 10);
 
-                            if (iMaxlen > 0 && iTemVal > 0)
+                            if (iMaxlen > 0 && iVal % 10000 > 0)
                             {
                                 sReturn = (iMaxlen % 4 == 0 ? strNum1[iMaxlen / 4 + 12] : "") + sReturn;
-                                sReturn = (iMaxlen % 4 > 0 ? strNum1[iMaxlen % 4 + 9] : "") + sReturn;
+                                sReturn = (iMaxlen % 4 > 0 && iTemVal > 0 ? strNum1[iMaxlen % 4 + 9] : "") + sReturn;
                             }
                             // A zero in the units place is left out, so 1000 gives "壹仟" instead of
                             // ending in 零.
@@ -1014,6 +1013,7 @@ namespace gClassSystemModel
                         {
                             sReturn = sReturn.Replace("零零", "零");
                         }
+                        sReturn = sReturn.Replace("零萬", "萬").Replace("零億", "億").Replace("零兆", "兆");
                         //去除掉最後面的零
                         if (sReturn.Substring(sReturn.Length - 1, 1) == "零")
                             sReturn = sReturn.Substring(0, sReturn.Length - 1);
@@ -1147,7 +1147,7 @@ namespace gClassSystemModel
                             sReturn = sReturn.Replace("零零", "零");
                         }
                         //去除掉最後面的零
-                        if (sReturn.Substring(sReturn.Length - 1, 1) == "零")
+                        if (sReturn.EndsWith("零"))
                             sReturn = sReturn.Substring(0, sReturn.Length - 1);
                     }
                     break;
@@ -1198,10 +1198,10 @@ namespace gClassSystemModel
                         {
                             iTemVal = (int)(iVal % 10);
 
-                            if (iMaxlen > 0 && iTemVal > 0)
+                            if (iMaxlen > 0 && iVal % 10000 > 0)
                             {
                                 sReturn = (iMaxlen % 4 == 0 ? strNum1[iMaxlen / 4 + 12] : "") + sReturn;
-                                sReturn = (iMaxlen % 4 > 0 ? strNum1[iMaxlen % 4 + 9] : "") + sReturn;
+                                sReturn = (iMaxlen % 4 > 0 && iTemVal > 0 ? strNum1[iMaxlen % 4 + 9] : "") + sReturn;
                             }
                             sReturn = ((iMaxlen == 0 && iTemVal == 0) ? "" : strNum1[iTemVal]) + sReturn;
                             iVal = iVal / 10;
@@ -1211,6 +1211,7 @@ namespace gClassSystemModel
                         {
                             sReturn = sReturn.Replace("零零", "零");
                         }
+                        sReturn = sReturn.Replace("零萬", "萬").Replace("零億", "億").Replace("零兆", "兆");
                         //去除掉最後面的零
                         if (sReturn.Substring(sReturn.Length - 1, 1) == "零")
                             sReturn = sReturn.Substring(0, sReturn.Length - 1);
@@ -1243,6 +1244,9 @@ namespace gClassSystemModel
                         return "";
                     }
                     sReturn = iYear.ToString() + "年" + iMonth.ToString() + "月" + iDay.ToString() + "日";
+                    break;
+                case WordCngFlag.符合CNS:
+                    sReturn = this.WordCng(iNum).Replace("○", "〇");
                     break;
                 case WordCngFlag.flag數字轉為0國字數字:
                 default:
@@ -1474,7 +1478,9 @@ namespace gClassSystemModel
         public bool Check公司統編CheckSum(string SuppNumber)
         {
             int? iCheckSum = Get公司統編CheckSum(SuppNumber);
-            if (iCheckSum != null && iCheckSum.ToString() == SuppNumber.Trim().Right(1))
+            // A 7th digit of 7 (7 * 4 = 28, 2 + 8 = 10) counts as 1 in Get公司統編CheckSum, or as 0,
+            // which makes the check value one higher; both are valid, as in Check公司統編.
+            if (iCheckSum != null && (iCheckSum.ToString() == SuppNumber.Trim().Right(1) || (SuppNumber.Trim().Substring(6, 1) == "7" && ((iCheckSum + 1) % 10).ToString() == SuppNumber.Trim().Right(1))))
                 return true;
             else
                 return false;
