@@ -920,11 +920,12 @@ namespace gClassSystemModel
                             // starting at 0. Digits are added to the front of the result.
                             iTemVal = (int)(iVal % 10);
 
-                            if (iMaxlen > 0)
+                            if (iMaxlen > 0 && iVal % 10000 > 0)
                             {
-                                // Positions 4, 8 and 12 get 萬, 億 and 兆 (index 4/4+12 = 13).
-                                // Positions 1-3 inside each group of four get 十/百/千 (index
-                                // position%4+9), but only when the digit is not zero.
+                                // Positions 4, 8 and 12 get 萬, 億 and 兆 (index 4/4+12 = 13), but only
+                                // when their group of four digits is not all zeros. Positions 1-3
+                                // inside each group of four get 十/百/千 (index position%4+9), but
+                                // only when the digit is not zero.
                                 sReturn = (iMaxlen % 4 == 0 ? strNum0[iMaxlen / 4 + 12] : "") + sReturn;
                                 if (iTemVal > 0)
                                     sReturn = (iMaxlen % 4 > 0 ? strNum0[iMaxlen % 4 + 9] : "") + sReturn;
@@ -941,6 +942,7 @@ namespace gClassSystemModel
                         {
                             sReturn = sReturn.Replace("零零", "零");
                         }
+                        sReturn = sReturn.Replace("零萬", "萬").Replace("零億", "億").Replace("零兆", "兆");
                         //去除掉最後面的零
                         if (sReturn.EndsWith("零"))
                             sReturn = sReturn.Substring(0, sReturn.Length - 1);
@@ -962,7 +964,7 @@ namespace gClassSystemModel
                         {
                             iTemVal = (int)(iVal % 10);
 
-                            if (iMaxlen > 0)
+                            if (iMaxlen > 0 && iVal % 10000 > 0)
                             {
                                 sReturn = (iMaxlen % 4 == 0 ? strNum0[iMaxlen / 4 + 12] : "") + sReturn;
                                 if (iTemVal > 0)
@@ -976,6 +978,7 @@ namespace gClassSystemModel
                         {
                             sReturn = sReturn.Replace("○○", "○");
                         }
+                        sReturn = sReturn.Replace("○萬", "萬").Replace("○億", "億").Replace("○兆", "兆");
                         //去除掉最後面的零
                         if (sReturn.Substring(sReturn.Length - 1, 1) == "○")
                             sReturn = sReturn.Substring(0, sReturn.Length - 1);
@@ -1132,7 +1135,7 @@ namespace gClassSystemModel
                             // Casting to int is safe here because a remainder of 10 is always 0-9.
                             iTemVal = (int)(iVal % 10);
 
-                            if (iMaxlen > 0)
+                            if (iMaxlen > 0 && iVal % 10000 > 0)
                             {
                                 sReturn = (iMaxlen % 4 == 0 ? strNum0[iMaxlen / 4 + 12] : "") + sReturn;
                                 if (iTemVal > 0)
@@ -1146,6 +1149,7 @@ namespace gClassSystemModel
                         {
                             sReturn = sReturn.Replace("零零", "零");
                         }
+                        sReturn = sReturn.Replace("零萬", "萬").Replace("零億", "億").Replace("零兆", "兆");
                         //去除掉最後面的零
                         if (sReturn.EndsWith("零"))
                             sReturn = sReturn.Substring(0, sReturn.Length - 1);
@@ -1165,7 +1169,7 @@ namespace gClassSystemModel
                         {
                             iTemVal = (int)(iVal % 10);
 
-                            if (iMaxlen > 0)
+                            if (iMaxlen > 0 && iVal % 10000 > 0)
                             {
                                 sReturn = (iMaxlen % 4 == 0 ? strNum0[iMaxlen / 4 + 12] : "") + sReturn;
                                 if (iTemVal > 0)
@@ -1179,6 +1183,7 @@ namespace gClassSystemModel
                         {
                             sReturn = sReturn.Replace("○○", "○");
                         }
+                        sReturn = sReturn.Replace("○萬", "萬").Replace("○億", "億").Replace("○兆", "兆");
                         //去除掉最後面的零
                         if (sReturn.Substring(sReturn.Length - 1, 1) == "○")
                             sReturn = sReturn.Substring(0, sReturn.Length - 1);
