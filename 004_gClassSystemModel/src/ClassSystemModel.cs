@@ -1501,8 +1501,8 @@ namespace gClassSystemModel
         public bool Check公司統編(string CompanyId)
         {
             if (CompanyId == null || CompanyId.Trim().Length != 8) return false;
+            CompanyId = CompanyId.Trim();
             int checkCompanyId;
-            // Parses the untrimmed text, so surrounding spaces still count against it here.
             if (!int.TryParse(CompanyId, out checkCompanyId)) return false;
             if (CompanyId.Trim().IsIntNumber() == false) return false;
 
