@@ -51,8 +51,8 @@ namespace gClassSystemModel
                         continue;
                     }
 
-                    string sourceValue = targetField.GetValue(entityList).ToString().Trim();
-                    string targetValue = targetField.GetValue(otherList).ToString().Trim();
+                    string sourceValue = Convert.ToString(sourcField.GetValue(entityList)).Trim();
+                    string targetValue = Convert.ToString(targetField.GetValue(otherList)).Trim();
 
                     //兩個值不相同時
                     if (!targetValue.Equals(sourceValue))
