@@ -162,6 +162,7 @@ public class LibraryTests : IDisposable
     [InlineData("04595257", true, true)]
     [InlineData("10458574", true, true)]   // 7th digit 7: sum ending in 9 also passes
     [InlineData("10458575", true, true)]   // and so does the sum ending in 0
+    [InlineData(" 04595257", true, true)]  // typed with a space before it
     [InlineData("12345670", false, false)]
     [InlineData("0459525", false, false)]
     [InlineData("0459525A", false, false)]
@@ -287,6 +288,7 @@ public class LibraryTests : IDisposable
         var a = new UrlSuppEntity { Company_Name = "甲" };
         var b = new UrlSuppEntity { Company_Name = "乙" };
         Assert.Equal("原 Company_Name 值: 甲|新 Company_Name 值: 乙", a.ListExcept(b, "|"));
+        Assert.Equal("原 A 值: 甲|新 A 值: ", new Pair { A = "甲" }.ListExcept(new Pair(), "|"));  // an unset value lists as empty
         Assert.False(a.EqualsObject(b));
 
         int[] arr = { 1 };
