@@ -34,10 +34,12 @@ namespace gClassSystemModel
                 if (ds.DataSetName.Trim().Length == 0) ds.DataSetName = "BinaryFile";
 
                 ds.RemotingFormat = SerializationFormat.Binary;//採用二進位序列化
-                FileStream fileStream = new FileStream(BinaryFileName, FileMode.Create);
-                BinaryFormatter bf = new BinaryFormatter();
-                bf.Serialize(fileStream, ds);//序列化DataSet物件
-                fileStream.Close();
+                using (FileStream fileStream = new FileStream(BinaryFileName, FileMode.Create))
+                {
+                    BinaryFormatter bf = new BinaryFormatter();
+                    bf.Serialize(fileStream, ds);//序列化DataSet物件
+                    fileStream.Close();
+                }
 
                 return true;
             }
@@ -61,9 +63,11 @@ namespace gClassSystemModel
 
                 DataSet dsDeserialize = new DataSet();
                 BinaryFormatter dsSerializer = new BinaryFormatter();
-                FileStream fileStream = new FileStream(BinaryFileName, FileMode.Open);
-                dsDeserialize = (DataSet)dsSerializer.Deserialize(fileStream);
-                fileStream.Close();
+                using (FileStream fileStream = new FileStream(BinaryFileName, FileMode.Open))
+                {
+                    dsDeserialize = (DataSet)dsSerializer.Deserialize(fileStream);
+                    fileStream.Close();
+                }
 
                 return dsDeserialize;
             }
@@ -95,10 +99,12 @@ namespace gClassSystemModel
                 if (dt.TableName.Trim().Length == 0) dt.TableName = "BinaryFile";
 
                 dt.RemotingFormat = SerializationFormat.Binary;//採用二進位序列化
-                FileStream fileStream = new FileStream(BinaryFileName, FileMode.Create);
-                BinaryFormatter bf = new BinaryFormatter();
-                bf.Serialize(fileStream, dt);//序列化DataSet物件
-                fileStream.Close();
+                using (FileStream fileStream = new FileStream(BinaryFileName, FileMode.Create))
+                {
+                    BinaryFormatter bf = new BinaryFormatter();
+                    bf.Serialize(fileStream, dt);//序列化DataSet物件
+                    fileStream.Close();
+                }
 
                 return true;
             }
@@ -121,9 +127,12 @@ namespace gClassSystemModel
                 if (!File.Exists(BinaryFileName)) return null;
 
                 BinaryFormatter dsSerializer = new BinaryFormatter();
-                FileStream fileStream = new FileStream(BinaryFileName, FileMode.Open);
-                DataTable dtDeserialize = (DataTable)dsSerializer.Deserialize(fileStream);
-                fileStream.Close();
+                DataTable dtDeserialize;
+                using (FileStream fileStream = new FileStream(BinaryFileName, FileMode.Open))
+                {
+                    dtDeserialize = (DataTable)dsSerializer.Deserialize(fileStream);
+                    fileStream.Close();
+                }
 
                 return dtDeserialize;
             }
@@ -156,9 +165,11 @@ namespace gClassSystemModel
 
                 ds.RemotingFormat = SerializationFormat.Xml;//採用XML序列化
                 XmlSerializer xmlSerializer = new XmlSerializer(ds.GetType());
-                FileStream fileStream = new FileStream(SerializeFileName, FileMode.Create);
-                xmlSerializer.Serialize(fileStream, ds);
-                fileStream.Close();
+                using (FileStream fileStream = new FileStream(SerializeFileName, FileMode.Create))
+                {
+                    xmlSerializer.Serialize(fileStream, ds);
+                    fileStream.Close();
+                }
 
                 return true;
             }
@@ -190,9 +201,11 @@ namespace gClassSystemModel
                 if (ds.DataSetName.Trim().Length == 0) ds.DataSetName = "XmlSerializeFile";
 
                 XmlSerializer serializer = new XmlSerializer(typeof(DataSet));
-                TextWriter writer = new StreamWriter(SerializeFileName);
-                serializer.Serialize(writer, ds);
-                writer.Close();
+                using (TextWriter writer = new StreamWriter(SerializeFileName))
+                {
+                    serializer.Serialize(writer, ds);
+                    writer.Close();
+                }
 
                 return true;
             }
@@ -215,9 +228,11 @@ namespace gClassSystemModel
                 if (!File.Exists(SerializeFileName)) return false;
 
                 XmlSerializer xmlSerializer = new XmlSerializer(ds.GetType());
-                FileStream fileStream = new FileStream(SerializeFileName, FileMode.Open);
-                ds.Merge((DataSet)xmlSerializer.Deserialize(fileStream));
-                fileStream.Close();
+                using (FileStream fileStream = new FileStream(SerializeFileName, FileMode.Open))
+                {
+                    ds.Merge((DataSet)xmlSerializer.Deserialize(fileStream));
+                    fileStream.Close();
+                }
 
                 return true;
             }
@@ -277,9 +292,11 @@ namespace gClassSystemModel
                 if (ds.DataSetName.Trim().Length == 0) ds.DataSetName = "XmlSerializeFile";
 
                 DataContractSerializer formatter = new DataContractSerializer(typeof(DataSet));
-                FileStream fileStream = new FileStream(SerializeFileName, FileMode.Create);
-                formatter.WriteObject(fileStream, ds);
-                fileStream.Close();
+                using (FileStream fileStream = new FileStream(SerializeFileName, FileMode.Create))
+                {
+                    formatter.WriteObject(fileStream, ds);
+                    fileStream.Close();
+                }
 
                 return true;
             }
