@@ -29,6 +29,7 @@ namespace gClassSystemModel
             {
                 if (value < 0 || value > 100) { throw new ArgumentException("value must be between 0 and 100"); }
                 opacity = value;
+                this.Invalidate();
             }
         }
 
