@@ -90,6 +90,11 @@ namespace SuppDoc.Tests
                 Assert.Contains("廠商資料:04595257 已載入!!", dialogs.Texts);
                 AssertShown("範例藥品股份有限公司");
                 Assert.Contains("範例藥品股份有限公司", File.ReadAllText(Class_PublicVar.strXmlSavePathFile));
+
+                // A typed folder that does not exist is told, as one with no supplier folder is.
+                C<TextBox>("textBox_匯入電子檔路徑").Text = Path.Combine(strDir, "none");
+                Click("button_讀取電子檔資料");
+                Assert.Contains(dialogs.Texts, t => t.Contains("找不到廠商統編資料夾"));
             });
         }
 

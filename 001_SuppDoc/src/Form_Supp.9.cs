@@ -342,7 +342,7 @@ namespace SuppDoc
             // Search order for the supplier folder: the chosen folder's subfolders first, then the
             // chosen folder itself, then the parent's subfolders. The first name that starts with
             // eight digits wins, so the order decides which folder gets imported. If the folder
-            // does not exist, all of this is skipped and strTempXMLPath stays empty.
+            // does not exist, the search is skipped and the empty result is told as below.
             if (di.Exists)
             {
                 DirectoryInfo[] dic = di.GetDirectories();
@@ -393,14 +393,14 @@ namespace SuppDoc
                         }
                     }
                 }
-                //如果搜尋結果為空
-                if (strTempXMLPath.Trim().Length == 0)
-                {
-                    string message = "磁碟裝置 " + FilePath + "找不到廠商統編資料夾, 請檢查或選擇其他可用裝置!!";
-                    MessageBox.Show(this, message);
-                    SuppViaNo = "";
-                    return false;
-                }
+            }
+            //如果搜尋結果為空
+            if (strTempXMLPath.Trim().Length == 0)
+            {
+                string message = "磁碟裝置 " + FilePath + "找不到廠商統編資料夾, 請檢查或選擇其他可用裝置!!";
+                MessageBox.Show(this, message);
+                SuppViaNo = "";
+                return false;
             }
 
             this.Cursor = Cursors.WaitCursor;
