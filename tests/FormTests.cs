@@ -143,9 +143,11 @@ namespace SuppDoc.Tests
             OnUiThread(() =>
             {
                 StartWithItem();
+                C<RadioButton>("radioButton_B01_PICSGMPDMF").Checked = true;    // and no attachment of its own
                 dialogs.Texts.Clear();
                 Click("button_規格資料檢核");
                 Assert.Contains(dialogs.Texts, t => t.Contains("出貨包裝數量: 必須輸入"));
+                Assert.Contains(dialogs.Texts, t => t.Contains("藥品品質條件檢附資料，第一項及第二項至少須選擇一個"));
             });
         }
 

@@ -152,13 +152,13 @@ namespace SuppDoc
                 switch (dr.藥品品質條件)
                 {
                     case "B01":
-                        if (!dr.藥品品質條件_檢附資料.Trim().Contains("pB01") && !dr.藥品品質條件_檢附資料.Trim().Contains("pB02") && dr.藥品品質條件_檢附資料.Trim().Contains("pB03"))
+                        if (!dr.藥品品質條件_檢附資料.Trim().Contains("pB01") && !dr.藥品品質條件_檢附資料.Trim().Contains("pB02"))
                         {
                             ErrStr += $@"[{errIdx++}] 藥品品質條件檢附資料，第一項及第二項至少須選擇一個{HasMustSelectStr}";
                         }
                         break;
                     case "B02":
-                        if (!dr.藥品品質條件_檢附資料.Trim().Contains("pB01") && !dr.藥品品質條件_檢附資料.Trim().Contains("pB02") && dr.藥品品質條件_檢附資料.Trim().Contains("pB04"))
+                        if (!dr.藥品品質條件_檢附資料.Trim().Contains("pB01") && !dr.藥品品質條件_檢附資料.Trim().Contains("pB02"))
                         {
                             ErrStr += $@"[{errIdx++}] 藥品品質條件檢附資料，第一項及第二項至少須選擇一個{HasMustSelectStr}";
                         }
