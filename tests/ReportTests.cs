@@ -129,6 +129,8 @@ namespace SuppDoc.Tests
                 new[] { spec["TitleNo"], spec["廠商統編"], spec["聯採項次"], spec["列印規格驗證序號"] });
             Assert.Equal(item.列印服務建議書驗證序號, proposal["列印服務建議書驗證序號"]);
             Assert.Equal("A01", proposal["藥品分類"]);
+            // The rates X 3, Y 5 and A 30 print as two digits, the point and two decimals.
+            Assert.Equal(new object[] { "〇三.〇〇", "〇五.〇〇", "三〇.〇〇" }, new[] { proposal["XPcent"], proposal["Y1Pcent"], proposal["APcent"] });
         });
     }
 }

@@ -480,17 +480,17 @@ namespace SuppDoc {
         /// the discounts call it last.
         /// </summary>
         private void setThisUpdate() {
-            // Rates are left-padded with '0' to the five characters ChengeChar requires. For
-            // example, "2.5" becomes "002.5" and "12.50" stays "12.50". PadLeft never shortens a
-            // string, so "100.00" keeps six characters and prints as "". Blank input gives "".
+            // Rates are written with two digits, the point and two decimals, the five characters
+            // ChengeChar requires. For example, "2.5" becomes "02.50" and "12.50" stays "12.50".
+            // "100" gives "100.00", six characters, and prints as "". Blank input gives "".
             // Null input throws on Trim.
-            string strPcent = this.投標折讓X.Trim().Length > 0 ? this.投標折讓X.PadLeft(5, '0') : "";
-            string strPcent1 = this.投標折讓以外之優惠Y.Trim().Length > 0 ? this.投標折讓以外之優惠Y.PadLeft(5, '0') : "";
+            string strPcent = this.投標折讓X.Trim().Length > 0 ? this.投標折讓X.ToDecimal().ToString("00.00") : "";
+            string strPcent1 = this.投標折讓以外之優惠Y.Trim().Length > 0 ? this.投標折讓以外之優惠Y.ToDecimal().ToString("00.00") : "";
             // Rate A is converted only when IsDecimalNumber accepts it. Any other text yields ""
             // and therefore an empty APcent. X and Y are padded without that check.
             string strAP =
                     this.健保藥價調降時之契約價金調整承諾優惠A.IsDecimalNumber()
-                    ? this.健保藥價調降時之契約價金調整承諾優惠A.Trim().Length > 0 ? this.健保藥價調降時之契約價金調整承諾優惠A.PadLeft(5, '0') : ""
+                    ? this.健保藥價調降時之契約價金調整承諾優惠A.Trim().Length > 0 ? this.健保藥價調降時之契約價金調整承諾優惠A.ToDecimal().ToString("00.00") : ""
                     : "";
             XPcent = ChengeChar(strPcent);           // (X) 對應投標折讓X優惠費率
             Y1Pcent = ChengeChar(strPcent1);         // (Y) 對應投標折讓Y優惠費率
