@@ -321,9 +321,8 @@ namespace SuppDoc
                 intitemno = "[投標項次]: " + dr.聯採項次;
                 if (ErrStr.Length > 0)
                 {
-                    // An item with errors resets XReturn to 0, but a later item that is not yet
-                    // printed sets it back to 2. So the return value depends on the order of the
-                    // items, not only on whether any error was found.
+                    // An item with errors resets XReturn to 0; a later item that is not yet printed
+                    // sets it back to 2, but doIntCount makes the result 0 at the end.
                     XReturn = 0;
                     doIntCount++;
                     // Only the first item with errors gets the result header. Items 2 to 5 are
@@ -388,7 +387,7 @@ namespace SuppDoc
                 }
             }
             // Warnings alone also make allErrStr non-empty. In that case the success message is
-            // not shown, and XReturn is returned as set in the loop.
+            // not shown, and the result is 0 only when an item has errors, else as below.
             if (allErrStr.Length > 0)
             {
                 ErrorMsg = allErrStr;
@@ -409,7 +408,7 @@ namespace SuppDoc
                     }
                     MessageBox.Show(this, allErrStr, "必須輸入資料");
                 }
-                return XReturn;
+                return doIntCount > 0 ? 0 : Math.Max(XReturn, 1);
             }
             else
             {
