@@ -29,9 +29,10 @@ namespace SuppDoc
             foreach (Process process in Process.GetProcessesByName(currentProcess.ProcessName))
             {
                 string.Format("PId={0}{1},CId={2}{3},LocName={4}{5},CName={6}{7}", new object[] { process.Id, Environment.NewLine, currentProcess.Id, Environment.NewLine, Assembly.GetExecutingAssembly().Location.Replace("/", @"\"), Environment.NewLine, currentProcess.MainModule.FileName, Environment.NewLine });
-                // The current process is skipped by Id. The path test uses backslashes because
-                // MainModule.FileName reports a Windows path.
-                if ((process.Id != currentProcess.Id) && (Assembly.GetExecutingAssembly().Location.Replace("/", @"\") == currentProcess.MainModule.FileName))
+                // The current process is skipped by Id; another one counts only when it runs this
+                // same file. The path test uses backslashes because MainModule.FileName reports a
+                // Windows path.
+                if ((process.Id != currentProcess.Id) && (Assembly.GetExecutingAssembly().Location.Replace("/", @"\") == process.MainModule.FileName))
                 {
                     return process;
                 }
@@ -54,7 +55,7 @@ namespace SuppDoc
                 string.Format("PId={0}{1},CId={2}{3},LocName={4}{5},CName={6}{7}", new object[] { process.Id, Environment.NewLine, currentProcess.Id, Environment.NewLine, FileName.Replace("/", @"\"), Environment.NewLine, currentProcess.MainModule.FileName, Environment.NewLine });
                 // Slashes in FileName are turned into backslashes before the comparison, so
                 // callers may pass either form.
-                if ((process.Id != currentProcess.Id) && (FileName.Replace("/", @"\") == currentProcess.MainModule.FileName))
+                if ((process.Id != currentProcess.Id) && (FileName.Replace("/", @"\") == process.MainModule.FileName))
                 {
                     return process;
                 }
