@@ -250,9 +250,9 @@ namespace SuppDoc
             string s縣市 = Get完整地址之縣市名稱(s完整地址);
             string s鄉鎮市區 = Get完整地址之鄉鎮市區名稱(s完整地址);
 
-            // Replace removes every occurrence, not just the prefix. An empty county or district
-            // string would make Replace throw, so both must be non-empty here.
-            string s縣市被截掉 = s完整地址.Replace(s縣市, "").Replace(s鄉鎮市區, "");
+            // Each part starts what the earlier parts leave, so their length is cut off the
+            // front; a part not found is empty and cuts nothing.
+            string s縣市被截掉 = s完整地址.Mid((s縣市 + s鄉鎮市區).Length);
 
             for (int i = 0; i < sStr.Count(); i++)
             {
@@ -275,9 +275,9 @@ namespace SuppDoc
             string s鄉鎮市區 = Get完整地址之鄉鎮市區名稱(s完整地址);
             string s街路 = Get完整地址之街路名稱(s完整地址);
 
-            // Each later part is found by stripping all earlier parts. This chain recomputes them
+            // Each later part is found by cutting off all earlier parts. This chain recomputes them
             // and depends on each one's extraction.
-            string s縣市被截掉 = s完整地址.Replace(s縣市, "").Replace(s鄉鎮市區, "").Replace(s街路, "");
+            string s縣市被截掉 = s完整地址.Mid((s縣市 + s鄉鎮市區 + s街路).Length);
 
             for (int i = 0; i < sStr.Count(); i++)
             {
@@ -301,7 +301,7 @@ namespace SuppDoc
             string s街路 = Get完整地址之街路名稱(s完整地址);
             string s巷 = Get完整地址之巷名稱(s完整地址);
 
-            string s縣市被截掉 = s完整地址.Replace(s縣市, "").Replace(s鄉鎮市區, "").Replace(s街路, "").Replace(s巷,"");
+            string s縣市被截掉 = s完整地址.Mid((s縣市 + s鄉鎮市區 + s街路 + s巷).Length);
 
             for (int i = 0; i < sStr.Count(); i++)
             {
@@ -326,7 +326,7 @@ namespace SuppDoc
             string s巷 = Get完整地址之巷名稱(s完整地址);
             string s弄 = Get完整地址之弄名稱(s完整地址);
 
-            string s縣市被截掉 = s完整地址.Replace(s縣市, "").Replace(s鄉鎮市區, "").Replace(s街路, "").Replace(s巷, "").Replace(s弄,"");
+            string s縣市被截掉 = s完整地址.Mid((s縣市 + s鄉鎮市區 + s街路 + s巷 + s弄).Length);
 
             for (int i = 0; i < sStr.Count(); i++)
             {
