@@ -343,16 +343,16 @@ namespace SuppDoc
         private string Get完整地址的號(string s完整地址)
         {
             string[] sStr = new string[] { "-", "－", "之" };
-            string s號 = "";
             string s號值 = Get完整地址之號值(s完整地址).Replace("號","");
 
+            string s號 = s號值;
             for (int i = 0; i < sStr.Count(); i++)
             {
                 int i號 = s號值.IndexOf(sStr[i]);
                 if (i號 != -1)
                 {
                     // Keeps the main number before the first "-", full-width "－" or "之". Example:
-                    // "12之3" gives "12". With no separator the result is empty.
+                    // "12之3" gives "12". With no separator the whole number is kept.
                     s號 = s號值.Left(i號);
                     break;
                 }
@@ -371,9 +371,8 @@ namespace SuppDoc
                 int i之號 = s號值.IndexOf(sStr[i]);
                 if (i之號 != -1)
                 {
-                    // Skips two characters past the separator. Example: "12之3" gives "3" here, but
-                    // a one-character separator drops one digit of what follows.
-                    s之號 = s號值.Mid(i之號+2);
+                    // Skips the one-character separator. Example: "12之3" gives "3" here.
+                    s之號 = s號值.Mid(i之號+1);
                     break;
                 }
             }
