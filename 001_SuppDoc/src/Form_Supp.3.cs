@@ -135,14 +135,15 @@ namespace SuppDoc
 
         private string Get郵遞區號(string s縣市, string s鄉鎮市區)
         {
-            // FirstOrDefault returns null when no county and district pair matches, and the
-            // following ToString then throws. Callers must pass a pair known to exist.
-            return (from x in Class_PublicVar.listZipCode where x.縣市名稱.Equals(s縣市) && x.鄉鎮市區.Equals(s鄉鎮市區) select x.郵遞區號).FirstOrDefault().ToString();
+            // FirstOrDefault returns null when no county and district pair matches, and "" is
+            // returned then.
+            return (from x in Class_PublicVar.listZipCode where x.縣市名稱.Equals(s縣市) && x.鄉鎮市區.Equals(s鄉鎮市區) select x.郵遞區號).FirstOrDefault() ?? "";
         }
         private string Get郵遞區號(string s完整地址)
         {
-            // The county ends at the first marker found, trying the markers in array order rather
-            // than by position in the text. The first match wins.
+            // The county ends at the first marker found within the first three characters, as in
+            // Get完整地址之縣市名稱, trying the markers in array order rather than by position in
+            // the text. The first match wins.
             string[] sShi = new string[] { "縣", "市", "島", "臺" };
             string[] sQZ = new string[] { "鄉", "鎮", "市", "區", "島", "臺" };
             string s縣市 = "";
@@ -151,7 +152,7 @@ namespace SuppDoc
             for (int i = 0; i < sShi.Count(); i++)
             {
                 iPos = s完整地址.IndexOf(sShi[i]);
-                if (iPos != -1)
+                if (iPos != -1 && iPos < 3)
                 {
                     s縣市 = s完整地址.Left(iPos + 1);
                     break;
@@ -180,8 +181,8 @@ namespace SuppDoc
                 return "";
             }
             // Matching uses Contains in both directions of the split text, so the first list entry
-            // whose names fall inside the extracted parts is returned.
-            return (from x in Class_PublicVar.listZipCode where s縣市.Contains(x.縣市名稱) && s鄉鎮市區.Contains(x.鄉鎮市區) select x.郵遞區號).FirstOrDefault().ToString();
+            // whose names fall inside the extracted parts is returned, or "" when none does.
+            return (from x in Class_PublicVar.listZipCode where s縣市.Contains(x.縣市名稱) && s鄉鎮市區.Contains(x.鄉鎮市區) select x.郵遞區號).FirstOrDefault() ?? "";
         }
 
 
@@ -344,8 +345,8 @@ namespace SuppDoc
         {
             string[] sStr = new string[] { "-", "－", "之" };
             string s號值 = Get完整地址之號值(s完整地址).Replace("號","");
-
             string s號 = s號值;
+
             for (int i = 0; i < sStr.Count(); i++)
             {
                 int i號 = s號值.IndexOf(sStr[i]);
@@ -382,12 +383,12 @@ namespace SuppDoc
 
         private string Get鄉鎮市區(string sZipCode)
         {
-            return (from x in Class_PublicVar.listZipCode where x.郵遞區號.Equals(sZipCode) select x.鄉鎮市區).FirstOrDefault().ToString();
+            return (from x in Class_PublicVar.listZipCode where x.郵遞區號.Equals(sZipCode) select x.鄉鎮市區).FirstOrDefault() ?? "";
         }
 
         private string Get縣市名稱(string sZipCode)
         {
-            return (from x in Class_PublicVar.listZipCode where x.郵遞區號.Equals(sZipCode) select x.縣市名稱).FirstOrDefault().ToString();
+            return (from x in Class_PublicVar.listZipCode where x.郵遞區號.Equals(sZipCode) select x.縣市名稱).FirstOrDefault() ?? "";
         }
 
         #endregion
