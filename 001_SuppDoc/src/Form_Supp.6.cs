@@ -297,8 +297,8 @@ namespace SuppDoc
                 decimal nv1 = Math.Round((nSet * (100 - n折讓X) / 100), 2, MidpointRounding.AwayFromZero);
                 if (nv1 > n預算單價)
                 {
-                    // The larger font and red label stay until a later validation finds the price
-                    // back within budget.
+                    // The larger font and red label stay until a later validation finds the price,
+                    // or the discounted price, back within budget.
                     textBox_E健保價.Font = new Font(textBox_E健保價.Font.Name, 14F);
                     label_數點後2位.Text = String.Format("<= 注意!健保價:{0} 高於預算單價:{1}", nv1.ToString(), n預算單價.ToString());
                     label_數點後2位.ForeColor = Color.Red;
@@ -336,6 +336,12 @@ namespace SuppDoc
                         e.Cancel = true;
                         return;
                     }
+                }
+                else
+                {
+                    textBox_E健保價.Font = textBox_E許可證字_其他.Font;
+                    label_數點後2位.Text = label_數點後2位.Tag.ToString();
+                    label_數點後2位.ForeColor = SystemColors.ControlText;
                 }
             }
             else
