@@ -216,7 +216,7 @@ namespace SuppDoc
             var fontDefault14Bold = new Font(fontFamily1, 14, FontStyle.Bold);
             var fontDefault12 = new Font(fontFamily1, 12);
             var fontDefault12Bold = new Font(fontFamily1, 12, FontStyle.Bold);
-            var fontDefault12UnderLine = new Font(fontFamily1, 12, FontStyle.Bold);
+            var fontDefault12UnderLine = new Font(fontFamily1, 12, FontStyle.Underline);
 
 
             string strMessage = "----------[ 投標規格及服務建議書資料操作說明 ]----------";
@@ -333,7 +333,7 @@ namespace SuppDoc
             using (var frm = new Form_DocShow())
             {
                 frm.strTitle = "規格及服務建議書操作畫面說明";
-                frm.strRTFMessage = Set操作規格說明().Rtf;
+                using (RichTextBox rtb = Set操作規格說明()) { frm.strRTFMessage = rtb.Rtf; }
                 frm.richTextBox1.ZoomFactor = 1.5F;
                 frm.ShowDialog(this);
             }
@@ -351,7 +351,7 @@ namespace SuppDoc
             using (Form_DocShow frm = new Form_DocShow())
             {
                 frm.strTitle = "資格操作畫面說明";
-                frm.strRTFMessage = Set操作資格說明().Rtf;
+                using (RichTextBox rtb = Set操作資格說明()) { frm.strRTFMessage = rtb.Rtf; }
 
                 frm.richTextBox1.ZoomFactor = 1.5F;
 
@@ -447,7 +447,7 @@ namespace SuppDoc
             using (var frm = new Form_DocShow())
             {
                 frm.strTitle = "健保藥價調降時之契約價金調整方式說明";
-                frm.strRTFMessage = Set操作健保藥價調降說明().Rtf;
+                using (RichTextBox rtb = Set操作健保藥價調降說明()) { frm.strRTFMessage = rtb.Rtf; }
                 frm.richTextBox1.ZoomFactor = 1.5F;
                 frm.ShowDialog(this);
             }
