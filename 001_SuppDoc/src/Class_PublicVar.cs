@@ -311,6 +311,7 @@ namespace SuppDoc
             StringFormat sf = new StringFormat();
             sf.Alignment = StringAlignment.Center;
             sf.LineAlignment = StringAlignment.Center;
+            using (sf)
             using (SolidBrush bgBrush = new SolidBrush(tabColors[e.Index % tabColors.Length]))
             using (SolidBrush textBrushTab = new SolidBrush(textColor))
             using (Font font = new Font("細明體", 12f))

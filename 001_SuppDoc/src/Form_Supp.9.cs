@@ -506,12 +506,17 @@ namespace SuppDoc
             StringFormat sf = new StringFormat();
             sf.Alignment = StringAlignment.Center;
             sf.LineAlignment = StringAlignment.Center;
+            Font font = new Font("細明體", 12f);
             for (int i = 0; i < tabControl3.TabPages.Count; i++)
             {
                 Rectangle r = tabControl3.GetTabRect(i);
                 e.Graphics.FillRectangle(bgColors[i], r);
-                e.Graphics.DrawString(tabControl3.TabPages[i].Text, new Font("細明體", 12f), textBrushTab, r, sf);
+                e.Graphics.DrawString(tabControl3.TabPages[i].Text, font, textBrushTab, r, sf);
+                bgColors[i].Dispose();
             }
+            font.Dispose();
+            sf.Dispose();
+            textBrushTab.Dispose();
         }
 
         private void tabControl3_Selected(object sender, TabControlEventArgs e)
