@@ -135,14 +135,15 @@ namespace SuppDoc
 
         private string Get郵遞區號(string s縣市, string s鄉鎮市區)
         {
-            // FirstOrDefault returns null when no county and district pair matches, and the
-            // following ToString then throws. Callers must pass a pair known to exist.
-            return (from x in Class_PublicVar.listZipCode where x.縣市名稱.Equals(s縣市) && x.鄉鎮市區.Equals(s鄉鎮市區) select x.郵遞區號).FirstOrDefault().ToString();
+            // FirstOrDefault returns null when no county and district pair matches, and "" is
+            // returned then.
+            return (from x in Class_PublicVar.listZipCode where x.縣市名稱.Equals(s縣市) && x.鄉鎮市區.Equals(s鄉鎮市區) select x.郵遞區號).FirstOrDefault() ?? "";
         }
         private string Get郵遞區號(string s完整地址)
         {
-            // The county ends at the first marker found, trying the markers in array order rather
-            // than by position in the text. The first match wins.
+            // The county ends at the first marker found within the first three characters, as in
+            // Get完整地址之縣市名稱, trying the markers in array order rather than by position in
+            // the text. The first match wins.
             string[] sShi = new string[] { "縣", "市", "島", "臺" };
             string[] sQZ = new string[] { "鄉", "鎮", "市", "區", "島", "臺" };
             string s縣市 = "";
@@ -151,7 +152,7 @@ namespace SuppDoc
             for (int i = 0; i < sShi.Count(); i++)
             {
                 iPos = s完整地址.IndexOf(sShi[i]);
-                if (iPos != -1)
+                if (iPos != -1 && iPos < 3)
                 {
                     s縣市 = s完整地址.Left(iPos + 1);
                     break;
@@ -180,8 +181,8 @@ namespace SuppDoc
                 return "";
             }
             // Matching uses Contains in both directions of the split text, so the first list entry
-            // whose names fall inside the extracted parts is returned.
-            return (from x in Class_PublicVar.listZipCode where s縣市.Contains(x.縣市名稱) && s鄉鎮市區.Contains(x.鄉鎮市區) select x.郵遞區號).FirstOrDefault().ToString();
+            // whose names fall inside the extracted parts is returned, or "" when none does.
+            return (from x in Class_PublicVar.listZipCode where s縣市.Contains(x.縣市名稱) && s鄉鎮市區.Contains(x.鄉鎮市區) select x.郵遞區號).FirstOrDefault() ?? "";
         }
 
 
@@ -250,9 +251,9 @@ namespace SuppDoc
             string s縣市 = Get完整地址之縣市名稱(s完整地址);
             string s鄉鎮市區 = Get完整地址之鄉鎮市區名稱(s完整地址);
 
-            // Replace removes every occurrence, not just the prefix. An empty county or district
-            // string would make Replace throw, so both must be non-empty here.
-            string s縣市被截掉 = s完整地址.Replace(s縣市, "").Replace(s鄉鎮市區, "");
+            // Each part starts what the earlier parts leave, so their length is cut off the
+            // front; a part not found is empty and cuts nothing.
+            string s縣市被截掉 = s完整地址.Mid((s縣市 + s鄉鎮市區).Length);
 
             for (int i = 0; i < sStr.Count(); i++)
             {
@@ -275,9 +276,9 @@ namespace SuppDoc
             string s鄉鎮市區 = Get完整地址之鄉鎮市區名稱(s完整地址);
             string s街路 = Get完整地址之街路名稱(s完整地址);
 
-            // Each later part is found by stripping all earlier parts. This chain recomputes them
+            // Each later part is found by cutting off all earlier parts. This chain recomputes them
             // and depends on each one's extraction.
-            string s縣市被截掉 = s完整地址.Replace(s縣市, "").Replace(s鄉鎮市區, "").Replace(s街路, "");
+            string s縣市被截掉 = s完整地址.Mid((s縣市 + s鄉鎮市區 + s街路).Length);
 
             for (int i = 0; i < sStr.Count(); i++)
             {
@@ -301,7 +302,7 @@ namespace SuppDoc
             string s街路 = Get完整地址之街路名稱(s完整地址);
             string s巷 = Get完整地址之巷名稱(s完整地址);
 
-            string s縣市被截掉 = s完整地址.Replace(s縣市, "").Replace(s鄉鎮市區, "").Replace(s街路, "").Replace(s巷,"");
+            string s縣市被截掉 = s完整地址.Mid((s縣市 + s鄉鎮市區 + s街路 + s巷).Length);
 
             for (int i = 0; i < sStr.Count(); i++)
             {
@@ -326,7 +327,7 @@ namespace SuppDoc
             string s巷 = Get完整地址之巷名稱(s完整地址);
             string s弄 = Get完整地址之弄名稱(s完整地址);
 
-            string s縣市被截掉 = s完整地址.Replace(s縣市, "").Replace(s鄉鎮市區, "").Replace(s街路, "").Replace(s巷, "").Replace(s弄,"");
+            string s縣市被截掉 = s完整地址.Mid((s縣市 + s鄉鎮市區 + s街路 + s巷 + s弄).Length);
 
             for (int i = 0; i < sStr.Count(); i++)
             {
@@ -343,8 +344,8 @@ namespace SuppDoc
         private string Get完整地址的號(string s完整地址)
         {
             string[] sStr = new string[] { "-", "－", "之" };
-            string s號 = "";
             string s號值 = Get完整地址之號值(s完整地址).Replace("號","");
+            string s號 = s號值;
 
             for (int i = 0; i < sStr.Count(); i++)
             {
@@ -352,7 +353,7 @@ namespace SuppDoc
                 if (i號 != -1)
                 {
                     // Keeps the main number before the first "-", full-width "－" or "之". Example:
-                    // "12之3" gives "12". With no separator the result is empty.
+                    // "12之3" gives "12". With no separator the whole number is kept.
                     s號 = s號值.Left(i號);
                     break;
                 }
@@ -371,9 +372,8 @@ namespace SuppDoc
                 int i之號 = s號值.IndexOf(sStr[i]);
                 if (i之號 != -1)
                 {
-                    // Skips two characters past the separator. Example: "12之3" gives "3" here, but
-                    // a one-character separator drops one digit of what follows.
-                    s之號 = s號值.Mid(i之號+2);
+                    // Skips the one-character separator. Example: "12之3" gives "3" here.
+                    s之號 = s號值.Mid(i之號+1);
                     break;
                 }
             }
@@ -383,12 +383,12 @@ namespace SuppDoc
 
         private string Get鄉鎮市區(string sZipCode)
         {
-            return (from x in Class_PublicVar.listZipCode where x.郵遞區號.Equals(sZipCode) select x.鄉鎮市區).FirstOrDefault().ToString();
+            return (from x in Class_PublicVar.listZipCode where x.郵遞區號.Equals(sZipCode) select x.鄉鎮市區).FirstOrDefault() ?? "";
         }
 
         private string Get縣市名稱(string sZipCode)
         {
-            return (from x in Class_PublicVar.listZipCode where x.郵遞區號.Equals(sZipCode) select x.縣市名稱).FirstOrDefault().ToString();
+            return (from x in Class_PublicVar.listZipCode where x.郵遞區號.Equals(sZipCode) select x.縣市名稱).FirstOrDefault() ?? "";
         }
 
         #endregion
