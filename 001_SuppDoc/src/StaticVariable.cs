@@ -487,7 +487,7 @@ namespace SuppDoc {
             string strPcent = this.投標折讓X.Trim().Length > 0 ? this.投標折讓X.ToDecimal().ToString("00.00") : "";
             string strPcent1 = this.投標折讓以外之優惠Y.Trim().Length > 0 ? this.投標折讓以外之優惠Y.ToDecimal().ToString("00.00") : "";
             // Rate A is converted only when IsDecimalNumber accepts it. Any other text yields ""
-            // and therefore an empty APcent. X and Y are padded without that check.
+            // and therefore an empty APcent. X and Y are formatted without that check.
             string strAP =
                     this.健保藥價調降時之契約價金調整承諾優惠A.IsDecimalNumber()
                     ? this.健保藥價調降時之契約價金調整承諾優惠A.Trim().Length > 0 ? this.健保藥價調降時之契約價金調整承諾優惠A.ToDecimal().ToString("00.00") : ""
