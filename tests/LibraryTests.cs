@@ -84,6 +84,13 @@ public class LibraryTests : IDisposable
         Assert.Equal(Cells(Items()), Cells(DatatableRenderExcel2007.RenderDataTableFromExcel2007File(f7)));
         var models = DatatableRenderExcel2007.RenderDataTableFromExcel2007File<Pair>(f7, 2, 1);
         Assert.Equal("普拿疼", models[1].B);
+        // a first sheet with no used cells reads as an empty table and an empty list
+        var we = new ClassBatchWriteExcel2007(Path.Combine(dir, "e"), "E");
+        we.OpenExcel(); we.Save(); we.Quit();
+        DataTable none = DatatableRenderExcelUseExtension.ExcelFileToDataTable(Path.Combine(dir, "e.xlsx"));
+        Assert.Equal("E", none.TableName);
+        Assert.Equal(0, none.Columns.Count + none.Rows.Count);
+        Assert.Empty(DatatableRenderExcel2007.RenderDataTableFromExcel2007File<Pair>(Path.Combine(dir, "e.xlsx"), 2, 1));
 
         DatatableRenderExcelUseExtension.SetExcelFileRowHide(f7, "nosuch", new List<int> { 2 });
         DatatableRenderExcelUseExtension.SetExcelFileColHide(f7, 1, 2);

@@ -371,6 +371,13 @@ namespace ClassRenderExcelDataTable
                     table.TableName = TableName;
                 }
 
+                // A first worksheet with no used cells has no Dimension, and gives a table with no
+                // columns and no rows.
+                if (worksheet.Dimension == null)
+                {
+                    return table;
+                }
+
                 bool hasHeader = true;
 
                 // Row 1 supplies the column names. Reading stops at the first blank header cell,
@@ -462,8 +469,9 @@ namespace ClassRenderExcelDataTable
                 toColumn = toColumn == 0 ? typeof(T).GetProperties().Count() : toColumn;//如果不設定欄位為0，則以模型的欄位數為主
 
                 // Every row from fromRow up to the sheet's last used row creates one object,
-                // including blank rows. There is no stop at empty cells.
-                for (int rowNum = fromRow; rowNum <= worksheet.Dimension.End.Row; rowNum++)
+                // including blank rows. There is no stop at empty cells. A sheet with no used cells
+                // has no Dimension and gives an empty list.
+                for (int rowNum = fromRow; rowNum <= (worksheet.Dimension?.End.Row ?? 0); rowNum++)
                 {
                     // T needs a public parameterless constructor for Activator.CreateInstance.
                     T instance = Activator.CreateInstance<T>();
