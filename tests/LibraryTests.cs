@@ -78,10 +78,13 @@ public class LibraryTests : IDisposable
         var w7 = new ClassBatchWriteExcel2007(Path.Combine(dir, "b7"), "S");
         w7.OpenExcel();
         w7.CellLoadDataTable(1, 1, Items(), true);
+        w7.CellLoadDataTable(1, 3, Items(), true);   // the same headers again beside it
         w7.Save();
         w7.Quit();
         string f7 = Path.Combine(dir, "b7.xlsx");
-        Assert.Equal(Cells(Items()), Cells(DatatableRenderExcel2007.RenderDataTableFromExcel2007File(f7)));
+        DataTable back7 = DatatableRenderExcel2007.RenderDataTableFromExcel2007File(f7);
+        Assert.Equal(new[] { "項次", "成分", "Column 3", "Column 4" }, back7.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+        Assert.Equal(Cells(Items()).Select(r => r.Concat(r).ToArray()), Cells(back7));
         var models = DatatableRenderExcel2007.RenderDataTableFromExcel2007File<Pair>(f7, 2, 1);
         Assert.Equal("普拿疼", models[1].B);
         // a first sheet with no used cells reads as an empty table and an empty list

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 
@@ -146,6 +147,7 @@ namespace ClassRenderExcelDataTable
         /// <summary>
         /// 用來Import Excel 檔案轉成 DataTable
         /// 只讀第一個工作表，第一列為標題，讀到第一個空白標題或第一欄空白的列為止
+        /// 重複的標題改名為 Column n (n 為工作表的欄號)
         /// </summary>
         /// <param name="excelFilePath"></param>
         /// <param name="TableName">建立 DataTable名稱, 空白時為工作表名稱</param>
@@ -173,7 +175,7 @@ namespace ClassRenderExcelDataTable
                 {
                     break;
                 }
-                table.Columns.Add(header);
+                table.Columns.Add(table.Columns.Cast<DataColumn>().Any(c => c.ColumnName == header) ? string.Format("Column {0}", i + 1) : header);
             }
 
             for (int rowNum = 1; rowNum <= sheet.LastRowNum; rowNum++)

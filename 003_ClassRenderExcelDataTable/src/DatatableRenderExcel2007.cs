@@ -381,8 +381,8 @@ namespace ClassRenderExcelDataTable
                 bool hasHeader = true;
 
                 // Row 1 supplies the column names. Reading stops at the first blank header cell,
-                // so columns after a gap are not imported. Two identical header texts would give
-                // duplicate column names in the DataTable.
+                // so columns after a gap are not imported. A header text that an earlier column
+                // already has gives the name "Column n" instead, n being its sheet column.
                 foreach (var firstRowCell in worksheet.Cells[1, 1, 1, worksheet.Dimension.End.Column])
                 {
                     if (((hasHeader) ? firstRowCell.Text : string.Format("Column {0}", firstRowCell.Start.Column)).Trim().Length == 0)
@@ -392,7 +392,7 @@ namespace ClassRenderExcelDataTable
 
                     table.Columns.Add
                     (
-                        (hasHeader) ? firstRowCell.Text
+                        (hasHeader && !table.Columns.Cast<DataColumn>().Any(c => c.ColumnName == firstRowCell.Text)) ? firstRowCell.Text
                             : string.Format("Column {0}", firstRowCell.Start.Column)
                    );
                 }
