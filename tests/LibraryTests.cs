@@ -72,8 +72,11 @@ public class LibraryTests : IDisposable
         var w3 = new ClassBatchWriteExcel2003(Path.Combine(dir, "b3"), "S");
         w3.OpenExcel();
         w3.CellLoadDataTable(0, 0, Items(), true);
+        w3.CellLoadDataTable(0, 2, Items(), true);   // the same headers again beside it
         w3.Save();
-        Assert.Equal(Cells(Items()), Cells(DatatableRenderExcelUseExtension.ExcelFileToDataTable(Path.Combine(dir, "b3.xls"))));
+        DataTable back3 = DatatableRenderExcelUseExtension.ExcelFileToDataTable(Path.Combine(dir, "b3.xls"));
+        Assert.Equal(new[] { "項次", "成分", "Column 3", "Column 4" }, back3.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+        Assert.Equal(Cells(Items()).Select(r => r.Concat(r).ToArray()), Cells(back3));
 
         var w7 = new ClassBatchWriteExcel2007(Path.Combine(dir, "b7"), "S");
         w7.OpenExcel();

@@ -262,12 +262,12 @@ namespace ClassRenderExcelDataTable
             if (PrintHeaders == true)
             {
                 //建立行
-                IRow hssfrow = _sheet.CreateRow(Row);
+                IRow hssfrow = _sheet.GetRow(Row) ?? _sheet.CreateRow(Row);
                 foreach (DataColumn column in values.Columns)
                 {
                     // Cells go to column Col plus the ordinal, so with Col 2 the third column
-                    // (ordinal 2) lands at index 4. CreateRow replaces any row already at that
-                    // index, dropping its cells.
+                    // (ordinal 2) lands at index 4. A row already at that index is written into,
+                    // so its other cells stay.
                     hssfrow.CreateCell(Col + column.Ordinal).SetCellValue(column.ColumnName);
                     setCellStyle(Row, Col + column.Ordinal);
                 }
@@ -277,7 +277,7 @@ namespace ClassRenderExcelDataTable
             int hssfrowStart = Row + 1;
             foreach (DataRow row in values.Rows)
             {
-                IRow hssfrow = _sheet.CreateRow(hssfrowStart);
+                IRow hssfrow = _sheet.GetRow(hssfrowStart) ?? _sheet.CreateRow(hssfrowStart);
                 foreach (DataColumn column in values.Columns)
                 {
                     // Every value is written as text from ToString(), so DBNull gives an empty
@@ -297,7 +297,7 @@ namespace ClassRenderExcelDataTable
             if (PrintHeaders == true)
             {
                 //建立行
-                IRow hssfrow = _sheet.CreateRow(Row);
+                IRow hssfrow = _sheet.GetRow(Row) ?? _sheet.CreateRow(Row);
                 foreach (DataColumn column in values.Columns)
                 {
                     hssfrow.CreateCell(Col + column.Ordinal).SetCellValue(column.ColumnName);
@@ -309,7 +309,7 @@ namespace ClassRenderExcelDataTable
             int hssfrowStart = Row + 1;
             foreach (DataRow row in values.Rows)
             {
-                IRow hssfrow = _sheet.CreateRow(hssfrowStart);
+                IRow hssfrow = _sheet.GetRow(hssfrowStart) ?? _sheet.CreateRow(hssfrowStart);
                 foreach (DataColumn column in values.Columns)
                 {
                     hssfrow.CreateCell(Col + column.Ordinal).SetCellValue(row[column].ToString());
