@@ -73,10 +73,13 @@ public class LibraryTests : IDisposable
         w3.OpenExcel();
         w3.CellLoadDataTable(0, 0, Items(), true);
         w3.CellLoadDataTable(0, 2, Items(), true);   // the same headers again beside it
+        w3.CellLoadDataTable(3, 0, Items(), false);  // without headers the data starts at the given row
+        w3.CellLoadDataTable(3, 2, Items(), false, w3.Istyle);
         w3.Save();
         DataTable back3 = DatatableRenderExcelUseExtension.ExcelFileToDataTable(Path.Combine(dir, "b3.xls"));
         Assert.Equal(new[] { "項次", "成分", "Column 3", "Column 4" }, back3.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
-        Assert.Equal(Cells(Items()).Select(r => r.Concat(r).ToArray()), Cells(back3));
+        var wide = Cells(Items()).Select(r => r.Concat(r).ToArray());
+        Assert.Equal(wide.Concat(wide), Cells(back3));
 
         var w7 = new ClassBatchWriteExcel2007(Path.Combine(dir, "b7"), "S");
         w7.OpenExcel();
@@ -87,7 +90,7 @@ public class LibraryTests : IDisposable
         string f7 = Path.Combine(dir, "b7.xlsx");
         DataTable back7 = DatatableRenderExcel2007.RenderDataTableFromExcel2007File(f7);
         Assert.Equal(new[] { "項次", "成分", "Column 3", "Column 4" }, back7.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
-        Assert.Equal(Cells(Items()).Select(r => r.Concat(r).ToArray()), Cells(back7));
+        Assert.Equal(wide, Cells(back7));
         var models = DatatableRenderExcel2007.RenderDataTableFromExcel2007File<Pair>(f7, 2, 1);
         Assert.Equal("普拿疼", models[1].B);
         // a first sheet with no used cells reads as an empty table and an empty list

@@ -272,9 +272,9 @@ namespace ClassRenderExcelDataTable
                     setCellStyle(Row, Col + column.Ordinal);
                 }
             }
-            // Data starts at Row + 1 even without headers, which leaves row Row empty: Row 0 with
-            // two data rows fills rows 1 and 2.
-            int hssfrowStart = Row + 1;
+            // Data starts below the headers, or at row Row itself without them: Row 0 with two
+            // data rows and no headers fills rows 0 and 1.
+            int hssfrowStart = PrintHeaders ? Row + 1 : Row;
             foreach (DataRow row in values.Rows)
             {
                 IRow hssfrow = _sheet.GetRow(hssfrowStart) ?? _sheet.CreateRow(hssfrowStart);
@@ -306,7 +306,7 @@ namespace ClassRenderExcelDataTable
                     setCellStyle(Row, Col + column.Ordinal, HeaderStyle);
                 }
             }
-            int hssfrowStart = Row + 1;
+            int hssfrowStart = PrintHeaders ? Row + 1 : Row;
             foreach (DataRow row in values.Rows)
             {
                 IRow hssfrow = _sheet.GetRow(hssfrowStart) ?? _sheet.CreateRow(hssfrowStart);
