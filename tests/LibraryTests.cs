@@ -63,6 +63,12 @@ public class LibraryTests : IDisposable
         DataTable back = DatatableRenderExcelUseExtension.ExcelFileToDataTable(f);
         Assert.Equal("S", back.TableName);
         Assert.Equal(Cells(Items()).Concat(Cells(Items())), Cells(back));
+        // an address gives the same 1-based row: 2 rows at A4, header and 2 rows at A1, 2 more at A6
+        string g = Path.Combine(NewDir(), "b" + ext);
+        Assert.True(DatatableRenderExcelUseExtension.DataTableToExcelFile(Items(), g, "S", "A4", false));
+        Assert.True(DatatableRenderExcelUseExtension.DataTableToExcelFileAppend(Items(), g, "S", "A1", true));
+        Assert.True(DatatableRenderExcelUseExtension.DataTableToExcelFileAppend(Items(), g, "S", "A6", false));
+        Assert.Equal(Cells(Items()).Concat(Cells(Items())).Concat(Cells(Items())), Cells(DatatableRenderExcelUseExtension.ExcelFileToDataTable(g)));
     }
 
     [Fact]

@@ -105,24 +105,22 @@ namespace ClassRenderExcelDataTable
             {
                 // The legacy writer takes only a zero-based start row, so the column letter of
                 // Address is dropped. Only the row is derived from it.
-                string Rexp = "0";
-                // The row digit is taken only when Address is longer than two characters. It is
-                // the single character at index 1. For example, "A12" gives 1, while "A5" and ""
-                // leave "0".
-                if (Address.Trim().Length > 2)
+                string Rexp = "1";
+                // The row is the digits after the column letters: "A5" gives 5, "AB12" gives 12,
+                // and "" leaves "1".
+                if (Address.Trim().Length > 1)
                 {
-                    Rexp = Address.Substring(1, 1);
+                    Rexp = new string(Address.SkipWhile(c => !Char.IsDigit(c)).TakeWhile(Char.IsDigit).ToArray());
                 }
 
                 int intRow;
-                // If the character is not a digit, the start row falls back to 0, which is the
-                // first sheet row on the legacy path. For example, "AB3" gives 'B', which is not a
-                // digit, so the row is 0.
-                if (!Int32.TryParse(Rexp, out intRow))
+                // If no row can be read, the start row falls back to 1, the first sheet row.
+                if (!Int32.TryParse(Rexp, out intRow) || intRow < 1)
                 {
-                    intRow = 0;
+                    intRow = 1;
                 }
-                return DataTableRenderExcel.RenderDataTableToExcelFile(SourceTable, excelFilePath, sheetName, intRow , bPrintHeader);
+                // The 1-based row becomes the legacy writer's zero-based row: "A5" starts at 4.
+                return DataTableRenderExcel.RenderDataTableToExcelFile(SourceTable, excelFilePath, sheetName, intRow - 1, bPrintHeader);
                 
             }
         }
@@ -183,23 +181,22 @@ namespace ClassRenderExcelDataTable
                 }
                 else
                 {
-                    // This is the same Address-to-row rule as the non-append overload. The
-                    // character at index 1 becomes the row only when the length is over 2, and
-                    // otherwise the row is 0.
-                    string Rexp = "0";
-                    if (Address.Trim().Length > 2)
+                    // This is the same Address-to-row rule as the non-append overload: the
+                    // digits after the column letters give the row, and otherwise the row is 1.
+                    string Rexp = "1";
+                    if (Address.Trim().Length > 1)
                     {
-                        Rexp = Address.Substring(1, 1);
+                        Rexp = new string(Address.SkipWhile(c => !Char.IsDigit(c)).TakeWhile(Char.IsDigit).ToArray());
                     }
 
                     int intRow;
-                    if (!Int32.TryParse(Rexp, out intRow))
+                    if (!Int32.TryParse(Rexp, out intRow) || intRow < 1)
                     {
-                        intRow = 0;
+                        intRow = 1;
                     }
-                    // The row derived from Address is passed to the legacy append writer directly,
-                    // with no shift from 1-based to 0-based.
-                    return DataTableRenderExcel.RenderDataTableToExcelFileAppend(SourceTable, excelFilePath, sheetName, intRow, bPrintHeader);
+                    // The row derived from Address is shifted from 1-based to 0-based for the
+                    // legacy append writer, as in the numeric overload.
+                    return DataTableRenderExcel.RenderDataTableToExcelFileAppend(SourceTable, excelFilePath, sheetName, intRow - 1, bPrintHeader);
 
                 }
          
