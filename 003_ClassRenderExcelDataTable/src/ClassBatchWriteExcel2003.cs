@@ -71,10 +71,10 @@ namespace ClassRenderExcelDataTable
         public ISheet OpenExcel()
         {
             //判斷是否有 xls副檔名  若沒有就強制加上 add 2024/07/18
-            if (new FileInfo(_FilePathName).Extension != ".xls")
+            if (!String.Equals(new FileInfo(_FilePathName).Extension, ".xls", StringComparison.OrdinalIgnoreCase))
             {
-                // The check is exact and case-sensitive, so "data" becomes "data.xls" and
-                // "data.xlsx" becomes "data.xlsx.xls".
+                // The check ignores case, so "data" becomes "data.xls", "data.xlsx" becomes
+                // "data.xlsx.xls" and "data.XLS" stays as it is.
                 _FilePathName += ".xls";
             }
 

@@ -64,11 +64,10 @@ namespace ClassRenderExcelDataTable
         public ExcelWorksheet OpenExcel()
         {
             //判斷是否有 xlsx副檔名  若沒有就強制加上 add 2024/07/18
-            if (new FileInfo(_FilePathName).Extension != ".xlsx")
+            if (!String.Equals(new FileInfo(_FilePathName).Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
             {
-                // The check is exact and case-sensitive, so "report" becomes "report.xlsx",
-                // "report.xls" becomes "report.xls.xlsx" and "report.XLSX" becomes
-                // "report.XLSX.xlsx".
+                // The check ignores case, so "report" becomes "report.xlsx", "report.xls"
+                // becomes "report.xls.xlsx" and "report.XLSX" stays as it is.
                 _FilePathName += ".xlsx";
             }
 
