@@ -27,11 +27,11 @@ namespace ClassRenderExcelDataTable
         /// <param name="excelFilePath"></param>
         public static bool DataTableToExcelFile(DataTable SourceTable, string excelFilePath)
         {
-            // The extension test is an exact, case-sensitive match on ".xlsx". Every other
-            // extension goes to the legacy writer, including ".XLSX", ".xls" and a path with no
+            // The extension test matches ".xlsx" in any case, ".XLSX" too. Every other
+            // extension goes to the legacy writer, including ".xls" and a path with no
             // extension.
             FileInfo file = new FileInfo(excelFilePath);
-            if (file.Extension == ".xlsx")
+            if (String.Equals(file.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
             {
                 // This uses EPPlus. The sheet name comes from the table's TableName, or "$Sheet1"
                 // when that name is blank.
@@ -40,7 +40,7 @@ namespace ClassRenderExcelDataTable
             else
             {
                 // This uses the legacy writer, which handles every path whose extension is not
-                // exactly ".xlsx".
+                // ".xlsx".
                 return DataTableRenderExcel.RenderDataTableToExcelFile(SourceTable, excelFilePath);
             }
         }
@@ -55,9 +55,9 @@ namespace ClassRenderExcelDataTable
         public static bool DataTableToExcelFile(DataTable SourceTable, string excelFilePath, string sheetName)
         {
             FileInfo file = new FileInfo(excelFilePath);
-            // The same extension rule applies here. Only ".xlsx" in lower case selects the EPPlus
+            // The same extension rule applies here. Only ".xlsx", in any case, selects the EPPlus
             // writer.
-            if (file.Extension == ".xlsx")
+            if (String.Equals(file.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
             {
                 return DatatableRenderExcel2007.RenderDataTableToExcel2007File(SourceTable, excelFilePath, sheetName);
             }
@@ -95,7 +95,7 @@ namespace ClassRenderExcelDataTable
         public static bool DataTableToExcelFile(DataTable SourceTable, string excelFilePath, string sheetName, string Address, bool bPrintHeader)
         {
             FileInfo file = new FileInfo(excelFilePath);
-            if (file.Extension == ".xlsx")
+            if (String.Equals(file.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
             {
                 // The EPPlus path passes the Address string through unchanged as the cell where
                 // the output starts.
@@ -139,7 +139,7 @@ namespace ClassRenderExcelDataTable
         public static bool DataTableToExcelFile(DataTable SourceTable, string excelFilePath, string sheetName, int intRow, int intCol, bool bPrintHeader)
         {
             FileInfo file = new FileInfo(excelFilePath);
-            if (file.Extension == ".xlsx")
+            if (String.Equals(file.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
             {
                 // The EPPlus path takes 1-based row and column numbers as given. It returns false
                 // itself when either number is zero or less.
@@ -173,7 +173,7 @@ namespace ClassRenderExcelDataTable
         {
 
                 FileInfo file = new FileInfo(excelFilePath);
-                if (file.Extension == ".xlsx")
+                if (String.Equals(file.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                 {
                     // In append mode on the EPPlus path, an existing sheet with this name is
                     // reused, and one is created only when it is missing.
@@ -217,7 +217,7 @@ namespace ClassRenderExcelDataTable
         public static bool DataTableToExcelFileAppend(DataTable SourceTable, string excelFilePath, string sheetName, int intRow, int intCol, bool bPrintHeader)
         {
            FileInfo file = new FileInfo(excelFilePath);
-                if (file.Extension == ".xlsx")
+                if (String.Equals(file.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                 {
                     // Append on the EPPlus path checks that row and column are at least 1 and
                     // returns false otherwise.
@@ -244,9 +244,9 @@ namespace ClassRenderExcelDataTable
         public static DataTable ExcelFileToDataTable(string excelFilePath)
         {
             FileInfo file = new FileInfo(excelFilePath);
-            // Reading uses the same case-sensitive extension test to choose EPPlus or the legacy
+            // Reading uses the same extension test, in any case, to choose EPPlus or the legacy
             // reader.
-            if (file.Extension == ".xlsx")
+            if (String.Equals(file.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
             {
                 // The EPPlus reader takes only the first worksheet and names the table after that
                 // sheet.
@@ -267,7 +267,7 @@ namespace ClassRenderExcelDataTable
         public static DataTable ExcelFileToDataTable(string excelFilePath, string TableName)
         {
             FileInfo file = new FileInfo(excelFilePath);
-            if (file.Extension == ".xlsx")
+            if (String.Equals(file.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
             {
                 // On the EPPlus path, an empty TableName means the table is named after the first
                 // worksheet.
