@@ -465,8 +465,9 @@ namespace ClassRenderExcelDataTable
                 // Only the first worksheet is read.
                 var worksheet = package.Workbook.Worksheets.First();
 
-                // For example, a model with 4 public properties gives toColumn 4.
-                toColumn = toColumn == 0 ? typeof(T).GetProperties().Count() : toColumn;//如果不設定欄位為0，則以模型的欄位數為主
+                // For example, a model with 4 public properties gives toColumn 4 from column 1, or
+                // 5 from column 2.
+                toColumn = toColumn == 0 ? fromColumn - 1 + typeof(T).GetProperties().Count() : toColumn;//如果不設定欄位為0，則以模型的欄位數為主
 
                 // Every row from fromRow up to the sheet's last used row creates one object,
                 // including blank rows. There is no stop at empty cells. A sheet with no used cells
@@ -482,7 +483,8 @@ namespace ClassRenderExcelDataTable
                     // Properties are matched by position: property i reads column fromColumn + i.
                     // With fromColumn 2, the first property reads column B, the second reads
                     // column C, and so on.
-                    for (int i = 0; i < Properties.Count(); i++)
+                    // Properties whose column lies past toColumn are left unset.
+                    for (int i = 0; i < Properties.Count() && fromColumn + i <= toColumn; i++)
                     {
                         var obj = wsRow[rowNum, fromColumn + i];
                         // The cell text is assigned as a string, so each property of T has to
