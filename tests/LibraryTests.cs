@@ -44,6 +44,9 @@ public class LibraryTests : IDisposable
         Assert.Equal(new[] { "項次", "成分" }, back.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
         Assert.Equal(Cells(Items()), Cells(back));
         Assert.Equal("T", DatatableRenderExcelUseExtension.ExcelFileToDataTable(f, "T").TableName);
+        // a table beside it after an empty column is not read
+        Assert.True(DatatableRenderExcelUseExtension.DataTableToExcelFileAppend(Items(), f, "品項", "D1", true));
+        Assert.Equal(Cells(Items()), Cells(DatatableRenderExcelUseExtension.ExcelFileToDataTable(f)));
     }
 
     [Theory]

@@ -381,11 +381,12 @@ namespace ClassRenderExcelDataTable
                 bool hasHeader = true;
 
                 // Row 1 supplies the column names. Reading stops at the first blank header cell,
-                // so columns after a gap are not imported. A header text that an earlier column
-                // already has gives the name "Column n" instead, n being its sheet column.
+                // or at a column skipped because its header cell was never written, so columns
+                // after a gap are not imported. A header text that an earlier column already has
+                // gives the name "Column n" instead, n being its sheet column.
                 foreach (var firstRowCell in worksheet.Cells[1, 1, 1, worksheet.Dimension.End.Column])
                 {
-                    if (((hasHeader) ? firstRowCell.Text : string.Format("Column {0}", firstRowCell.Start.Column)).Trim().Length == 0)
+                    if (firstRowCell.Start.Column > table.Columns.Count + 1 || ((hasHeader) ? firstRowCell.Text : string.Format("Column {0}", firstRowCell.Start.Column)).Trim().Length == 0)
                     {
                         break;
                     }
