@@ -72,6 +72,10 @@ public class LibraryTests : IDisposable
         Assert.True(DatatableRenderExcelUseExtension.DataTableToExcelFileAppend(Items(), g, "S", "A1", true));
         Assert.True(DatatableRenderExcelUseExtension.DataTableToExcelFileAppend(Items(), g, "S", "A6", false));
         Assert.Equal(Cells(Items()).Concat(Cells(Items())).Concat(Cells(Items())), Cells(DatatableRenderExcelUseExtension.ExcelFileToDataTable(g)));
+        // a narrower table appended over rows keeps their other cells
+        var one = new DataTable(); one.Columns.Add("項次"); one.Rows.Add("0001");
+        Assert.True(DatatableRenderExcelUseExtension.DataTableToExcelFileAppend(one, g, "S", 2, 1, false));
+        Assert.Equal(Cells(Items()).Concat(Cells(Items())).Concat(Cells(Items())), Cells(DatatableRenderExcelUseExtension.ExcelFileToDataTable(g)));
     }
 
     [Fact]

@@ -91,7 +91,7 @@ namespace ClassRenderExcelDataTable
             {
                 workbook = new HSSFWorkbook();
             }
-            //已存在的工作表沿用，由起始列開始覆蓋內容
+            //已存在的工作表沿用，由起始列開始覆蓋內容 (只覆蓋寫入的儲存格)
             ISheet sheet = workbook.GetSheet(sName) ?? workbook.CreateSheet(sName);
             WriteDataTable(sheet, SourceTable, intRow, bPrintHeader);
             SaveWorkbook(workbook, excelFilePath);
@@ -106,7 +106,8 @@ namespace ClassRenderExcelDataTable
             int rowIndex = intRow;
             if (bPrintHeader)
             {
-                IRow headerRow = sheet.CreateRow(rowIndex++);
+                IRow headerRow = sheet.GetRow(rowIndex) ?? sheet.CreateRow(rowIndex);
+                rowIndex++;
                 foreach (DataColumn column in SourceTable.Columns)
                 {
                     headerRow.CreateCell(column.Ordinal).SetCellValue(column.ColumnName);
@@ -114,7 +115,8 @@ namespace ClassRenderExcelDataTable
             }
             foreach (DataRow row in SourceTable.Rows)
             {
-                IRow dataRow = sheet.CreateRow(rowIndex++);
+                IRow dataRow = sheet.GetRow(rowIndex) ?? sheet.CreateRow(rowIndex);
+                rowIndex++;
                 foreach (DataColumn column in SourceTable.Columns)
                 {
                     dataRow.CreateCell(column.Ordinal).SetCellValue(row[column].ToString());
