@@ -44,6 +44,9 @@ public class LibraryTests : IDisposable
         Assert.Equal(new[] { "項次", "成分" }, back.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
         Assert.Equal(Cells(Items()), Cells(back));
         Assert.Equal("T", DatatableRenderExcelUseExtension.ExcelFileToDataTable(f, "T").TableName);
+        // a table beside it after an empty column is not read
+        Assert.True(DatatableRenderExcelUseExtension.DataTableToExcelFileAppend(Items(), f, "品項", "D1", true));
+        Assert.Equal(Cells(Items()), Cells(DatatableRenderExcelUseExtension.ExcelFileToDataTable(f)));
     }
 
     [Theory]
@@ -63,6 +66,16 @@ public class LibraryTests : IDisposable
         DataTable back = DatatableRenderExcelUseExtension.ExcelFileToDataTable(f);
         Assert.Equal("S", back.TableName);
         Assert.Equal(Cells(Items()).Concat(Cells(Items())), Cells(back));
+        // an address gives the same 1-based row: 2 rows at A4, header and 2 rows at A1, 2 more at A6
+        string g = Path.Combine(NewDir(), "b" + ext);
+        Assert.True(DatatableRenderExcelUseExtension.DataTableToExcelFile(Items(), g, "S", "A4", false));
+        Assert.True(DatatableRenderExcelUseExtension.DataTableToExcelFileAppend(Items(), g, "S", "A1", true));
+        Assert.True(DatatableRenderExcelUseExtension.DataTableToExcelFileAppend(Items(), g, "S", "A6", false));
+        Assert.Equal(Cells(Items()).Concat(Cells(Items())).Concat(Cells(Items())), Cells(DatatableRenderExcelUseExtension.ExcelFileToDataTable(g)));
+        // a narrower table appended over rows keeps their other cells
+        var one = new DataTable(); one.Columns.Add("項次"); one.Rows.Add("0001");
+        Assert.True(DatatableRenderExcelUseExtension.DataTableToExcelFileAppend(one, g, "S", 2, 1, false));
+        Assert.Equal(Cells(Items()).Concat(Cells(Items())).Concat(Cells(Items())), Cells(DatatableRenderExcelUseExtension.ExcelFileToDataTable(g)));
     }
 
     [Fact]
@@ -72,18 +85,34 @@ public class LibraryTests : IDisposable
         var w3 = new ClassBatchWriteExcel2003(Path.Combine(dir, "b3"), "S");
         w3.OpenExcel();
         w3.CellLoadDataTable(0, 0, Items(), true);
+        w3.CellLoadDataTable(0, 2, Items(), true);   // the same headers again beside it
+        w3.CellLoadDataTable(3, 0, Items(), false);  // without headers the data starts at the given row
+        w3.CellLoadDataTable(3, 2, Items(), false, w3.Istyle);
         w3.Save();
-        Assert.Equal(Cells(Items()), Cells(DatatableRenderExcelUseExtension.ExcelFileToDataTable(Path.Combine(dir, "b3.xls"))));
+        DataTable back3 = DatatableRenderExcelUseExtension.ExcelFileToDataTable(Path.Combine(dir, "b3.xls"));
+        Assert.Equal(new[] { "項次", "成分", "Column 3", "Column 4" }, back3.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+        var wide = Cells(Items()).Select(r => r.Concat(r).ToArray());
+        Assert.Equal(wide.Concat(wide), Cells(back3));
 
         var w7 = new ClassBatchWriteExcel2007(Path.Combine(dir, "b7"), "S");
         w7.OpenExcel();
         w7.CellLoadDataTable(1, 1, Items(), true);
+        w7.CellLoadDataTable(1, 3, Items(), true);   // the same headers again beside it
         w7.Save();
         w7.Quit();
         string f7 = Path.Combine(dir, "b7.xlsx");
-        Assert.Equal(Cells(Items()), Cells(DatatableRenderExcel2007.RenderDataTableFromExcel2007File(f7)));
+        DataTable back7 = DatatableRenderExcel2007.RenderDataTableFromExcel2007File(f7);
+        Assert.Equal(new[] { "項次", "成分", "Column 3", "Column 4" }, back7.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+        Assert.Equal(wide, Cells(back7));
         var models = DatatableRenderExcel2007.RenderDataTableFromExcel2007File<Pair>(f7, 2, 1);
         Assert.Equal("普拿疼", models[1].B);
+        // a first sheet with no used cells reads as an empty table and an empty list
+        var we = new ClassBatchWriteExcel2007(Path.Combine(dir, "e"), "E");
+        we.OpenExcel(); we.Save(); we.Quit();
+        DataTable none = DatatableRenderExcelUseExtension.ExcelFileToDataTable(Path.Combine(dir, "e.xlsx"));
+        Assert.Equal("E", none.TableName);
+        Assert.Equal(0, none.Columns.Count + none.Rows.Count);
+        Assert.Empty(DatatableRenderExcel2007.RenderDataTableFromExcel2007File<Pair>(Path.Combine(dir, "e.xlsx"), 2, 1));
 
         DatatableRenderExcelUseExtension.SetExcelFileRowHide(f7, "nosuch", new List<int> { 2 });
         DatatableRenderExcelUseExtension.SetExcelFileColHide(f7, 1, 2);

@@ -71,10 +71,10 @@ namespace ClassRenderExcelDataTable
         public ISheet OpenExcel()
         {
             //判斷是否有 xls副檔名  若沒有就強制加上 add 2024/07/18
-            if (new FileInfo(_FilePathName).Extension != ".xls")
+            if (!String.Equals(new FileInfo(_FilePathName).Extension, ".xls", StringComparison.OrdinalIgnoreCase))
             {
-                // The check is exact and case-sensitive, so "data" becomes "data.xls" and
-                // "data.xlsx" becomes "data.xlsx.xls".
+                // The check ignores case, so "data" becomes "data.xls", "data.xlsx" becomes
+                // "data.xlsx.xls" and "data.XLS" stays as it is.
                 _FilePathName += ".xls";
             }
 
@@ -262,22 +262,22 @@ namespace ClassRenderExcelDataTable
             if (PrintHeaders == true)
             {
                 //建立行
-                IRow hssfrow = _sheet.CreateRow(Row);
+                IRow hssfrow = _sheet.GetRow(Row) ?? _sheet.CreateRow(Row);
                 foreach (DataColumn column in values.Columns)
                 {
                     // Cells go to column Col plus the ordinal, so with Col 2 the third column
-                    // (ordinal 2) lands at index 4. CreateRow replaces any row already at that
-                    // index, dropping its cells.
+                    // (ordinal 2) lands at index 4. A row already at that index is written into,
+                    // so its other cells stay.
                     hssfrow.CreateCell(Col + column.Ordinal).SetCellValue(column.ColumnName);
                     setCellStyle(Row, Col + column.Ordinal);
                 }
             }
-            // Data starts at Row + 1 even without headers, which leaves row Row empty: Row 0 with
-            // two data rows fills rows 1 and 2.
-            int hssfrowStart = Row + 1;
+            // Data starts below the headers, or at row Row itself without them: Row 0 with two
+            // data rows and no headers fills rows 0 and 1.
+            int hssfrowStart = PrintHeaders ? Row + 1 : Row;
             foreach (DataRow row in values.Rows)
             {
-                IRow hssfrow = _sheet.CreateRow(hssfrowStart);
+                IRow hssfrow = _sheet.GetRow(hssfrowStart) ?? _sheet.CreateRow(hssfrowStart);
                 foreach (DataColumn column in values.Columns)
                 {
                     // Every value is written as text from ToString(), so DBNull gives an empty
@@ -297,7 +297,7 @@ namespace ClassRenderExcelDataTable
             if (PrintHeaders == true)
             {
                 //建立行
-                IRow hssfrow = _sheet.CreateRow(Row);
+                IRow hssfrow = _sheet.GetRow(Row) ?? _sheet.CreateRow(Row);
                 foreach (DataColumn column in values.Columns)
                 {
                     hssfrow.CreateCell(Col + column.Ordinal).SetCellValue(column.ColumnName);
@@ -306,10 +306,10 @@ namespace ClassRenderExcelDataTable
                     setCellStyle(Row, Col + column.Ordinal, HeaderStyle);
                 }
             }
-            int hssfrowStart = Row + 1;
+            int hssfrowStart = PrintHeaders ? Row + 1 : Row;
             foreach (DataRow row in values.Rows)
             {
-                IRow hssfrow = _sheet.CreateRow(hssfrowStart);
+                IRow hssfrow = _sheet.GetRow(hssfrowStart) ?? _sheet.CreateRow(hssfrowStart);
                 foreach (DataColumn column in values.Columns)
                 {
                     hssfrow.CreateCell(Col + column.Ordinal).SetCellValue(row[column].ToString());

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 
@@ -90,7 +91,7 @@ namespace ClassRenderExcelDataTable
             {
                 workbook = new HSSFWorkbook();
             }
-            //已存在的工作表沿用，由起始列開始覆蓋內容
+            //已存在的工作表沿用，由起始列開始覆蓋內容 (只覆蓋寫入的儲存格)
             ISheet sheet = workbook.GetSheet(sName) ?? workbook.CreateSheet(sName);
             WriteDataTable(sheet, SourceTable, intRow, bPrintHeader);
             SaveWorkbook(workbook, excelFilePath);
@@ -105,7 +106,8 @@ namespace ClassRenderExcelDataTable
             int rowIndex = intRow;
             if (bPrintHeader)
             {
-                IRow headerRow = sheet.CreateRow(rowIndex++);
+                IRow headerRow = sheet.GetRow(rowIndex) ?? sheet.CreateRow(rowIndex);
+                rowIndex++;
                 foreach (DataColumn column in SourceTable.Columns)
                 {
                     headerRow.CreateCell(column.Ordinal).SetCellValue(column.ColumnName);
@@ -113,7 +115,8 @@ namespace ClassRenderExcelDataTable
             }
             foreach (DataRow row in SourceTable.Rows)
             {
-                IRow dataRow = sheet.CreateRow(rowIndex++);
+                IRow dataRow = sheet.GetRow(rowIndex) ?? sheet.CreateRow(rowIndex);
+                rowIndex++;
                 foreach (DataColumn column in SourceTable.Columns)
                 {
                     dataRow.CreateCell(column.Ordinal).SetCellValue(row[column].ToString());
@@ -146,6 +149,7 @@ namespace ClassRenderExcelDataTable
         /// <summary>
         /// 用來Import Excel 檔案轉成 DataTable
         /// 只讀第一個工作表，第一列為標題，讀到第一個空白標題或第一欄空白的列為止
+        /// 重複的標題改名為 Column n (n 為工作表的欄號)
         /// </summary>
         /// <param name="excelFilePath"></param>
         /// <param name="TableName">建立 DataTable名稱, 空白時為工作表名稱</param>
@@ -173,7 +177,7 @@ namespace ClassRenderExcelDataTable
                 {
                     break;
                 }
-                table.Columns.Add(header);
+                table.Columns.Add(table.Columns.Cast<DataColumn>().Any(c => c.ColumnName == header) ? string.Format("Column {0}", i + 1) : header);
             }
 
             for (int rowNum = 1; rowNum <= sheet.LastRowNum; rowNum++)

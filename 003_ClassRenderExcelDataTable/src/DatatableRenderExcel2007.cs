@@ -371,21 +371,29 @@ namespace ClassRenderExcelDataTable
                     table.TableName = TableName;
                 }
 
+                // A first worksheet with no used cells has no Dimension, and gives a table with no
+                // columns and no rows.
+                if (worksheet.Dimension == null)
+                {
+                    return table;
+                }
+
                 bool hasHeader = true;
 
                 // Row 1 supplies the column names. Reading stops at the first blank header cell,
-                // so columns after a gap are not imported. Two identical header texts would give
-                // duplicate column names in the DataTable.
+                // or at a column skipped because its header cell was never written, so columns
+                // after a gap are not imported. A header text that an earlier column already has
+                // gives the name "Column n" instead, n being its sheet column.
                 foreach (var firstRowCell in worksheet.Cells[1, 1, 1, worksheet.Dimension.End.Column])
                 {
-                    if (((hasHeader) ? firstRowCell.Text : string.Format("Column {0}", firstRowCell.Start.Column)).Trim().Length == 0)
+                    if (firstRowCell.Start.Column > table.Columns.Count + 1 || ((hasHeader) ? firstRowCell.Text : string.Format("Column {0}", firstRowCell.Start.Column)).Trim().Length == 0)
                     {
                         break;
                     }
 
                     table.Columns.Add
                     (
-                        (hasHeader) ? firstRowCell.Text
+                        (hasHeader && !table.Columns.Cast<DataColumn>().Any(c => c.ColumnName == firstRowCell.Text)) ? firstRowCell.Text
                             : string.Format("Column {0}", firstRowCell.Start.Column)
                    );
                 }
@@ -458,12 +466,14 @@ namespace ClassRenderExcelDataTable
                 // Only the first worksheet is read.
                 var worksheet = package.Workbook.Worksheets.First();
 
-                // For example, a model with 4 public properties gives toColumn 4.
-                toColumn = toColumn == 0 ? typeof(T).GetProperties().Count() : toColumn;//如果不設定欄位為0，則以模型的欄位數為主
+                // For example, a model with 4 public properties gives toColumn 4 from column 1, or
+                // 5 from column 2.
+                toColumn = toColumn == 0 ? fromColumn - 1 + typeof(T).GetProperties().Count() : toColumn;//如果不設定欄位為0，則以模型的欄位數為主
 
                 // Every row from fromRow up to the sheet's last used row creates one object,
-                // including blank rows. There is no stop at empty cells.
-                for (int rowNum = fromRow; rowNum <= worksheet.Dimension.End.Row; rowNum++)
+                // including blank rows. There is no stop at empty cells. A sheet with no used cells
+                // has no Dimension and gives an empty list.
+                for (int rowNum = fromRow; rowNum <= (worksheet.Dimension?.End.Row ?? 0); rowNum++)
                 {
                     // T needs a public parameterless constructor for Activator.CreateInstance.
                     T instance = Activator.CreateInstance<T>();
@@ -474,7 +484,8 @@ namespace ClassRenderExcelDataTable
                     // Properties are matched by position: property i reads column fromColumn + i.
                     // With fromColumn 2, the first property reads column B, the second reads
                     // column C, and so on.
-                    for (int i = 0; i < Properties.Count(); i++)
+                    // Properties whose column lies past toColumn are left unset.
+                    for (int i = 0; i < Properties.Count() && fromColumn + i <= toColumn; i++)
                     {
                         var obj = wsRow[rowNum, fromColumn + i];
                         // The cell text is assigned as a string, so each property of T has to

@@ -27,11 +27,11 @@ namespace ClassRenderExcelDataTable
         /// <param name="excelFilePath"></param>
         public static bool DataTableToExcelFile(DataTable SourceTable, string excelFilePath)
         {
-            // The extension test is an exact, case-sensitive match on ".xlsx". Every other
-            // extension goes to the legacy writer, including ".XLSX", ".xls" and a path with no
+            // The extension test matches ".xlsx" in any case, ".XLSX" too. Every other
+            // extension goes to the legacy writer, including ".xls" and a path with no
             // extension.
             FileInfo file = new FileInfo(excelFilePath);
-            if (file.Extension == ".xlsx")
+            if (String.Equals(file.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
             {
                 // This uses EPPlus. The sheet name comes from the table's TableName, or "$Sheet1"
                 // when that name is blank.
@@ -40,7 +40,7 @@ namespace ClassRenderExcelDataTable
             else
             {
                 // This uses the legacy writer, which handles every path whose extension is not
-                // exactly ".xlsx".
+                // ".xlsx".
                 return DataTableRenderExcel.RenderDataTableToExcelFile(SourceTable, excelFilePath);
             }
         }
@@ -55,9 +55,9 @@ namespace ClassRenderExcelDataTable
         public static bool DataTableToExcelFile(DataTable SourceTable, string excelFilePath, string sheetName)
         {
             FileInfo file = new FileInfo(excelFilePath);
-            // The same extension rule applies here. Only ".xlsx" in lower case selects the EPPlus
+            // The same extension rule applies here. Only ".xlsx", in any case, selects the EPPlus
             // writer.
-            if (file.Extension == ".xlsx")
+            if (String.Equals(file.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
             {
                 return DatatableRenderExcel2007.RenderDataTableToExcel2007File(SourceTable, excelFilePath, sheetName);
             }
@@ -95,7 +95,7 @@ namespace ClassRenderExcelDataTable
         public static bool DataTableToExcelFile(DataTable SourceTable, string excelFilePath, string sheetName, string Address, bool bPrintHeader)
         {
             FileInfo file = new FileInfo(excelFilePath);
-            if (file.Extension == ".xlsx")
+            if (String.Equals(file.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
             {
                 // The EPPlus path passes the Address string through unchanged as the cell where
                 // the output starts.
@@ -105,24 +105,22 @@ namespace ClassRenderExcelDataTable
             {
                 // The legacy writer takes only a zero-based start row, so the column letter of
                 // Address is dropped. Only the row is derived from it.
-                string Rexp = "0";
-                // The row digit is taken only when Address is longer than two characters. It is
-                // the single character at index 1. For example, "A12" gives 1, while "A5" and ""
-                // leave "0".
-                if (Address.Trim().Length > 2)
+                string Rexp = "1";
+                // The row is the digits after the column letters: "A5" gives 5, "AB12" gives 12,
+                // and "" leaves "1".
+                if (Address.Trim().Length > 1)
                 {
-                    Rexp = Address.Substring(1, 1);
+                    Rexp = new string(Address.SkipWhile(c => !Char.IsDigit(c)).TakeWhile(Char.IsDigit).ToArray());
                 }
 
                 int intRow;
-                // If the character is not a digit, the start row falls back to 0, which is the
-                // first sheet row on the legacy path. For example, "AB3" gives 'B', which is not a
-                // digit, so the row is 0.
-                if (!Int32.TryParse(Rexp, out intRow))
+                // If no row can be read, the start row falls back to 1, the first sheet row.
+                if (!Int32.TryParse(Rexp, out intRow) || intRow < 1)
                 {
-                    intRow = 0;
+                    intRow = 1;
                 }
-                return DataTableRenderExcel.RenderDataTableToExcelFile(SourceTable, excelFilePath, sheetName, intRow , bPrintHeader);
+                // The 1-based row becomes the legacy writer's zero-based row: "A5" starts at 4.
+                return DataTableRenderExcel.RenderDataTableToExcelFile(SourceTable, excelFilePath, sheetName, intRow - 1, bPrintHeader);
                 
             }
         }
@@ -141,7 +139,7 @@ namespace ClassRenderExcelDataTable
         public static bool DataTableToExcelFile(DataTable SourceTable, string excelFilePath, string sheetName, int intRow, int intCol, bool bPrintHeader)
         {
             FileInfo file = new FileInfo(excelFilePath);
-            if (file.Extension == ".xlsx")
+            if (String.Equals(file.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
             {
                 // The EPPlus path takes 1-based row and column numbers as given. It returns false
                 // itself when either number is zero or less.
@@ -175,7 +173,7 @@ namespace ClassRenderExcelDataTable
         {
 
                 FileInfo file = new FileInfo(excelFilePath);
-                if (file.Extension == ".xlsx")
+                if (String.Equals(file.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                 {
                     // In append mode on the EPPlus path, an existing sheet with this name is
                     // reused, and one is created only when it is missing.
@@ -183,23 +181,22 @@ namespace ClassRenderExcelDataTable
                 }
                 else
                 {
-                    // This is the same Address-to-row rule as the non-append overload. The
-                    // character at index 1 becomes the row only when the length is over 2, and
-                    // otherwise the row is 0.
-                    string Rexp = "0";
-                    if (Address.Trim().Length > 2)
+                    // This is the same Address-to-row rule as the non-append overload: the
+                    // digits after the column letters give the row, and otherwise the row is 1.
+                    string Rexp = "1";
+                    if (Address.Trim().Length > 1)
                     {
-                        Rexp = Address.Substring(1, 1);
+                        Rexp = new string(Address.SkipWhile(c => !Char.IsDigit(c)).TakeWhile(Char.IsDigit).ToArray());
                     }
 
                     int intRow;
-                    if (!Int32.TryParse(Rexp, out intRow))
+                    if (!Int32.TryParse(Rexp, out intRow) || intRow < 1)
                     {
-                        intRow = 0;
+                        intRow = 1;
                     }
-                    // The row derived from Address is passed to the legacy append writer directly,
-                    // with no shift from 1-based to 0-based.
-                    return DataTableRenderExcel.RenderDataTableToExcelFileAppend(SourceTable, excelFilePath, sheetName, intRow, bPrintHeader);
+                    // The row derived from Address is shifted from 1-based to 0-based for the
+                    // legacy append writer, as in the numeric overload.
+                    return DataTableRenderExcel.RenderDataTableToExcelFileAppend(SourceTable, excelFilePath, sheetName, intRow - 1, bPrintHeader);
 
                 }
          
@@ -220,7 +217,7 @@ namespace ClassRenderExcelDataTable
         public static bool DataTableToExcelFileAppend(DataTable SourceTable, string excelFilePath, string sheetName, int intRow, int intCol, bool bPrintHeader)
         {
            FileInfo file = new FileInfo(excelFilePath);
-                if (file.Extension == ".xlsx")
+                if (String.Equals(file.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
                 {
                     // Append on the EPPlus path checks that row and column are at least 1 and
                     // returns false otherwise.
@@ -247,9 +244,9 @@ namespace ClassRenderExcelDataTable
         public static DataTable ExcelFileToDataTable(string excelFilePath)
         {
             FileInfo file = new FileInfo(excelFilePath);
-            // Reading uses the same case-sensitive extension test to choose EPPlus or the legacy
+            // Reading uses the same extension test, in any case, to choose EPPlus or the legacy
             // reader.
-            if (file.Extension == ".xlsx")
+            if (String.Equals(file.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
             {
                 // The EPPlus reader takes only the first worksheet and names the table after that
                 // sheet.
@@ -270,7 +267,7 @@ namespace ClassRenderExcelDataTable
         public static DataTable ExcelFileToDataTable(string excelFilePath, string TableName)
         {
             FileInfo file = new FileInfo(excelFilePath);
-            if (file.Extension == ".xlsx")
+            if (String.Equals(file.Extension, ".xlsx", StringComparison.OrdinalIgnoreCase))
             {
                 // On the EPPlus path, an empty TableName means the table is named after the first
                 // worksheet.
