@@ -176,10 +176,9 @@ namespace Class_SUPP
         /// <returns></returns>
         public DataTable CreateDataTable(String TableName)
         {
-            DataTable Newdt = new DataTable();
             // The table is built from the entity's shape, which is why the key column can be
             // looked up by property name below.
-            Newdt = DataConvert.CreateTable<UrlSuppEntity>();
+            DataTable Newdt = DataConvert.CreateTable<UrlSuppEntity>();
             Newdt.TableName = TableName;
 
             // Keying on the tax number means a table from this method rejects two records with the
@@ -205,19 +204,14 @@ namespace Class_SUPP
 
         public void SetThis(DataRow dtrow)
         {
-            UrlSuppEntity Entity = new UrlSuppEntity();
-
-            Entity = DataConvert.DataRowToModel<UrlSuppEntity>(dtrow);
+            UrlSuppEntity Entity = DataConvert.DataRowToModel<UrlSuppEntity>(dtrow);
             // Converts the row to a model first, then reuses the field-by-field copy so both
             // overloads fill the same fields.
             SetThis(Entity);
         }
         public IList<UrlSuppEntity> GetFormDataTable(DataTable dt)
         {
-            IList<UrlSuppEntity> EntityList = new List<UrlSuppEntity>();
-
-            EntityList = DataConvert.DataTableToList<UrlSuppEntity>(dt);
-            return EntityList;
+            return DataConvert.DataTableToList<UrlSuppEntity>(dt);
         }
     } 
 }
