@@ -274,18 +274,18 @@ namespace ClassRenderExcelDataTable
             }
             // Data starts below the headers, or at row Row itself without them: Row 0 with two
             // data rows and no headers fills rows 0 and 1.
-            int hssfrowStart = PrintHeaders ? Row + 1 : Row;
+            int rowIndex = PrintHeaders ? Row + 1 : Row;
             foreach (DataRow row in values.Rows)
             {
-                IRow hssfrow = _sheet.GetRow(hssfrowStart) ?? _sheet.CreateRow(hssfrowStart);
+                IRow hssfrow = _sheet.GetRow(rowIndex) ?? _sheet.CreateRow(rowIndex);
                 foreach (DataColumn column in values.Columns)
                 {
                     // Every value is written as text from ToString(), so DBNull gives an empty
                     // string and numbers and dates are not stored as numbers.
                     hssfrow.CreateCell(Col + column.Ordinal).SetCellValue(row[column].ToString());
-                    setCellStyle(hssfrowStart, Col + column.Ordinal);
+                    setCellStyle(rowIndex, Col + column.Ordinal);
                 }
-                hssfrowStart++;
+                rowIndex++;
             }
         }
 
@@ -306,16 +306,16 @@ namespace ClassRenderExcelDataTable
                     setCellStyle(Row, Col + column.Ordinal, HeaderStyle);
                 }
             }
-            int hssfrowStart = PrintHeaders ? Row + 1 : Row;
+            int rowIndex = PrintHeaders ? Row + 1 : Row;
             foreach (DataRow row in values.Rows)
             {
-                IRow hssfrow = _sheet.GetRow(hssfrowStart) ?? _sheet.CreateRow(hssfrowStart);
+                IRow hssfrow = _sheet.GetRow(rowIndex) ?? _sheet.CreateRow(rowIndex);
                 foreach (DataColumn column in values.Columns)
                 {
                     hssfrow.CreateCell(Col + column.Ordinal).SetCellValue(row[column].ToString());
-                    setCellStyle(hssfrowStart, Col + column.Ordinal);
+                    setCellStyle(rowIndex, Col + column.Ordinal);
                 }
-                hssfrowStart++;
+                rowIndex++;
             }
         }
 

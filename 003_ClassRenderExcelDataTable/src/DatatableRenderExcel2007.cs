@@ -184,12 +184,12 @@ namespace ClassRenderExcelDataTable
 
             try
             {
-                FileInfo newFile = new FileInfo(excelFilePath);
-                using (ExcelPackage package = new ExcelPackage(newFile))
+                FileInfo file = new FileInfo(excelFilePath);
+                using (ExcelPackage package = new ExcelPackage(file))
                 {
                     ExcelWorksheet worksheet;
                     //注意如果檔案不存在時應直接建立 Worksheets.Add
-                    if (!newFile.Exists)
+                    if (!file.Exists)
                     {
                         worksheet = package.Workbook.Worksheets.Add(sName);
                     }
@@ -298,13 +298,13 @@ namespace ClassRenderExcelDataTable
 
             try
             {
-                FileInfo newFile = new FileInfo(excelFilePath);
+                FileInfo file = new FileInfo(excelFilePath);
 
-                using (ExcelPackage package = new ExcelPackage(newFile))
+                using (ExcelPackage package = new ExcelPackage(file))
                 {
                     ExcelWorksheet worksheet;
                     //注意如果檔案不存在時應直接建立 Worksheets.Add
-                    if (!newFile.Exists)
+                    if (!file.Exists)
                     {
                         worksheet = package.Workbook.Worksheets.Add(sName);
                     }
@@ -487,10 +487,10 @@ namespace ClassRenderExcelDataTable
                     // Properties whose column lies past toColumn are left unset.
                     for (int i = 0; i < Properties.Count() && fromColumn + i <= toColumn; i++)
                     {
-                        var obj = wsRow[rowNum, fromColumn + i];
+                        var cell = wsRow[rowNum, fromColumn + i];
                         // The cell text is assigned as a string, so each property of T has to
                         // accept a string value.
-                        Properties[i].SetValue(instance, obj.Text, null);
+                        Properties[i].SetValue(instance, cell.Text, null);
                     }
 
                     list.Add(instance);

@@ -105,17 +105,17 @@ namespace ClassRenderExcelDataTable
             {
                 // The legacy writer takes only a zero-based start row, so the column letter of
                 // Address is dropped. Only the row is derived from it.
-                string Rexp = "1";
+                string rowDigits = "1";
                 // The row is the digits after the column letters: "A5" gives 5, "AB12" gives 12,
                 // and "" leaves "1".
                 if (Address.Trim().Length > 1)
                 {
-                    Rexp = new string(Address.SkipWhile(c => !Char.IsDigit(c)).TakeWhile(Char.IsDigit).ToArray());
+                    rowDigits = new string(Address.SkipWhile(c => !Char.IsDigit(c)).TakeWhile(Char.IsDigit).ToArray());
                 }
 
                 int intRow;
                 // If no row can be read, the start row falls back to 1, the first sheet row.
-                if (!Int32.TryParse(Rexp, out intRow) || intRow < 1)
+                if (!Int32.TryParse(rowDigits, out intRow) || intRow < 1)
                 {
                     intRow = 1;
                 }
@@ -183,14 +183,14 @@ namespace ClassRenderExcelDataTable
                 {
                     // This is the same Address-to-row rule as the non-append overload: the
                     // digits after the column letters give the row, and otherwise the row is 1.
-                    string Rexp = "1";
+                    string rowDigits = "1";
                     if (Address.Trim().Length > 1)
                     {
-                        Rexp = new string(Address.SkipWhile(c => !Char.IsDigit(c)).TakeWhile(Char.IsDigit).ToArray());
+                        rowDigits = new string(Address.SkipWhile(c => !Char.IsDigit(c)).TakeWhile(Char.IsDigit).ToArray());
                     }
 
                     int intRow;
-                    if (!Int32.TryParse(Rexp, out intRow) || intRow < 1)
+                    if (!Int32.TryParse(rowDigits, out intRow) || intRow < 1)
                     {
                         intRow = 1;
                     }
@@ -305,11 +305,11 @@ namespace ClassRenderExcelDataTable
                 ExcelWorksheet worksheet = package.Workbook.Worksheets.ElementAtOrDefault(intSheetIndex - 1) ?? package.Workbook.Worksheets.First();
 
                 //要隱藏 還是要用
-                ExcelRow obeyRow = worksheet.Row(intHideRow);
+                ExcelRow row = worksheet.Row(intHideRow);
                 // Row numbers are 1-based. The row is marked hidden and the whole workbook is
                 // written back to the same path.
-                if (obeyRow != null)
-                    obeyRow.Hidden = true;
+                if (row != null)
+                    row.Hidden = true;
 
                 package.SaveAs(new FileInfo(excelFilePath));
             }
@@ -336,9 +336,9 @@ namespace ClassRenderExcelDataTable
                 ExcelWorksheet worksheet = package.Workbook.Worksheets[sheetName] ?? package.Workbook.Worksheets.First();
 
                 //要隱藏 還是要用
-                ExcelRow obeyRow = worksheet.Row(intHideRow);
-                if (obeyRow != null)
-                    obeyRow.Hidden = true;
+                ExcelRow row = worksheet.Row(intHideRow);
+                if (row != null)
+                    row.Hidden = true;
 
                 package.SaveAs(new FileInfo(excelFilePath));
             }
@@ -378,9 +378,9 @@ namespace ClassRenderExcelDataTable
                 {
 
                     //要隱藏 還是要用
-                    ExcelRow obeyRow = worksheet.Row(intHideRow);
-                    if (obeyRow != null)
-                        obeyRow.Hidden = true;
+                    ExcelRow row = worksheet.Row(intHideRow);
+                    if (row != null)
+                        row.Hidden = true;
                 }
 
                 package.SaveAs(new FileInfo(excelFilePath));
@@ -420,9 +420,9 @@ namespace ClassRenderExcelDataTable
                 {
 
                     //要隱藏 還是要用
-                    ExcelRow obeyRow = worksheet.Row(intHideRow);
-                    if (obeyRow != null)
-                        obeyRow.Hidden = true;
+                    ExcelRow row = worksheet.Row(intHideRow);
+                    if (row != null)
+                        row.Hidden = true;
                 }
 
                 package.SaveAs(new FileInfo(excelFilePath));
@@ -452,11 +452,11 @@ namespace ClassRenderExcelDataTable
                 ExcelWorksheet worksheet = package.Workbook.Worksheets.ElementAtOrDefault(intSheetIndex - 1) ?? package.Workbook.Worksheets.First();
 
                 //要隱藏 還是要用
-                ExcelColumn obeyRow = worksheet.Column(intHideCol);
+                ExcelColumn column = worksheet.Column(intHideCol);
                 // Column numbers are 1-based, so column 1 is A. The column is hidden and the file
                 // is saved in place.
-                if (obeyRow != null)
-                    obeyRow.Hidden = true;
+                if (column != null)
+                    column.Hidden = true;
 
                 package.SaveAs(new FileInfo(excelFilePath));
             }
@@ -494,10 +494,10 @@ namespace ClassRenderExcelDataTable
                 foreach (var intHideCol in HideCol)
                 {
 
-                    ExcelColumn obeyRow = worksheet.Column(intHideCol);
+                    ExcelColumn column = worksheet.Column(intHideCol);
                     
-                    if (obeyRow != null)
-                        obeyRow.Hidden = true;
+                    if (column != null)
+                        column.Hidden = true;
                 }
 
                 package.SaveAs(new FileInfo(excelFilePath));
@@ -525,9 +525,9 @@ namespace ClassRenderExcelDataTable
                 ExcelWorksheet worksheet = package.Workbook.Worksheets[sheetName] ?? package.Workbook.Worksheets.First();
 
                 //要隱藏 還是要用
-                ExcelColumn obeyRow = worksheet.Column(intHideCol);
-                if (obeyRow != null)
-                    obeyRow.Hidden = true;
+                ExcelColumn column = worksheet.Column(intHideCol);
+                if (column != null)
+                    column.Hidden = true;
 
                 package.SaveAs(new FileInfo(excelFilePath));
             }
@@ -565,10 +565,10 @@ namespace ClassRenderExcelDataTable
                 foreach (var intHideCol in HideCol)
                 {
 
-                    ExcelColumn obeyRow = worksheet.Column(intHideCol);
+                    ExcelColumn column = worksheet.Column(intHideCol);
 
-                    if (obeyRow != null)
-                        obeyRow.Hidden = true;
+                    if (column != null)
+                        column.Hidden = true;
                 }
 
                 package.SaveAs(new FileInfo(excelFilePath));
