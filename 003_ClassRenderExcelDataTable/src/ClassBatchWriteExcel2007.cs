@@ -208,8 +208,7 @@ namespace ClassRenderExcelDataTable
         {
             try
             {
-                FileInfo Savefio = new FileInfo(FilePathName);
-                pck.SaveAs(Savefio);
+                pck.SaveAs(new FileInfo(FilePathName));
             }
             catch (Exception ex)
             {

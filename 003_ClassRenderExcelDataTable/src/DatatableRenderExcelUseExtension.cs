@@ -154,8 +154,7 @@ namespace ClassRenderExcelDataTable
                 // This converts to the legacy writer's zero-based row: row 1 becomes 0, and row 5
                 // becomes 4. The legacy writer is not passed intCol, so output there always starts
                 // in the first column.
-                int BeginRow = intRow - 1;
-                return DataTableRenderExcel.RenderDataTableToExcelFile(SourceTable, excelFilePath, sheetName, BeginRow, bPrintHeader);
+                return DataTableRenderExcel.RenderDataTableToExcelFile(SourceTable, excelFilePath, sheetName, intRow - 1, bPrintHeader);
             }
         }
 
@@ -230,8 +229,7 @@ namespace ClassRenderExcelDataTable
                     if (intRow < 1)
                         return false;
                     // The row is shifted to zero-based for the legacy writer: 3 becomes 2.
-                    int BeginRow = intRow - 1;
-                    return DataTableRenderExcel.RenderDataTableToExcelFileAppend(SourceTable, excelFilePath, sheetName, BeginRow, bPrintHeader);
+                    return DataTableRenderExcel.RenderDataTableToExcelFileAppend(SourceTable, excelFilePath, sheetName, intRow - 1, bPrintHeader);
                 }
         }
 
