@@ -299,7 +299,7 @@ public class LibraryTests : IDisposable
         Assert.Equal(Cells(Items()), Cells(new DataTable().ReadBinaryFile(Path.Combine(dir, "t.bin"))));
 
         var writers = new Func<string, bool>[] { f => ds.WriteXmlSerializeFile(f), f => ds.WriteXmlSerializeFile_new(f), f => ds.WriteDataContractSerializeFile(f) };
-        var readers = new Func<DataSet, string, bool>[] { (d, f) => d.ReadXmlSerializeFile(f), (d, f) => d.ReadXmlSerializeFile_new(f), (d, f) => d.ReadDataContractSerializeFil(f) };
+        var readers = new Func<DataSet, string, bool>[] { (d, f) => d.ReadXmlSerializeFile(f), (d, f) => d.ReadXmlSerializeFile_new(f), (d, f) => d.ReadDataContractSerializeFile(f) };
         for (int i = 0; i < writers.Length; i++)
         {
             string f = Path.Combine(dir, i + ".xml");

@@ -276,7 +276,7 @@ namespace SuppDoc
 
             string strSettingX = textBox_G01_投標折讓X.Text.Trim();
             string str健保價 = textBox_E健保價.Text.Trim();
-            if (str健保價.IsNullOrWhiteSpace() || !str健保價.IsDecimalOnlye2Places())
+            if (str健保價.IsNullOrWhiteSpace() || !str健保價.IsDecimalOnly2Places())
             {
                 // A blank or malformed price is passed through here; only the Validated handler
                 // flags it as unset.
@@ -303,7 +303,7 @@ namespace SuppDoc
                     label_數點後2位.Text = String.Format("<= 注意!健保價:{0} 高於預算單價:{1}", nv1.ToString(), n預算單價.ToString());
                     label_數點後2位.ForeColor = Color.Red;
                     //彈跳出訊息
-                    if (strSettingX.IsNullOrWhiteSpace() || !strSettingX.IsDecimalOnlye2Places())
+                    if (strSettingX.IsNullOrWhiteSpace() || !strSettingX.IsDecimalOnly2Places())
                     {
                         return;
                     }
@@ -957,7 +957,7 @@ namespace SuppDoc
             {
                 return;
             }
-            if (!thisTextBox.Text.Trim().IsDecimalOnlye2Places() || thisTextBox.Text.Trim().ToDecimal() < 0)
+            if (!thisTextBox.Text.Trim().IsDecimalOnly2Places() || thisTextBox.Text.Trim().ToDecimal() < 0)
             {
                 string s = "輸入格式錯誤!! 請輸入正確含二位小數的數值，";
                 MessageBox.Show(this, s, "輸入錯誤!!");

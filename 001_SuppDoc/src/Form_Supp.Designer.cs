@@ -68,13 +68,13 @@ namespace SuppDoc
             //顯示試算結果
             string strX = this.textBox_G01_投標折讓X.Text.Trim();
             string str健保價 = this.textBox_E健保價.Text.Trim();
-            if (strX.IsNullOrWhiteSpace() || !strX.IsDecimalOnlye2Places())
+            if (strX.IsNullOrWhiteSpace() || !strX.IsDecimalOnly2Places())
             {
                 this.label_CG投標折讓X_尚未設定.Visible = true;
                 ShowtextBox_G01_投標折讓X未輸入();
                 return;
             }
-            if (str健保價.IsNullOrWhiteSpace() || !str健保價.IsDecimalOnlye2Places())
+            if (str健保價.IsNullOrWhiteSpace() || !str健保價.IsDecimalOnly2Places())
             {
                 ShowtextBox_G01_投標折讓X未輸入();
                 return;
@@ -114,7 +114,7 @@ namespace SuppDoc
                 ShowtextBox_G01_投標折讓X未輸入();
                 return;
             }
-            if (!strX.IsDecimalOnlye2Places())
+            if (!strX.IsDecimalOnly2Places())
             {
                 string strExp = "輸入格式錯誤!! 請輸入正確含二位小數的數值，";
                 System.Windows.Forms.MessageBox.Show(this, strExp);
@@ -123,7 +123,7 @@ namespace SuppDoc
                 e.Cancel = true;
                 return;
             }
-            if (str健保價.IsNullOrWhiteSpace() || !str健保價.IsDecimalOnlye2Places())
+            if (str健保價.IsNullOrWhiteSpace() || !str健保價.IsDecimalOnly2Places())
             {
                 ShowtextBox_G01_投標折讓X未輸入();
                 return;
@@ -177,9 +177,9 @@ namespace SuppDoc
             string str健保價 = this.textBox_E健保價.Text.Trim();
             string strX = this.textBox_G01_投標折讓X.Text.Trim();
             string strY = this.textBox_I01_投標折讓以外之折讓Y.Text.Trim();
-            if (    strX.IsNullOrWhiteSpace() || !strX.IsDecimalOnlye2Places() ||
-                    strY.IsNullOrWhiteSpace() || !strY.IsDecimalOnlye2Places() ||
-                    str健保價.IsNullOrWhiteSpace() || !str健保價.IsDecimalOnlye2Places()
+            if (    strX.IsNullOrWhiteSpace() || !strX.IsDecimalOnly2Places() ||
+                    strY.IsNullOrWhiteSpace() || !strY.IsDecimalOnly2Places() ||
+                    str健保價.IsNullOrWhiteSpace() || !str健保價.IsDecimalOnly2Places()
                 )
             {
                 this.label_H單次訂購優惠無.Text = "尚未完成設定健保價（非健保品項為預算單價）、投標折讓(X%)及提供額外折讓優惠(Y%)";
@@ -289,7 +289,7 @@ namespace SuppDoc
             string strY = this.textBox_I01_投標折讓以外之折讓Y.Text.Trim();
             string strX = this.textBox_G01_投標折讓X.Text.Trim();
             string str健保價 = this.textBox_E健保價.Text.Trim();
-            if (strY.IsNullOrWhiteSpace() || !strY.IsDecimalOnlye2Places())
+            if (strY.IsNullOrWhiteSpace() || !strY.IsDecimalOnly2Places())
             {
                 this.label_CI投標折讓以外之折讓Y_尚未設定.Visible = true;
                 ShowtextBox_I01_投標折讓以外之折讓Y未輸入();
@@ -306,8 +306,8 @@ namespace SuppDoc
                 this.label_CI投標折讓以外之折讓Y_尚未設定.Visible = true;
                 return;
             }
-            if (strX.IsNullOrWhiteSpace() || !strX.IsDecimalOnlye2Places() ||
-                    str健保價.IsNullOrWhiteSpace() || !str健保價.IsDecimalOnlye2Places())
+            if (strX.IsNullOrWhiteSpace() || !strX.IsDecimalOnly2Places() ||
+                    str健保價.IsNullOrWhiteSpace() || !str健保價.IsDecimalOnly2Places())
             {
                 ShowtextBox_I01_投標折讓以外之折讓Y未輸入();
                 return;
@@ -354,7 +354,7 @@ namespace SuppDoc
                 ShowtextBox_I01_投標折讓以外之折讓Y未輸入();
                 return;
             }
-            if (!strY.IsDecimalOnlye2Places())
+            if (!strY.IsDecimalOnly2Places())
             {
                 this.label_CI投標折讓以外之折讓Y_尚未設定.Visible = true;
                 ShowtextBox_I01_投標折讓以外之折讓Y未輸入();
@@ -376,8 +376,8 @@ namespace SuppDoc
             {
                 System.Windows.Forms.MessageBox.Show(this, $"額外折讓優惠 Y% 未滿５.００者，本項次以０分計算。目前設定值為 {decY}", "注意");
             }
-            if (strX.IsNullOrWhiteSpace() || !strX.IsDecimalOnlye2Places() ||
-                        str健保價.IsNullOrWhiteSpace() || !str健保價.IsDecimalOnlye2Places())
+            if (strX.IsNullOrWhiteSpace() || !strX.IsDecimalOnly2Places() ||
+                        str健保價.IsNullOrWhiteSpace() || !str健保價.IsDecimalOnly2Places())
             {
                 ShowtextBox_I01_投標折讓以外之折讓Y未輸入();
                 return;
@@ -454,7 +454,7 @@ namespace SuppDoc
                 textBox_J03_優惠A.Font = new System.Drawing.Font(this.textBox_J03_優惠A.Font.OriginalFontName, 15.75f, System.Drawing.FontStyle.Bold);
                 this.textBox_J03_優惠A.Refresh();
             }
-            if (strValue.IsDecimalOnlye2Places())
+            if (strValue.IsDecimalOnly2Places())
             {
                 label_CJ健保藥價調降時之契約價金調整承諾優惠A_尚未設定.Visible = false;
             }
@@ -507,7 +507,7 @@ namespace SuppDoc
         {
             if (!(sender is System.Windows.Forms.TextBox textBox_Source)) return;
             if (textBox_Source.Text.IsNullOrWhiteSpace() || textBox_Source.Text.Equals(s優惠A輸入)) return;
-            if (!textBox_Source.Text.IsDecimalOnlye2Places())
+            if (!textBox_Source.Text.IsDecimalOnly2Places())
             {
                 string strExp = "輸入格式錯誤!! 請輸入正確含二位小數的數值，";
                 System.Windows.Forms.MessageBox.Show(this, strExp);

@@ -312,7 +312,7 @@ namespace gClassSystemModel
         /// <param name="ds">DataSet</param>
         /// <param name="SerializeFileName">檔名</param>
         /// <returns></returns>
-        public static bool ReadDataContractSerializeFil(this DataSet ds, string SerializeFileName)
+        public static bool ReadDataContractSerializeFile(this DataSet ds, string SerializeFileName)
         {
             try
             {

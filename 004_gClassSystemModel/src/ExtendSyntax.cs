@@ -116,7 +116,7 @@ namespace gClassSystemModel
         /// </summary>
         /// <param name="obj">new Target_Location_Template(lData), IEnumerable(yData)</param>
         /// <example>{tMachine_ID='TEST01'; bCountry_ID='5'; }</example>
-        public static string GetClassColnumValues(object obj)
+        public static string GetClassColumnValues(object obj)
         {
             string tempValue = "";
 
@@ -148,6 +148,6 @@ namespace gClassSystemModel
                 }
             }
             return tempValue;
-        }//GetClassColnumValues
+        }//GetClassColumnValues
     }
 }

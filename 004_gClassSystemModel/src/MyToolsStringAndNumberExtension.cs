@@ -137,7 +137,7 @@ namespace gClassSystemModel
         /// <summary>
         /// 是否為數值且最多二位小數，例如 12、12.5、-3.25
         /// </summary>
-        public static bool IsDecimalOnlye2Places(this string s)
+        public static bool IsDecimalOnly2Places(this string s)
         {
             return s != null && Regex.IsMatch(s.Trim(), @"^-?[0-9]+(\.[0-9]{1,2})?$");
         }
