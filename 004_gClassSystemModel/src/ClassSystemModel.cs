@@ -1442,12 +1442,12 @@ namespace gClassSystemModel
                 {
                     TemVal.Add(TemCom.Substring(i, 1).ToInt());
                 }
-                List<int> TemComMulit = new List<int>() { 1, 2, 1, 2, 1, 2, 4 };
+                List<int> TemComMulti = new List<int>() { 1, 2, 1, 2, 1, 2, 4 };
                 int TemSum = 0;
 
                 for (int i = 0; i < ComValLen - 1; i++)
                 {
-                    TemSum += TemVal[i] * TemComMulit[i] / 10 + TemVal[i] * TemComMulit[i] % 10;
+                    TemSum += TemVal[i] * TemComMulti[i] / 10 + TemVal[i] * TemComMulti[i] % 10;
                 }
 
                 // The seventh digit (index 6) adds 1 when it is 7. The outer % 10 turns a result

@@ -17,9 +17,9 @@ namespace gClassSystemModel
         /// <typeparam name="T">實體類別</typeparam>
         /// <param name="entity"></param>
         /// <returns></returns>
-        public static string ListExcept<T>(this T entityList, T otherList)
+        public static string ListExcept<T>(this T entity, T other)
         {
-            return entityList.ListExcept(otherList, "\r\n");
+            return entity.ListExcept(other, "\r\n");
         }
         /// <summary>
         /// 目標相較原始值不相同的屬性差異清單
@@ -28,45 +28,45 @@ namespace gClassSystemModel
         /// <param name="entity"></param>
         /// <param name="separator">各值差異的分隔文字</param>
         /// <returns></returns>
-        public static string ListExcept<T>(this T entityList, T otherList, string separator = "\r\n")
+        public static string ListExcept<T>(this T entity, T other, string separator = "\r\n")
         {
             try
             {
-                if (entityList == null) return "";
+                if (entity == null) return "";
 
                 Type typeInfo = typeof(T);
                 List<string> source = new List<string>();
                 string valueString = "";
 
-                PropertyDescriptorCollection otherFields = TypeDescriptor.GetProperties(otherList);
+                PropertyDescriptorCollection otherFields = TypeDescriptor.GetProperties(other);
                 PropertyDescriptorCollection fields = TypeDescriptor.GetProperties(typeInfo);
-                foreach (PropertyDescriptor sourcField in fields)
+                foreach (PropertyDescriptor sourceField in fields)
                 {
-                    PropertyDescriptor targetField = otherFields.Find(sourcField.Name, false);
+                    PropertyDescriptor targetField = otherFields.Find(sourceField.Name, false);
 
                     if (targetField == null)
                     {
-                        valueString = string.Format("{0} 目標屬性不存在!", sourcField.Name);
+                        valueString = string.Format("{0} 目標屬性不存在!", sourceField.Name);
                         source.Add(valueString);
                         continue;
                     }
 
-                    string sourceValue = Convert.ToString(sourcField.GetValue(entityList)).Trim();
-                    string targetValue = Convert.ToString(targetField.GetValue(otherList)).Trim();
+                    string sourceValue = Convert.ToString(sourceField.GetValue(entity)).Trim();
+                    string targetValue = Convert.ToString(targetField.GetValue(other)).Trim();
 
                     //兩個值不相同時
                     if (!targetValue.Equals(sourceValue))
                     {
-                        if (sourcField.DisplayName.Trim().Length == 0)
+                        if (sourceField.DisplayName.Trim().Length == 0)
                         {
-                            valueString = string.Format("原 {0} 值: {1}", sourcField.Name, sourceValue);
+                            valueString = string.Format("原 {0} 值: {1}", sourceField.Name, sourceValue);
                             source.Add(valueString);
                             valueString = string.Format("新 {0} 值: {1}", targetField.Name, targetValue);
                             source.Add(valueString);
                         }
                         else
                         {
-                            valueString = string.Format("原 {0} 值: {1}", sourcField.DisplayName, sourceValue);
+                            valueString = string.Format("原 {0} 值: {1}", sourceField.DisplayName, sourceValue);
                             source.Add(valueString);
                             valueString = string.Format("新 {0} 值: {1}", targetField.DisplayName, targetValue);
                             source.Add(valueString);
