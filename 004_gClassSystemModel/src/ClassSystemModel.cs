@@ -918,7 +918,7 @@ namespace gClassSystemModel
                         {
                             // iMaxlen is the position of the digit counted from the right,
                             // starting at 0. Digits are added to the front of the result.
-                            iTemVal = (int)(iVal % 10);
+                            iTemVal = iVal % 10;
 
                             if (iMaxlen > 0 && iVal % 10000 > 0)
                             {
@@ -933,7 +933,7 @@ namespace gClassSystemModel
                             // Zero digits are written as 零 so that runs of them can be merged
                             // below. 100 first becomes "一百零零", then "一百零", then "一百".
                             sReturn = (iTemVal == 0 ? strNum1[iTemVal] : strNum0[iTemVal]) + sReturn;
-                            iVal = (int)(iVal / 10);
+                            iVal = iVal / 10;
                             iMaxlen++;
                         }
                         // Merges runs of 零. The loop repeats once per digit so that long runs are
@@ -962,7 +962,7 @@ namespace gClassSystemModel
                         sReturn = "";
                         while (iVal > 0)
                         {
-                            iTemVal = (int)(iVal % 10);
+                            iTemVal = iVal % 10;
 
                             if (iMaxlen > 0 && iVal % 10000 > 0)
                             {
@@ -971,7 +971,7 @@ namespace gClassSystemModel
                                     sReturn = (iMaxlen % 4 > 0 ? strNum0[iMaxlen % 4 + 9] : "") + sReturn;
                             }
                             sReturn = strNum0[iTemVal] + sReturn;
-                            iVal = (int)(iVal / 10);
+                            iVal = iVal / 10;
                             iMaxlen++;
                         }
                         for (; iMaxlen > 0; iMaxlen--)
@@ -999,7 +999,7 @@ namespace gClassSystemModel
                         sReturn = "";
                         while (iVal > 0)
                         {
-                            iTemVal = (int)(iVal % 10);
+                            iTemVal = iVal % 10;
 
                             if (iMaxlen > 0 && iVal % 10000 > 0)
                             {
@@ -1009,7 +1009,7 @@ namespace gClassSystemModel
                             // A zero in the units place is left out, so 1000 gives "壹仟" instead of
                             // ending in 零.
                             sReturn = ((iMaxlen == 0 && iTemVal == 0) ? "" : strNum1[iTemVal]) + sReturn;
-                            iVal = (int)(iVal / 10);
+                            iVal = iVal / 10;
                             iMaxlen++;
                         }
                         for (; iMaxlen > 0; iMaxlen--)
@@ -1132,8 +1132,7 @@ namespace gClassSystemModel
                         sReturn = "";
                         while (iVal > 0)
                         {
-                            // Casting to int is safe here because a remainder of 10 is always 0-9.
-                            iTemVal = (int)(iVal % 10);
+                            iTemVal = iVal % 10;
 
                             if (iMaxlen > 0 && iVal % 10000 > 0)
                             {
@@ -1167,7 +1166,7 @@ namespace gClassSystemModel
                         sReturn = "";
                         while (iVal > 0)
                         {
-                            iTemVal = (int)(iVal % 10);
+                            iTemVal = iVal % 10;
 
                             if (iMaxlen > 0 && iVal % 10000 > 0)
                             {
@@ -1201,7 +1200,7 @@ namespace gClassSystemModel
                         sReturn = "";
                         while (iVal > 0)
                         {
-                            iTemVal = (int)(iVal % 10);
+                            iTemVal = iVal % 10;
 
                             if (iMaxlen > 0 && iVal % 10000 > 0)
                             {

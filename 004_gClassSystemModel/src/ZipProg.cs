@@ -337,7 +337,7 @@ namespace gClassSystemModel
                 }
                 zipper.AddFile(strFileName);
                 zipper.Save();
-                return zipper.Count - Convert.ToInt32(retint);
+                return zipper.Count - retint;
             }
         }
         /// <summary>
@@ -386,7 +386,7 @@ namespace gClassSystemModel
                 }
                 zipper.AddFiles(listFileName);
                 zipper.Save();
-                return zipper.Count - Convert.ToInt32(retint);
+                return zipper.Count - retint;
             }
         }
         /// <summary>
