@@ -284,8 +284,7 @@ namespace gClassSystemModel
         {
             if (obj is T)
             {
-                 var t = (T)obj;
-                 return t;
+                return (T)obj;
             }
 
             try

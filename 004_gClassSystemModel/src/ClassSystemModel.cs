@@ -313,8 +313,7 @@ namespace gClassSystemModel
             // A non-digit year throws FormatException here. Only the length is checked first.
             int ADYear = int.Parse(ADDate.Substring(0, 4));
             int TwYear = ADYear - 1911;
-            string TwDate = TwYear.ToString() + ADDate.Substring(4); ;
-            return TwDate;
+            return TwYear.ToString() + ADDate.Substring(4);
         }
 
         /// <summary>
@@ -328,8 +327,7 @@ namespace gClassSystemModel
             if (ADDateTime.Length != 14) return "";
             int ADYear = int.Parse(ADDateTime.Substring(0, 4));
             int TwYear = ADYear - 1911;
-            string TwDateTime = TwYear.ToString() + ADDateTime.Substring(4); ;
-            return TwDateTime;
+            return TwYear.ToString() + ADDateTime.Substring(4);
         }
         /// <summary>
         /// 西元年月日 yyyyMMdd轉日期
@@ -576,8 +574,7 @@ namespace gClassSystemModel
             string MyDate = TwDate.Replace("年", "").Replace("月", "").Replace("日", "").Replace("/", "").Replace("-", "").Replace(".", "");
             if (MyDate.Length < 6 || MyDate.Length > 7) return "";
             int iSub = MyDate.Length == 6 ? 2 : 3;
-            string ADDate = (int.Parse(MyDate.Substring(0, iSub)) + 1911).ToString() + MyDate.Substring(iSub);
-            return ADDate;
+            return (int.Parse(MyDate.Substring(0, iSub)) + 1911).ToString() + MyDate.Substring(iSub);
         }
 
         /// <summary>
@@ -590,8 +587,7 @@ namespace gClassSystemModel
             // Accepts only the 13-character form with a 3-digit year and no separators;
             // "1130305140509" gives "20240305140509".
             if (TwDateTime.Length != 13) return "";
-            string ADDateTime = (int.Parse(TwDateTime.Substring(0, 3)) + 1911).ToString() + TwDateTime.Substring(3);
-            return ADDateTime;
+            return (int.Parse(TwDateTime.Substring(0, 3)) + 1911).ToString() + TwDateTime.Substring(3);
         }
 
         /// <summary>

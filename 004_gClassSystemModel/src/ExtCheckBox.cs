@@ -6,10 +6,9 @@ namespace gClassSystemModel
     {
         public static bool CheckCheckBoxIsSelect(this Control ctrlcollection)
         {
-            foreach (var item0 in ctrlcollection.Controls)
+            foreach (Control control in ctrlcollection.Controls)
             {
-                Control item1 = (Control)item0;
-                CheckBox item = item1 as CheckBox;
+                CheckBox item = control as CheckBox;
                 if (item != null && item.Checked) return true;
             }
 
@@ -22,10 +21,9 @@ namespace gClassSystemModel
         /// <param name="ctrlcollection"></param>
         public static void ClearCheckBoxSelect(this Control ctrlcollection)
         {
-            foreach (var item0 in ctrlcollection.Controls)
+            foreach (Control control in ctrlcollection.Controls)
             {
-                Control item1 = (Control)item0;
-                CheckBox item = item1 as CheckBox;
+                CheckBox item = control as CheckBox;
                 if (item != null) item.Checked = false;
             }
         }
@@ -36,10 +34,9 @@ namespace gClassSystemModel
         /// <param name="ctrlcollection"></param>
         public static void ClearCheckBoxSelectEnabled(this Control ctrlcollection)
         {
-            foreach (var item0 in ctrlcollection.Controls)
+            foreach (Control control in ctrlcollection.Controls)
             {
-                Control item1 = (Control)item0;
-                CheckBox item = item1 as CheckBox;
+                CheckBox item = control as CheckBox;
                 if (item != null)
                 {
                     item.Checked = false;

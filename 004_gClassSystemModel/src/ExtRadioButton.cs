@@ -10,10 +10,9 @@ namespace gClassSystemModel
         /// <param name="ctrlcollection"></param>
         public static bool CheckRadioButtonIsSelect(this Control ctrlcollection)
         {
-            foreach (var item0 in ctrlcollection.Controls)
+            foreach (Control control in ctrlcollection.Controls)
             {
-                Control item1 = (Control)item0;
-                RadioButton item = item1 as RadioButton;
+                RadioButton item = control as RadioButton;
                 if (item != null && item.Checked) return true;
             }
 
@@ -26,10 +25,9 @@ namespace gClassSystemModel
         /// <param name="ctrlcollection"></param>
         public static void ClearRadioButtonSelect(this Control ctrlcollection)
         {
-            foreach (var item0 in ctrlcollection.Controls)
+            foreach (Control control in ctrlcollection.Controls)
             {
-                Control item1 = (Control)item0;
-                RadioButton item = item1 as RadioButton;
+                RadioButton item = control as RadioButton;
                 if (item != null)
                 {
                     item.Checked = false;
