@@ -28,11 +28,11 @@ namespace gClassSystemModel
             MemoryStream inputStream = new MemoryStream();
             using (ZipFile zipper = new ZipFile(NR東亞語系))
             {
-                if (password != null && password != string.Empty && password != "")
+                if (password != null && password != string.Empty)
                 {
                     zipper.Password = password;
                 }
-                if (comment != null && comment != string.Empty && comment != "")
+                if (comment != null && comment != string.Empty)
                 {
                     zipper.Comment = comment;
                 }
@@ -54,11 +54,11 @@ namespace gClassSystemModel
             MemoryStream inputStream = new MemoryStream();
             using (ZipFile zipper = new ZipFile(NR東亞語系))
             {
-                if (password != null && password != string.Empty && password != "")
+                if (password != null && password != string.Empty)
                 {
                     zipper.Password = password;
                 }
-                if (comment != null && comment != string.Empty && comment != "")
+                if (comment != null && comment != string.Empty)
                 {
                     zipper.Comment = comment;
                 }
@@ -84,7 +84,7 @@ namespace gClassSystemModel
             MemoryStream outputStream = new MemoryStream();
             using (ZipFile unzip = ZipFile.Read(strZipFileName, new ReadOptions { Encoding = NR東亞語系 }))
             {
-                if (password != null && password != string.Empty && password != "")
+                if (password != null && password != string.Empty)
                 {
                     unzip.Password = password;
                 }
@@ -109,7 +109,7 @@ namespace gClassSystemModel
             MemoryStream outputStream = new MemoryStream();
             using (ZipFile unzip = ZipFile.Read(strZipFileName, new ReadOptions { Encoding = NR東亞語系 }))
             {
-                if (password != null && password != string.Empty && password != "")
+                if (password != null && password != string.Empty)
                 {
                     unzip.Password = password;
                 }
@@ -134,7 +134,7 @@ namespace gClassSystemModel
             MemoryStream outputStream = new MemoryStream();
             using (ZipFile unzip = ZipFile.Read(strZipFileName, new ReadOptions { Encoding = NR東亞語系 }))
             {
-                if (password != null && password != string.Empty && password != "")
+                if (password != null && password != string.Empty)
                 {
                     unzip.Password = password;
                 }
@@ -166,11 +166,11 @@ namespace gClassSystemModel
             // entry (DotNetZip cannot save into the stream it reads); an empty stream starts a new zip.
             using (ZipFile zipper = outputStream.Length == 0 ? new ZipFile(Encoding.GetEncoding(950)) : ZipFile.Read(new MemoryStream(outputStream.ToArray()), new ReadOptions { Encoding = Encoding.GetEncoding(950) }))
             {
-                if (password != null && password != string.Empty && password != "")
+                if (password != null && password != string.Empty)
                 {
                     zipper.Password = password;
                 }
-                if (comment != null && comment != string.Empty && comment != "")
+                if (comment != null && comment != string.Empty)
                 {
                     zipper.Comment = comment;
                 }
@@ -194,11 +194,11 @@ namespace gClassSystemModel
             // entry (DotNetZip cannot save into the stream it reads); an empty stream starts a new zip.
             using (ZipFile zipper = outputStream.Length == 0 ? new ZipFile(Encoding.GetEncoding(950)) : ZipFile.Read(new MemoryStream(outputStream.ToArray()), new ReadOptions { Encoding = Encoding.GetEncoding(950) }))
             {
-                if (password != null && password != string.Empty && password != "")
+                if (password != null && password != string.Empty)
                 {
                     zipper.Password = password;
                 }
-                if (comment != null && comment != string.Empty && comment != "")
+                if (comment != null && comment != string.Empty)
                 {
                     zipper.Comment = comment;
                 }
@@ -226,11 +226,11 @@ namespace gClassSystemModel
             if (!File.Exists(strFileName)) { return 0; }
             using (ZipFile zipper = new ZipFile(Encoding.GetEncoding(950)))
             {
-                if (password != null && password != string.Empty && password != "")
+                if (password != null && password != string.Empty)
                 {
                     zipper.Password = password;
                 }
-                if (comment != null && comment != string.Empty && comment != "")
+                if (comment != null && comment != string.Empty)
                 {
                     zipper.Comment = comment;
                 }
@@ -272,11 +272,11 @@ namespace gClassSystemModel
         {
             using (ZipFile zipper = new ZipFile(Encoding.GetEncoding(950)))
             {
-                if (password != null && password != string.Empty && password != "")
+                if (password != null && password != string.Empty)
                 {
                     zipper.Password = password;
                 }
-                if (comment != null && comment != string.Empty && comment != "")
+                if (comment != null && comment != string.Empty)
                 {
                     zipper.Comment = comment;
                 }
@@ -327,11 +327,11 @@ namespace gClassSystemModel
             using (ZipFile zipper = ZipFile.Read(strZipFileName, new ReadOptions { Encoding = NR東亞語系 }))
             {
                 int retint = zipper.Count;
-                if (password != null && password != string.Empty && password != "")
+                if (password != null && password != string.Empty)
                 {
                     zipper.Password = password;
                 }
-                if (comment != null && comment != string.Empty && comment != "")
+                if (comment != null && comment != string.Empty)
                 {
                     zipper.Comment = comment;
                 }
@@ -376,11 +376,11 @@ namespace gClassSystemModel
             using (ZipFile zipper = ZipFile.Read(strZipFileName, new ReadOptions { Encoding = NR東亞語系 }))
             {
                 int retint = zipper.Count;
-                if (password != null && password != string.Empty && password != "")
+                if (password != null && password != string.Empty)
                 {
                     zipper.Password = password;
                 }
-                if (comment != null && comment != string.Empty && comment != "")
+                if (comment != null && comment != string.Empty)
                 {
                     zipper.Comment = comment;
                 }
@@ -438,7 +438,7 @@ namespace gClassSystemModel
             Encoding NR東亞語系 = Encoding.GetEncoding(950);
             using (ZipFile unzip = ZipFile.Read(strZipFileName, new ReadOptions { Encoding = NR東亞語系 }))
             {
-                if (password != null && password != string.Empty && password != "")
+                if (password != null && password != string.Empty)
                 {
                     unzip.Password = password;
                 }
@@ -479,7 +479,7 @@ namespace gClassSystemModel
             Encoding NR東亞語系 = Encoding.GetEncoding(950);
             using (ZipFile unzip = ZipFile.Read(strZipFileName, new ReadOptions { Encoding = NR東亞語系 }))
             {
-                if (password != null && password != string.Empty && password != "")
+                if (password != null && password != string.Empty)
                 {
                     unzip.Password = password;
                 }
@@ -516,7 +516,7 @@ namespace gClassSystemModel
             Encoding NR東亞語系 = Encoding.GetEncoding(950);
             using (ZipFile unzip = ZipFile.Read(strZipFileName, new ReadOptions { Encoding = NR東亞語系 }))
             {
-                if (password != null && password != string.Empty && password != "")
+                if (password != null && password != string.Empty)
                 {
                     unzip.Password = password;
                 }
