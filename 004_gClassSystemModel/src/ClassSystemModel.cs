@@ -313,8 +313,7 @@ namespace gClassSystemModel
             // A non-digit year throws FormatException here. Only the length is checked first.
             int ADYear = int.Parse(ADDate.Substring(0, 4));
             int TwYear = ADYear - 1911;
-            string TwDate = TwYear.ToString() + ADDate.Substring(4); ;
-            return TwDate;
+            return TwYear.ToString() + ADDate.Substring(4);
         }
 
         /// <summary>
@@ -328,8 +327,7 @@ namespace gClassSystemModel
             if (ADDateTime.Length != 14) return "";
             int ADYear = int.Parse(ADDateTime.Substring(0, 4));
             int TwYear = ADYear - 1911;
-            string TwDateTime = TwYear.ToString() + ADDateTime.Substring(4); ;
-            return TwDateTime;
+            return TwYear.ToString() + ADDateTime.Substring(4);
         }
         /// <summary>
         /// 西元年月日 yyyyMMdd轉日期
@@ -576,8 +574,7 @@ namespace gClassSystemModel
             string MyDate = TwDate.Replace("年", "").Replace("月", "").Replace("日", "").Replace("/", "").Replace("-", "").Replace(".", "");
             if (MyDate.Length < 6 || MyDate.Length > 7) return "";
             int iSub = MyDate.Length == 6 ? 2 : 3;
-            string ADDate = (int.Parse(MyDate.Substring(0, iSub)) + 1911).ToString() + MyDate.Substring(iSub);
-            return ADDate;
+            return (int.Parse(MyDate.Substring(0, iSub)) + 1911).ToString() + MyDate.Substring(iSub);
         }
 
         /// <summary>
@@ -590,8 +587,7 @@ namespace gClassSystemModel
             // Accepts only the 13-character form with a 3-digit year and no separators;
             // "1130305140509" gives "20240305140509".
             if (TwDateTime.Length != 13) return "";
-            string ADDateTime = (int.Parse(TwDateTime.Substring(0, 3)) + 1911).ToString() + TwDateTime.Substring(3);
-            return ADDateTime;
+            return (int.Parse(TwDateTime.Substring(0, 3)) + 1911).ToString() + TwDateTime.Substring(3);
         }
 
         /// <summary>
@@ -918,7 +914,7 @@ namespace gClassSystemModel
                         {
                             // iMaxlen is the position of the digit counted from the right,
                             // starting at 0. Digits are added to the front of the result.
-                            iTemVal = (int)(iVal % 10);
+                            iTemVal = iVal % 10;
 
                             if (iMaxlen > 0 && iVal % 10000 > 0)
                             {
@@ -933,7 +929,7 @@ namespace gClassSystemModel
                             // Zero digits are written as 零 so that runs of them can be merged
                             // below. 100 first becomes "一百零零", then "一百零", then "一百".
                             sReturn = (iTemVal == 0 ? strNum1[iTemVal] : strNum0[iTemVal]) + sReturn;
-                            iVal = (int)(iVal / 10);
+                            iVal = iVal / 10;
                             iMaxlen++;
                         }
                         // Merges runs of 零. The loop repeats once per digit so that long runs are
@@ -962,7 +958,7 @@ namespace gClassSystemModel
                         sReturn = "";
                         while (iVal > 0)
                         {
-                            iTemVal = (int)(iVal % 10);
+                            iTemVal = iVal % 10;
 
                             if (iMaxlen > 0 && iVal % 10000 > 0)
                             {
@@ -971,7 +967,7 @@ namespace gClassSystemModel
                                     sReturn = (iMaxlen % 4 > 0 ? strNum0[iMaxlen % 4 + 9] : "") + sReturn;
                             }
                             sReturn = strNum0[iTemVal] + sReturn;
-                            iVal = (int)(iVal / 10);
+                            iVal = iVal / 10;
                             iMaxlen++;
                         }
                         for (; iMaxlen > 0; iMaxlen--)
@@ -999,7 +995,7 @@ namespace gClassSystemModel
                         sReturn = "";
                         while (iVal > 0)
                         {
-                            iTemVal = (int)(iVal % 10);
+                            iTemVal = iVal % 10;
 
                             if (iMaxlen > 0 && iVal % 10000 > 0)
                             {
@@ -1009,7 +1005,7 @@ namespace gClassSystemModel
                             // A zero in the units place is left out, so 1000 gives "壹仟" instead of
                             // ending in 零.
                             sReturn = ((iMaxlen == 0 && iTemVal == 0) ? "" : strNum1[iTemVal]) + sReturn;
-                            iVal = (int)(iVal / 10);
+                            iVal = iVal / 10;
                             iMaxlen++;
                         }
                         for (; iMaxlen > 0; iMaxlen--)
@@ -1132,8 +1128,7 @@ namespace gClassSystemModel
                         sReturn = "";
                         while (iVal > 0)
                         {
-                            // Casting to int is safe here because a remainder of 10 is always 0-9.
-                            iTemVal = (int)(iVal % 10);
+                            iTemVal = iVal % 10;
 
                             if (iMaxlen > 0 && iVal % 10000 > 0)
                             {
@@ -1167,7 +1162,7 @@ namespace gClassSystemModel
                         sReturn = "";
                         while (iVal > 0)
                         {
-                            iTemVal = (int)(iVal % 10);
+                            iTemVal = iVal % 10;
 
                             if (iMaxlen > 0 && iVal % 10000 > 0)
                             {
@@ -1201,7 +1196,7 @@ namespace gClassSystemModel
                         sReturn = "";
                         while (iVal > 0)
                         {
-                            iTemVal = (int)(iVal % 10);
+                            iTemVal = iVal % 10;
 
                             if (iMaxlen > 0 && iVal % 10000 > 0)
                             {
@@ -1442,12 +1437,12 @@ namespace gClassSystemModel
                 {
                     TemVal.Add(TemCom.Substring(i, 1).ToInt());
                 }
-                List<int> TemComMulit = new List<int>() { 1, 2, 1, 2, 1, 2, 4 };
+                List<int> TemComMulti = new List<int>() { 1, 2, 1, 2, 1, 2, 4 };
                 int TemSum = 0;
 
                 for (int i = 0; i < ComValLen - 1; i++)
                 {
-                    TemSum += TemVal[i] * TemComMulit[i] / 10 + TemVal[i] * TemComMulit[i] % 10;
+                    TemSum += TemVal[i] * TemComMulti[i] / 10 + TemVal[i] * TemComMulti[i] % 10;
                 }
 
                 // The seventh digit (index 6) adds 1 when it is 7. The outer % 10 turns a result
