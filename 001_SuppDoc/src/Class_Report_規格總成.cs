@@ -481,7 +481,7 @@ namespace SuppDoc {
         /// </summary>
         private void setThisUpdate() {
             // Rates are written with two digits, the point and two decimals, the five characters
-            // ChengeChar requires. For example, "2.5" becomes "02.50" and "12.50" stays "12.50".
+            // ToCnsNumerals requires. For example, "2.5" becomes "02.50" and "12.50" stays "12.50".
             // "100" gives "100.00", six characters, and prints as "". Blank input gives "".
             // Null input throws on Trim.
             string strPcent = this.投標折讓X.Trim().Length > 0 ? this.投標折讓X.ToDecimal().ToString("00.00") : "";
@@ -492,9 +492,9 @@ namespace SuppDoc {
                     this.健保藥價調降時之契約價金調整承諾優惠A.IsDecimalNumber()
                     ? this.健保藥價調降時之契約價金調整承諾優惠A.Trim().Length > 0 ? this.健保藥價調降時之契約價金調整承諾優惠A.ToDecimal().ToString("00.00") : ""
                     : "";
-            XPcent = ChengeChar(strPcent);           // (X) 對應投標折讓X優惠費率
-            Y1Pcent = ChengeChar(strPcent1);         // (Y) 對應投標折讓Y優惠費率
-            APcent = ChengeChar(strAP);              // (A) 對應健保藥價調降(A)優惠費率
+            XPcent = ToCnsNumerals(strPcent);        // (X) 對應投標折讓X優惠費率
+            Y1Pcent = ToCnsNumerals(strPcent1);      // (Y) 對應投標折讓Y優惠費率
+            APcent = ToCnsNumerals(strAP);           // (A) 對應健保藥價調降(A)優惠費率
         }
 
         /// <summary>
@@ -504,7 +504,7 @@ namespace SuppDoc {
         /// other length returns "", and that is how a blank or over-long rate leaves the printed
         /// field empty.
         /// </summary>
-        private string ChengeChar(string s) {
+        private string ToCnsNumerals(string s) {
             if (s.Length != 5) return "";
             ClassSystemModel cs = new ClassSystemModel();
             // 符合CNS規則轉換
@@ -538,14 +538,14 @@ namespace SuppDoc {
         /// stay null until set separately.
         /// </summary>
         public IList<Class_Report_規格總成> EntityToList(IList<Class_SUPP.SuppSubEntity> ilCr) {
-            IList<Class_Report_規格總成> ilcrA99 = new List<Class_Report_規格總成>();
+            IList<Class_Report_規格總成> rows = new List<Class_Report_規格總成>();
             foreach(Class_SUPP.SuppSubEntity se in ilCr) {
-                var a99 = new Class_Report_規格總成();
-                a99.setThis(se);
-                ilcrA99.Add(a99);
-                a99 = null;
+                var row = new Class_Report_規格總成();
+                row.setThis(se);
+                rows.Add(row);
+                row = null;
             }
-            return ilcrA99;
+            return rows;
         }
         private string[] _strChNum = { "零", "壹", "貳", "參", "肆", "伍", "陸", "柒", "捌", "玖", "拾" };
     }

@@ -552,17 +552,17 @@ namespace SuppDoc
 
             // Assumes the combo-box items line up with devList by index. A SelectedIndex of -1
             // would throw here.
-            String dRvie = devList[comboBox_可用隨身碟.SelectedIndex].Replace("\\", "");
+            String drive = devList[comboBox_可用隨身碟.SelectedIndex].Replace("\\", "");
 
-            DriveInfo dInfo = new DriveInfo(dRvie);
+            DriveInfo dInfo = new DriveInfo(drive);
             if (!dInfo.IsReady)
             {
-                String msg = "隨身碟裝置 " + dRvie + "無法讀取, 請檢查或選擇其他可用裝置!!";
+                String msg = "隨身碟裝置 " + drive + "無法讀取, 請檢查或選擇其他可用裝置!!";
                 MessageBox.Show(this, msg);
                 DeviceChange_Usb();
                 return;
             }
-            if (MessageBox.Show(this, "是否確定要匯出投標資料到 " + dRvie
+            if (MessageBox.Show(this, "是否確定要匯出投標資料到 " + drive
                        , "確認匯出"
                        , MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No)
             {
@@ -573,7 +573,7 @@ namespace SuppDoc
             button_匯出投標資料_Usb.Refresh();
             String suppviaNo = textBox_Y廠商統編.Text.Trim();
             String suppName = textBox_Y廠商全名.Text.Trim();
-            DirectoryInfo di = new DirectoryInfo(dRvie);
+            DirectoryInfo di = new DirectoryInfo(drive);
             // The folder name is the root plus the tax ID and the full name, with no separator.
             // For example, 12345678 and ABC give "E:\12345678ABC".
             String strNewPath = di.Root.ToString() + suppviaNo + suppName;
@@ -675,9 +675,9 @@ namespace SuppDoc
 
             // Unlike the other drive lookups, this also strips ":". DriveInfo accepts a bare
             // letter too.
-            String dRvie = devList[comboBox_可用隨身碟.SelectedIndex].Replace("\\", "").Replace(":", "");
+            String drive = devList[comboBox_可用隨身碟.SelectedIndex].Replace("\\", "").Replace(":", "");
 
-            DriveInfo dInfo = new DriveInfo(dRvie);
+            DriveInfo dInfo = new DriveInfo(drive);
             if (!dInfo.IsReady)
             {
                 return false;
@@ -727,12 +727,12 @@ namespace SuppDoc
                 return false;
             }
 
-            String dRvie = devList[comboBox_可用隨身碟.SelectedIndex].Replace("\\", "");
+            String drive = devList[comboBox_可用隨身碟.SelectedIndex].Replace("\\", "");
 
-            DriveInfo dInfo = new DriveInfo(dRvie);
+            DriveInfo dInfo = new DriveInfo(drive);
             if (!dInfo.IsReady)
             {
-                String msg = "隨身碟裝置 " + dRvie + "無法讀取, 請檢查或選擇其他可用裝置!!";
+                String msg = "隨身碟裝置 " + drive + "無法讀取, 請檢查或選擇其他可用裝置!!";
                 MessageBox.Show(this, msg);
                 DeviceChange_Usb();
                 SuppViaNo = "";
@@ -763,7 +763,7 @@ namespace SuppDoc
 
                 if (strSource.Trim().Length == 0)
                 {
-                    String msg = "隨身碟裝置 " + dRvie + "找不到廠商統編資料夾, 請檢查或選擇其他可用裝置!!";
+                    String msg = "隨身碟裝置 " + drive + "找不到廠商統編資料夾, 請檢查或選擇其他可用裝置!!";
                     MessageBox.Show(this, msg);
                     DeviceChange_Usb();
                     SuppViaNo = "";
@@ -827,17 +827,17 @@ namespace SuppDoc
                 return;
             }
 
-            String dRvie = devList[comboBox_可用隨身碟.SelectedIndex].Replace("\\", "");
+            String drive = devList[comboBox_可用隨身碟.SelectedIndex].Replace("\\", "");
 
-            DriveInfo dInfo = new DriveInfo(dRvie);
+            DriveInfo dInfo = new DriveInfo(drive);
             if (!dInfo.IsReady)
             {
-                String msg = "隨身碟裝置 " + dRvie + "無法讀取, 請檢查或選擇其他可用裝置!!";
+                String msg = "隨身碟裝置 " + drive + "無法讀取, 請檢查或選擇其他可用裝置!!";
                 MessageBox.Show(this, msg);
                 return;
             }
 
-            if (MessageBox.Show(this, "是否確定要從 " + dRvie + " 匯入投標資料?? 提醒您!! 匯入資料將會刪除目前的所有資料, 請務必確認再執行!!"
+            if (MessageBox.Show(this, "是否確定要從 " + drive + " 匯入投標資料?? 提醒您!! 匯入資料將會刪除目前的所有資料, 請務必確認再執行!!"
                        , "確認匯入"
                        , MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No)
             {
@@ -858,7 +858,7 @@ namespace SuppDoc
             String strSuppViaNo = "";
             if (!CheckDriverIsOK_Usb(out strSuppViaNo)) //讀取設備 
             {
-                String msg = "隨身碟裝置 " + dRvie + "無法找到廠商資料, 請檢查或選擇其他可用裝置!!";
+                String msg = "隨身碟裝置 " + drive + "無法找到廠商資料, 請檢查或選擇其他可用裝置!!";
                 MessageBox.Show(this, msg);
                 return;
             }

@@ -37,8 +37,8 @@ namespace SuppDoc
             this.radioButton_Y總人數逾百_否.CheckedChanged += radioButton_Y總人數逾百_是_CheckedChanged;
             this.textBox_Y電話.Validating += MyTWPhoneCheckNoAreaCode_TextBox_Validating;
             this.textBox_Y傳真.Validating += MyTWPhoneCheckNoAreaCode_TextBox_Validating;
-            this.textBox_Y目前總人數.Validating += MyNumberCheckNotZeroFisrt_TextBox_Validating;
-            this.textBox_Y郵遞區號.Validating += MyNumberCheckNotZeroFisrt_TextBox_Validating;
+            this.textBox_Y目前總人數.Validating += MyNumberCheckNotZeroFirst_TextBox_Validating;
+            this.textBox_Y郵遞區號.Validating += MyNumberCheckNotZeroFirst_TextBox_Validating;
             this.textBox_Y原住民人數.Validating += MyNumberCheckCanZero_TextBox_Validating;
             this.textBox_Y身心障礙人數.Validating += MyNumberCheckCanZero_TextBox_Validating;
             this.textBox_Y非中小分包金額一.Validating += MyNumberCheckCanZero_TextBox_Validating;
@@ -48,7 +48,7 @@ namespace SuppDoc
             tabControl2.PreviewKeyDown += myKey_NextTab_PreviewKeyDown;
 
             this.textBox_E健保價.Validating += MyPricePercentCheck_TextBox_Validating;
-            this.textBox_E包裝.Validating += MyNumberCheckNotZeroFisrt_TextBox_Validating;
+            this.textBox_E包裝.Validating += MyNumberCheckNotZeroFirst_TextBox_Validating;
             this.textBox_E許可證到期日_月.Validating += MyDateMonthCheck_Validating;
             this.textBox_EPicS有效期限_月.Validating += MyDateMonthCheck_Validating;
             this.textBox_EPicS發文日期_月.Validating += MyDateMonthCheck_Validating;

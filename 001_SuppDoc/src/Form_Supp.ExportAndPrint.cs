@@ -666,22 +666,22 @@ namespace SuppDoc
             // These data set names pair with the tables added below by position. The order must
             // match the data sets defined in the .rdlc file.
             List<string> strDataSetName = new List<string> { "DataSet_申請品項總表", "DataSet1", "DataSet_案號" };
-            List<DataTable> listourceTable = new List<DataTable>();
+            List<DataTable> listSourceTable = new List<DataTable>();
             DataTable 申請品項總表001 = rs02.ToDataTable(ltSupSub02);
             ChangeReport申請品項總表Values(申請品項總表001, ExportExcelChangeValues_No());
-            listourceTable.Add(申請品項總表001);
+            listSourceTable.Add(申請品項總表001);
 
             Class_Report_資格表 rs01 = new Class_Report_資格表();
             rs01.setThis(suppEntity);
-            listourceTable.Add(rs01.ToDataTable());
+            listSourceTable.Add(rs01.ToDataTable());
 
             // The first three characters of the Taiwan-format date string are passed as the
             // report's year.
             Class_Report_案號 rs03 = new Class_Report_案號(Class_PublicVar.strTitleNo, Class_PublicVar.strTitleName, System.DateTime.Now.ToTaiwanDateString().Left(3));
-            listourceTable.Add(rs03.ToDataTable());
+            listSourceTable.Add(rs03.ToDataTable());
 
             string strPath = Path.Combine(Class_PublicVar.strDataPath, "Report_申請品項總表.rdlc");
-            Form_ReportViewer frm報表檢視 = new Form_ReportViewer(strPath, strDataSetName, listourceTable);
+            Form_ReportViewer frm報表檢視 = new Form_ReportViewer(strPath, strDataSetName, listSourceTable);
             frm報表檢視._DisableExcelExport = true;
             frm報表檢視._DisableWordExport = true;
             frm報表檢視.ShowDialog(this);

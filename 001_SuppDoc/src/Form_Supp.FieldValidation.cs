@@ -902,7 +902,7 @@ namespace SuppDoc
             }
         }
 
-        private void MyNumberCheckNotZeroFisrt_TextBox_Validating(object sender, CancelEventArgs e)
+        private void MyNumberCheckNotZeroFirst_TextBox_Validating(object sender, CancelEventArgs e)
         {
             TextBox thisTextBox = sender as TextBox;
             if (e.Cancel || thisTextBox == null || thisTextBox.Text.IsNullOrWhiteSpace())

@@ -516,23 +516,23 @@ namespace SuppDoc
         /// With true, the only value passed here, every deposit field stays enabled but becomes
         /// read-only.
         /// </summary>
-        private void Set押標金Def選項(bool bReaoOnly = true)
+        private void Set押標金Def選項(bool bReadOnly = true)
         {
-            this.textBox_YA國軍財務處.ReadOnly = bReaoOnly;
-            this.textBox_YA國軍財務處編號.ReadOnly = bReaoOnly;
-            this.textBox_YA本行支票.ReadOnly = bReaoOnly;
-            this.textBox_YA本行支票號碼.ReadOnly = bReaoOnly;
-            this.textBox_YA郵政匯票.ReadOnly = bReaoOnly;
-            this.textBox_YA郵政匯票號碼.ReadOnly = bReaoOnly;
-            this.textBox_YA其他文件.ReadOnly = bReaoOnly;
+            this.textBox_YA國軍財務處.ReadOnly = bReadOnly;
+            this.textBox_YA國軍財務處編號.ReadOnly = bReadOnly;
+            this.textBox_YA本行支票.ReadOnly = bReadOnly;
+            this.textBox_YA本行支票號碼.ReadOnly = bReadOnly;
+            this.textBox_YA郵政匯票.ReadOnly = bReadOnly;
+            this.textBox_YA郵政匯票號碼.ReadOnly = bReadOnly;
+            this.textBox_YA其他文件.ReadOnly = bReadOnly;
 
-            this.textBox_YA國軍財務處.Enabled = bReaoOnly;
-            this.textBox_YA國軍財務處編號.Enabled = bReaoOnly;
-            this.textBox_YA本行支票.Enabled = bReaoOnly;
-            this.textBox_YA本行支票號碼.Enabled = bReaoOnly;
-            this.textBox_YA郵政匯票.Enabled = bReaoOnly;
-            this.textBox_YA郵政匯票號碼.Enabled = bReaoOnly;
-            this.textBox_YA其他文件.Enabled = bReaoOnly;
+            this.textBox_YA國軍財務處.Enabled = bReadOnly;
+            this.textBox_YA國軍財務處編號.Enabled = bReadOnly;
+            this.textBox_YA本行支票.Enabled = bReadOnly;
+            this.textBox_YA本行支票號碼.Enabled = bReadOnly;
+            this.textBox_YA郵政匯票.Enabled = bReadOnly;
+            this.textBox_YA郵政匯票號碼.Enabled = bReadOnly;
+            this.textBox_YA其他文件.Enabled = bReadOnly;
         }
         /// <summary>
         /// Shared by the four deposit radio buttons. Switching fires once for the button being
