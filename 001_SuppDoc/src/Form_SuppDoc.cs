@@ -459,8 +459,8 @@ namespace SuppDoc
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
-            var time30s = System.DateTime.Now.Subtract(startSaveTime);
-            if (time30s.TotalSeconds > intSaveTime)
+            var elapsed = System.DateTime.Now.Subtract(startSaveTime);
+            if (elapsed.TotalSeconds > intSaveTime)
             {
                 if (!bIsSaveXml)
                 {

@@ -8,9 +8,9 @@ namespace SuppDoc
 
     public static class ProcessDealWith
     {
-        private const int WS_MAXIMIZED = 3;
-        private const int WS_MINIMZED = 2;
-        private const int WS_SHOWNORMAL = 1;
+        private const int SW_SHOWMAXIMIZED = 3;
+        private const int SW_SHOWMINIMIZED = 2;
+        private const int SW_SHOWNORMAL = 1;
 
         [DllImport("User32.dll", EntryPoint="SetForegroundWindow")]
         private static extern bool SetForegroundWindow(IntPtr hWnd);
@@ -77,7 +77,7 @@ namespace SuppDoc
         /// 延遲時間
         /// </summary>
         /// <param name="timeout">毫秒,一秒=1000毫秒</param>
-        public static void Deley(int timeout)
+        public static void Delay(int timeout)
         {
             // This blocks the calling thread; on the UI thread the form stops responding for the
             // whole timeout.

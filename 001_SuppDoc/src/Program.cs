@@ -16,15 +16,15 @@ namespace SuppDoc
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Process _rPro;
+            Process runningInstance;
 
             // This passes this assembly's own path, so only copies started from the same file are
             // treated as duplicates.
-            _rPro = ProcessDealWith.RunningInstance(Assembly.GetExecutingAssembly().Location.Replace("/", @"\"));
-            if (_rPro != null)
+            runningInstance = ProcessDealWith.RunningInstance(Assembly.GetExecutingAssembly().Location.Replace("/", @"\"));
+            if (runningInstance != null)
             {
                 MessageBox.Show("程式已執行!!");
-                ProcessDealWith.HandleRunningInstance(_rPro);
+                ProcessDealWith.HandleRunningInstance(runningInstance);
                 Application.Exit();
                 // No message loop is running yet, so Application.Exit alone would not end the
                 // process; this exits at once.
