@@ -65,9 +65,9 @@ namespace SuppDoc
 
         public static void HandleRunningInstance(Process instance)
         {
-            // The value 1 is SW_SHOWNORMAL, which restores a minimized window. The async call does
-            // not wait on the other process's message loop.
-            ShowWindowAsync(instance.MainWindowHandle, 1);
+            // SW_SHOWNORMAL restores a minimized window. The async call does not wait on the other
+            // process's message loop.
+            ShowWindowAsync(instance.MainWindowHandle, SW_SHOWNORMAL);
             // This is called after restoring, so the window comes to the front in its normal
             // state.
             SetForegroundWindow(instance.MainWindowHandle);
