@@ -107,9 +107,7 @@ namespace SuppDoc
 
 
             ilCr.Add(this);
-            DataTable dt = new DataTable() ;
-            dt = DataConvert.ListToDataTable<Class_Report_資格表>(ilCr);
-            return dt;
+            return DataConvert.ListToDataTable<Class_Report_資格表>(ilCr);
 
 
         }
@@ -179,9 +177,7 @@ namespace SuppDoc
 
 
             ilCr.Add(this);
-            DataTable dt = new DataTable();
-            dt = DataConvert.ListToDataTable<Class_Report_規格表>(ilCr);
-            return dt;
+            return DataConvert.ListToDataTable<Class_Report_規格表>(ilCr);
 
 
         }
@@ -199,7 +195,6 @@ namespace SuppDoc
                 Cr.setThis(supp);
 
                 ilCr1.Add(Cr);
-                Cr = null;
 
             }
 
@@ -419,7 +414,7 @@ namespace SuppDoc
             // The rate column is filled only when the commitment text passes IsDecimalNumber; any
             // other text, such as a sentence, leaves it empty while 健保藥價調降時之契約價金調整承諾優惠A above
             // still carries the full text.
-            廠商吸收健保價差之比率A = supp.健保藥價調降時之契約價金調整承諾優惠A.IsDecimalNumber() == true ? supp.健保藥價調降時之契約價金調整承諾優惠A : "";
+            廠商吸收健保價差之比率A = supp.健保藥價調降時之契約價金調整承諾優惠A.IsDecimalNumber() ? supp.健保藥價調降時之契約價金調整承諾優惠A : "";
 
         }
         public DataTable ToDataTable(IList<Class_Report_申請品項總表> ilCr)
@@ -433,9 +428,7 @@ namespace SuppDoc
 
 
             ilCr.Add(this);
-            DataTable dt = new DataTable();
-            dt = DataConvert.ListToDataTable<Class_Report_申請品項總表>(ilCr);
-            return dt;
+            return DataConvert.ListToDataTable<Class_Report_申請品項總表>(ilCr);
 
 
         }
@@ -453,7 +446,6 @@ namespace SuppDoc
                 Cr.setThis(supp);
 
                 ilCr1.Add(Cr);
-                Cr = null;
                 
             }
 

@@ -508,7 +508,7 @@ namespace SuppDoc {
             if (s.Length != 5) return "";
             ClassSystemModel cs = new ClassSystemModel();
             // 符合CNS規則轉換
-            return "" +
+            return
                 cs.WordCng(s.Left(1).ToInt(), WordCngFlag.符合CNS) +
                 cs.WordCng(s.Mid(1, 1).ToInt(), WordCngFlag.符合CNS) +
                 s.Mid(2, 1) +
@@ -543,7 +543,6 @@ namespace SuppDoc {
                 var row = new Class_Report_規格總成();
                 row.setThis(se);
                 rows.Add(row);
-                row = null;
             }
             return rows;
         }

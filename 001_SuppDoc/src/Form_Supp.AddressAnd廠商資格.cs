@@ -648,7 +648,7 @@ namespace SuppDoc
             // Address input mode 1 means the address came from the local business-registry data,
             // and 0 means typed by hand. Show廠商資格 reads the same flag back to lock or unlock the
             // name, owner and address boxes.
-            Entity.地址輸入方式 = (bIsGet商業司 == true ? 1 : 0);//  1 from local DataBase 商業司地址
+            Entity.地址輸入方式 = (bIsGet商業司 ? 1 : 0);//  1 from local DataBase 商業司地址
             Entity.地址 = textBox_Y公司地址.Text.Trim();
             // A hand-typed address is verified as entered. A registry address keeps only the part
             // up to the last "號" so floor or room suffixes do not take part in verification.

@@ -540,7 +540,7 @@ namespace SuppDoc
 
         private void button_匯出投標資料_Usb_Click(object sender, EventArgs e)
         {
-            if(devList == null || devList == null) devList = new List<String>();
+            if(devList == null) devList = new List<String>();
 
             if (devList.Count == 0)
             {
@@ -666,7 +666,7 @@ namespace SuppDoc
 
         private Boolean CheckSpace_Usb()
         {
-            if (devList == null || devList == null) devList = new List<String>();
+            if (devList == null) devList = new List<String>();
 
             if (devList.Count == 0)
             {
@@ -716,7 +716,7 @@ namespace SuppDoc
 
         private Boolean CheckDriverIsOK_Usb(out String SuppViaNo)
         {
-            if (devList == null || devList == null) devList = new List<String>();
+            if (devList == null) devList = new List<String>();
 
             if (devList.Count == 0)
             {
@@ -820,7 +820,7 @@ namespace SuppDoc
         {
             DeviceChange_Usb();
 
-            if (devList == null || devList == null) devList = new List<String>();
+            if (devList == null) devList = new List<String>();
 
             if (devList.Count == 0)
             {

@@ -19,7 +19,7 @@ namespace SuppDoc
     {
         private void DeviceChange_Usb()
         {
-            if (devList == null || devList== null) { devList = new List<string>(); }
+            if (devList == null) { devList = new List<string>(); }
             devList.Clear();
             comboBox_可用隨身碟.Items.Clear();
             comboBox_可用隨身碟.Text = "";
@@ -76,7 +76,7 @@ namespace SuppDoc
 
         private void comboBox_可用隨身碟_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            if (devList == null || devList == null) { devList = new List<string>(); }
+            if (devList == null) { devList = new List<string>(); }
             if (devList.Count > 0)
             {
                 label_尚未插入隨身碟_usb.Text = "預計匯出的磁碟裝置為 " + devList[comboBox_可用隨身碟.SelectedIndex].Replace("\\", "");

@@ -349,7 +349,7 @@ namespace SuppDoc
                 // A zero price is treated as suspicious rather than divided by; otherwise a budget
                 // of 100 against a price of 50 gives a ratio of 2.00 and triggers the reminder,
                 // while 51 gives 1.96 and does not.
-                if (nSet == 0 || (Math.Round(n預算單價 / nSet, 2)) >= (decimal)(2.00))
+                if (nSet == 0 || (Math.Round(n預算單價 / nSet, 2)) >= 2.00m)
                 {
 
                     MessageBox.Show(String.Format("健保價{0}不足預算單價{1}的一半，提醒您是否有輸入錯誤!! 若無誤請忽略本訊息", nSet, n預算單價), "提醒您");
