@@ -709,14 +709,14 @@ namespace SuppDoc
             updateDSXml廠商資格Only();
 
             Class_Report_案號 clDataCaseNo = new Class_Report_案號(Class_PublicVar.strTitleNo, Class_PublicVar.strTitleName, DateTimeExtensions.ToTaiwanDateString(DateTime.Now).Left(3));
-            Class_Report_資格表 clDataPayMenTaxCard = new Class_Report_資格表();
-            clDataPayMenTaxCard.setThis(Class_PublicVar.BaseSuppEntity);
+            Class_Report_資格表 cl資格表 = new Class_Report_資格表();
+            cl資格表.setThis(Class_PublicVar.BaseSuppEntity);
 
             // The dataset names pair with the tables by position: the case table first, then the
             // qualification table. They must match the names in the report file.
             List<string> listDataSetName = new List<string>() { "DataSet_案號", "DataSet_資格表" };
             List<System.Data.DataTable> listDataTable = new List<System.Data.DataTable>() { clDataCaseNo.ToDataTable() };
-            DataTable dt2 = clDataPayMenTaxCard.ToDataTable();
+            DataTable dt2 = cl資格表.ToDataTable();
             listDataTable.Add(dt2);
             using (Form_ReportViewer fView = new Form_ReportViewer(Path.Combine(Class_PublicVar.strDataPath, "Report_資格.rdlc"), listDataSetName, listDataTable))
 

@@ -658,27 +658,27 @@ namespace SuppDoc
             Class_SUPP.SuppEntity suppEntity = Class_PublicVar.BaseSuppEntity;
             if (suppEntity == null) { return; }
 
-            IList<SuppSubEntity> ltSupSub规格 = (from x in Class_PublicVar.ILBaseSuppSub orderby x.聯採項次 select x).ToList();
-            if (ltSupSub规格 == null) { return; }
+            IList<SuppSubEntity> ltSupSub規格 = (from x in Class_PublicVar.ILBaseSuppSub orderby x.聯採項次 select x).ToList();
+            if (ltSupSub規格 == null) { return; }
 
-            Class_Report_申請品項總表 rs02 = new Class_Report_申請品項總表();
-            IList<Class_Report_申請品項總表> ltSupSub02 = rs02.SuppSubEntityToList(ltSupSub规格);
+            Class_Report_申請品項總表 rs申請品項總表 = new Class_Report_申請品項總表();
+            IList<Class_Report_申請品項總表> list申請品項總表 = rs申請品項總表.SuppSubEntityToList(ltSupSub規格);
             // These data set names pair with the tables added below by position. The order must
             // match the data sets defined in the .rdlc file.
             List<string> strDataSetName = new List<string> { "DataSet_申請品項總表", "DataSet1", "DataSet_案號" };
             List<DataTable> listSourceTable = new List<DataTable>();
-            DataTable 申請品項總表001 = rs02.ToDataTable(ltSupSub02);
-            ChangeReport申請品項總表Values(申請品項總表001, ExportExcelChangeValues_No());
-            listSourceTable.Add(申請品項總表001);
+            DataTable dt申請品項總表 = rs申請品項總表.ToDataTable(list申請品項總表);
+            ChangeReport申請品項總表Values(dt申請品項總表, ExportExcelChangeValues_No());
+            listSourceTable.Add(dt申請品項總表);
 
-            Class_Report_資格表 rs01 = new Class_Report_資格表();
-            rs01.setThis(suppEntity);
-            listSourceTable.Add(rs01.ToDataTable());
+            Class_Report_資格表 rs資格表 = new Class_Report_資格表();
+            rs資格表.setThis(suppEntity);
+            listSourceTable.Add(rs資格表.ToDataTable());
 
             // The first three characters of the Taiwan-format date string are passed as the
             // report's year.
-            Class_Report_案號 rs03 = new Class_Report_案號(Class_PublicVar.strTitleNo, Class_PublicVar.strTitleName, System.DateTime.Now.ToTaiwanDateString().Left(3));
-            listSourceTable.Add(rs03.ToDataTable());
+            Class_Report_案號 rs案號 = new Class_Report_案號(Class_PublicVar.strTitleNo, Class_PublicVar.strTitleName, System.DateTime.Now.ToTaiwanDateString().Left(3));
+            listSourceTable.Add(rs案號.ToDataTable());
 
             string strPath = Path.Combine(Class_PublicVar.strDataPath, "Report_申請品項總表.rdlc");
             Form_ReportViewer frm報表檢視 = new Form_ReportViewer(strPath, strDataSetName, listSourceTable);
@@ -695,14 +695,14 @@ namespace SuppDoc
             if (Check項次規格檢查(false, true, true, false, false) == 0) { return; }
 
             //印品項申請表不阻礙後續動作
-            string FilePath = ClassSystemModel.Get列印驗證隨機序號(Class_PublicVar.BaseSuppEntity.廠商統編);
+            string str驗證序號 = ClassSystemModel.Get列印驗證隨機序號(Class_PublicVar.BaseSuppEntity.廠商統編);
 
             //設定 DataTable
-            DataTable tdd = new DataTable();
+            DataTable dt勾選項次 = new DataTable();
             // Copy and then Clear gives an empty table with the same columns to collect the
             // selected rows.
-            tdd = dt投標規格列印表.Copy();
-            tdd.Clear();
+            dt勾選項次 = dt投標規格列印表.Copy();
+            dt勾選項次.Clear();
 
             foreach (DataRow dr in dt投標規格列印表.Rows)
             {
@@ -710,15 +710,15 @@ namespace SuppDoc
                 {
                     if (dr["是否已列印規格表"].ToString().EqualsBool(false))
                     {
-                        dr["列印規格驗證序號"] = FilePath;
+                        dr["列印規格驗證序號"] = str驗證序號;
                         dr.AcceptChanges();
                     }
 
                     //貼入DataRow
-                    DataRow drnew = tdd.NewRow();
+                    DataRow drnew = dt勾選項次.NewRow();
                     drnew.ItemArray = dr.ItemArray.ToArray();
-                    tdd.Rows.Add(drnew);
-                    tdd.AcceptChanges();
+                    dt勾選項次.Rows.Add(drnew);
+                    dt勾選項次.AcceptChanges();
 
                     // Column 0 of the print table is matched against 聯採項次 to mark the matching
                     // entities as printed. The XML is updated once for each selected row.
@@ -728,21 +728,21 @@ namespace SuppDoc
                         if (!item.是否已列印規格表)
                         {
                             item.是否已列印規格表 = true;
-                            item.列印規格驗證序號 = FilePath;
+                            item.列印規格驗證序號 = str驗證序號;
                         }
                     }
                     updateDSXml廠商規格Only();
                 }
             }
-            if (tdd.Rows.Count > 0)
+            if (dt勾選項次.Rows.Count > 0)
             {
                 // The 選取 column is removed before printing. The remaining 項次 values are then used
                 // to reload just those rows in the grid.
-                tdd.Columns.Remove("選取");
-                Print投標規格列印(tdd);
+                dt勾選項次.Columns.Remove("選取");
+                Print投標規格列印(dt勾選項次);
                 List<string> Refresh列印規格項次 = new List<string>();
                 //按取選的項次判斷
-                Refresh列印規格項次 = (from r in tdd.AsEnumerable() select r.Field<string>("項次")).ToList();
+                Refresh列印規格項次 = (from r in dt勾選項次.AsEnumerable() select r.Field<string>("項次")).ToList();
 
                 LoaddataGridView_規格列印(Refresh列印規格項次);
                 button_申請品項總表列印.Enabled = Check檢測投標資料();
@@ -754,10 +754,10 @@ namespace SuppDoc
         {
             if (Check項次規格檢查(false, true, true, false, false) == 0) { return; }
 
-            string FilePath = ClassSystemModel.Get列印驗證隨機序號(Class_PublicVar.BaseSuppEntity.廠商統編);
+            string str驗證序號 = ClassSystemModel.Get列印驗證隨機序號(Class_PublicVar.BaseSuppEntity.廠商統編);
 
-            DataTable tdd = dt投標規格列印表.Copy();
-            tdd.Clear();
+            DataTable dt勾選項次 = dt投標規格列印表.Copy();
+            dt勾選項次.Clear();
 
             foreach (DataRow dr in dt投標規格列印表.Rows)
             {
@@ -765,14 +765,14 @@ namespace SuppDoc
                 {
                     if (dr["是否已列印服務建議書"].ToString().EqualsBool(false))
                     {
-                        dr["列印服務建議書驗證序號"] = FilePath;
+                        dr["列印服務建議書驗證序號"] = str驗證序號;
                         dr.AcceptChanges();
                     }
 
-                    DataRow drnew = tdd.NewRow();
+                    DataRow drnew = dt勾選項次.NewRow();
                     drnew.ItemArray = dr.ItemArray.ToArray();
-                    tdd.Rows.Add(drnew);
-                    tdd.AcceptChanges();
+                    dt勾選項次.Rows.Add(drnew);
+                    dt勾選項次.AcceptChanges();
 
                     foreach (Class_SUPP.SuppSubEntity item in Class_PublicVar.ILBaseSuppSub.Where(x => x.聯採項次 == dr["項次"].ToString()))
                     {
@@ -780,17 +780,17 @@ namespace SuppDoc
                         if (!item.是否已列印服務建議書)
                         {
                             item.是否已列印服務建議書 = true;
-                            item.列印服務建議書驗證序號 = FilePath;
+                            item.列印服務建議書驗證序號 = str驗證序號;
                         }
                     }
                     updateDSXml廠商規格Only();
                 }
             }
-            if (tdd.Rows.Count > 0)
+            if (dt勾選項次.Rows.Count > 0)
             {
-                tdd.Columns.Remove("選取");
-                Print投標規格列印(tdd, "Report_服務建議書.rdlc");
-                List<string> Refresh列印項次 = (from r in tdd.AsEnumerable() select r.Field<string>("項次")).ToList();
+                dt勾選項次.Columns.Remove("選取");
+                Print投標規格列印(dt勾選項次, "Report_服務建議書.rdlc");
+                List<string> Refresh列印項次 = (from r in dt勾選項次.AsEnumerable() select r.Field<string>("項次")).ToList();
                 LoaddataGridView_規格列印(Refresh列印項次);
                 button_申請品項總表列印.Enabled = Check檢測投標資料();
             }

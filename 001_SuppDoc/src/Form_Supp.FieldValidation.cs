@@ -294,20 +294,20 @@ namespace SuppDoc
                 // The budget check applies the X% discount first: a price of 120.00 with X = 10
                 // gives 120 × 90 / 100 = 108.00, rounded half away from zero to 2 places, and only
                 // that figure is compared with 預算單價.
-                decimal nv1 = Math.Round((nSet * (100 - n折讓X) / 100), 2, MidpointRounding.AwayFromZero);
-                if (nv1 > n預算單價)
+                decimal n投標價 = Math.Round((nSet * (100 - n折讓X) / 100), 2, MidpointRounding.AwayFromZero);
+                if (n投標價 > n預算單價)
                 {
                     // The larger font and red label stay until a later validation finds the price,
                     // or the discounted price, back within budget.
                     textBox_E健保價.Font = new Font(textBox_E健保價.Font.Name, 14F);
-                    label_數點後2位.Text = String.Format("<= 注意!健保價:{0} 高於預算單價:{1}", nv1.ToString(), n預算單價.ToString());
+                    label_數點後2位.Text = String.Format("<= 注意!健保價:{0} 高於預算單價:{1}", n投標價.ToString(), n預算單價.ToString());
                     label_數點後2位.ForeColor = Color.Red;
                     //彈跳出訊息
                     if (strSettingX.IsNullOrWhiteSpace() || !strSettingX.IsDecimalOnlye2Places())
                     {
                         return;
                     }
-                    string s = "修改健保價後之 X% 折讓結果的投標價:" + nv1.ToString();
+                    string s = "修改健保價後之 X% 折讓結果的投標價:" + n投標價.ToString();
                     s = s + " 已大於預算單價:" + n預算單價.ToString()+ System.Environment.NewLine ;
 
                     s += "是否要確定要修改健保價, 若 [確定] 會清除目前的 X% 設定, 必須重新設定 X% " + " 請問是否要確定更改健保價??"
