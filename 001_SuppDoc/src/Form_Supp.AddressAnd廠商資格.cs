@@ -716,8 +716,7 @@ namespace SuppDoc
             // qualification table. They must match the names in the report file.
             List<string> listDataSetName = new List<string>() { "DataSet_案號", "DataSet_資格表" };
             List<System.Data.DataTable> listDataTable = new List<System.Data.DataTable>() { clDataCaseNo.ToDataTable() };
-            DataTable dt2 = cl資格表.ToDataTable();
-            listDataTable.Add(dt2);
+            listDataTable.Add(cl資格表.ToDataTable());
             using (Form_ReportViewer fView = new Form_ReportViewer(Path.Combine(Class_PublicVar.strDataPath, "Report_資格.rdlc"), listDataSetName, listDataTable))
 
 

@@ -698,10 +698,9 @@ namespace SuppDoc
             string str驗證序號 = ClassSystemModel.Get列印驗證隨機序號(Class_PublicVar.BaseSuppEntity.廠商統編);
 
             //設定 DataTable
-            DataTable dt勾選項次 = new DataTable();
             // Copy and then Clear gives an empty table with the same columns to collect the
             // selected rows.
-            dt勾選項次 = dt投標規格列印表.Copy();
+            DataTable dt勾選項次 = dt投標規格列印表.Copy();
             dt勾選項次.Clear();
 
             foreach (DataRow dr in dt投標規格列印表.Rows)
@@ -740,9 +739,8 @@ namespace SuppDoc
                 // to reload just those rows in the grid.
                 dt勾選項次.Columns.Remove("選取");
                 Print投標規格列印(dt勾選項次);
-                List<string> Refresh列印規格項次 = new List<string>();
                 //按取選的項次判斷
-                Refresh列印規格項次 = (from r in dt勾選項次.AsEnumerable() select r.Field<string>("項次")).ToList();
+                List<string> Refresh列印規格項次 = (from r in dt勾選項次.AsEnumerable() select r.Field<string>("項次")).ToList();
 
                 LoaddataGridView_規格列印(Refresh列印規格項次);
                 button_申請品項總表列印.Enabled = Check檢測投標資料();
