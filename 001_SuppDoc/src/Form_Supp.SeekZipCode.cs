@@ -1,10 +1,4 @@
 using System.Windows.Forms;
-using Class_SUPP;
-using System.Data.SqlClient;
-using System.Xml.Serialization;
-using Microsoft.Reporting.WinForms;
-using System.CodeDom.Compiler;
-using Microsoft.SqlServer.Server;
 
 namespace SuppDoc
 {
