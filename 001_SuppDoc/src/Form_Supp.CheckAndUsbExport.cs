@@ -714,7 +714,7 @@ namespace SuppDoc
             DeviceChange_Usb();
         }
 
-        private Boolean CheckDriverIsOK_Usb(out String SuppViaNo)
+        private Boolean CheckDriveIsOK_Usb(out String SuppViaNo)
         {
             if (devList == null) devList = new List<String>();
 
@@ -856,7 +856,7 @@ namespace SuppDoc
             this.dataGridView_List.Rows.Clear();
 
             String strSuppViaNo = "";
-            if (!CheckDriverIsOK_Usb(out strSuppViaNo)) //讀取設備 
+            if (!CheckDriveIsOK_Usb(out strSuppViaNo)) //讀取設備 
             {
                 String msg = "隨身碟裝置 " + drive + "無法找到廠商資料, 請檢查或選擇其他可用裝置!!";
                 MessageBox.Show(this, msg);

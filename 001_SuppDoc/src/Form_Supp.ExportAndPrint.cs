@@ -88,7 +88,7 @@ namespace SuppDoc
         {
             // The folder picker runs before the checks, so the path being validated is the one
             // just chosen, or the previous text if the dialog was cancelled.
-            SelectDriver();
+            SelectFolder();
             string FilePath;
             if (textBox_匯入電子檔路徑.Text.Trim().Length == 0)
             {
@@ -116,7 +116,7 @@ namespace SuppDoc
             dataGridView_List.DataSource = null; dataGridView_List.Rows.Clear();
             //Check傳入檔案
             string SuppViaNo;
-            if (!CheckDriverIsOK(out SuppViaNo))
+            if (!CheckDriveIsOK(out SuppViaNo))
             {
                 string message = "電子檔路徑 " + FilePath + "無法找到廠商資料, 請檢查或選擇其他可用裝置!!";
                 MessageBox.Show(this, message);
@@ -134,7 +134,7 @@ namespace SuppDoc
 
         private void button_取得電子檔路徑_Click(object sender, EventArgs e)
         {
-            SelectDriver();
+            SelectFolder();
             button_匯出電子檔.Enabled = CheckSpace() && label_驗證結果.Text.EqualsBool(true);
         }
 
@@ -237,7 +237,7 @@ namespace SuppDoc
             }
         }
 
-        private void SelectDriver()
+        private void SelectFolder()
         {
             folderBrowserDialog1.RootFolder = Environment.SpecialFolder.MyComputer;
             folderBrowserDialog1.SelectedPath = textBox_匯入電子檔路徑.Text;
@@ -313,7 +313,7 @@ namespace SuppDoc
         }
 
 
-        bool CheckDriverIsOK(out string SuppViaNo)
+        bool CheckDriveIsOK(out string SuppViaNo)
         {
             string FilePath;
             if (textBox_匯入電子檔路徑.Text.Trim().Length == 0)
