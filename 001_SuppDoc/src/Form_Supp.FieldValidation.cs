@@ -294,20 +294,20 @@ namespace SuppDoc
                 // The budget check applies the X% discount first: a price of 120.00 with X = 10
                 // gives 120 × 90 / 100 = 108.00, rounded half away from zero to 2 places, and only
                 // that figure is compared with 預算單價.
-                decimal nv1 = Math.Round((nSet * (100 - n折讓X) / 100), 2, MidpointRounding.AwayFromZero);
-                if (nv1 > n預算單價)
+                decimal n投標價 = Math.Round((nSet * (100 - n折讓X) / 100), 2, MidpointRounding.AwayFromZero);
+                if (n投標價 > n預算單價)
                 {
                     // The larger font and red label stay until a later validation finds the price,
                     // or the discounted price, back within budget.
                     textBox_E健保價.Font = new Font(textBox_E健保價.Font.Name, 14F);
-                    label_數點後2位.Text = String.Format("<= 注意!健保價:{0} 高於預算單價:{1}", nv1.ToString(), n預算單價.ToString());
+                    label_數點後2位.Text = String.Format("<= 注意!健保價:{0} 高於預算單價:{1}", n投標價.ToString(), n預算單價.ToString());
                     label_數點後2位.ForeColor = Color.Red;
                     //彈跳出訊息
                     if (strSettingX.IsNullOrWhiteSpace() || !strSettingX.IsDecimalOnly2Places())
                     {
                         return;
                     }
-                    string s = "修改健保價後之 X% 折讓結果的投標價:" + nv1.ToString();
+                    string s = "修改健保價後之 X% 折讓結果的投標價:" + n投標價.ToString();
                     s = s + " 已大於預算單價:" + n預算單價.ToString()+ System.Environment.NewLine ;
 
                     s += "是否要確定要修改健保價, 若 [確定] 會清除目前的 X% 設定, 必須重新設定 X% " + " 請問是否要確定更改健保價??"
@@ -349,7 +349,7 @@ namespace SuppDoc
                 // A zero price is treated as suspicious rather than divided by; otherwise a budget
                 // of 100 against a price of 50 gives a ratio of 2.00 and triggers the reminder,
                 // while 51 gives 1.96 and does not.
-                if (nSet == 0 || (Math.Round(n預算單價 / nSet, 2)) >= (decimal)(2.00))
+                if (nSet == 0 || (Math.Round(n預算單價 / nSet, 2)) >= 2.00m)
                 {
 
                     MessageBox.Show(String.Format("健保價{0}不足預算單價{1}的一半，提醒您是否有輸入錯誤!! 若無誤請忽略本訊息", nSet, n預算單價), "提醒您");
@@ -902,7 +902,7 @@ namespace SuppDoc
             }
         }
 
-        private void MyNumberCheckNotZeroFisrt_TextBox_Validating(object sender, CancelEventArgs e)
+        private void MyNumberCheckNotZeroFirst_TextBox_Validating(object sender, CancelEventArgs e)
         {
             TextBox thisTextBox = sender as TextBox;
             if (e.Cancel || thisTextBox == null || thisTextBox.Text.IsNullOrWhiteSpace())

@@ -648,7 +648,7 @@ namespace SuppDoc
             // Address input mode 1 means the address came from the local business-registry data,
             // and 0 means typed by hand. Show廠商資格 reads the same flag back to lock or unlock the
             // name, owner and address boxes.
-            Entity.地址輸入方式 = (bIsGet商業司 == true ? 1 : 0);//  1 from local DataBase 商業司地址
+            Entity.地址輸入方式 = (bIsGet商業司 ? 1 : 0);//  1 from local DataBase 商業司地址
             Entity.地址 = textBox_Y公司地址.Text.Trim();
             // A hand-typed address is verified as entered. A registry address keeps only the part
             // up to the last "號" so floor or room suffixes do not take part in verification.
@@ -709,15 +709,14 @@ namespace SuppDoc
             updateDSXml廠商資格Only();
 
             Class_Report_案號 clDataCaseNo = new Class_Report_案號(Class_PublicVar.strTitleNo, Class_PublicVar.strTitleName, DateTimeExtensions.ToTaiwanDateString(DateTime.Now).Left(3));
-            Class_Report_資格表 clDataPayMenTaxCard = new Class_Report_資格表();
-            clDataPayMenTaxCard.setThis(Class_PublicVar.BaseSuppEntity);
+            Class_Report_資格表 cl資格表 = new Class_Report_資格表();
+            cl資格表.setThis(Class_PublicVar.BaseSuppEntity);
 
             // The dataset names pair with the tables by position: the case table first, then the
             // qualification table. They must match the names in the report file.
             List<string> listDataSetName = new List<string>() { "DataSet_案號", "DataSet_資格表" };
             List<System.Data.DataTable> listDataTable = new List<System.Data.DataTable>() { clDataCaseNo.ToDataTable() };
-            DataTable dt2 = clDataPayMenTaxCard.ToDataTable();
-            listDataTable.Add(dt2);
+            listDataTable.Add(cl資格表.ToDataTable());
             using (Form_ReportViewer fView = new Form_ReportViewer(Path.Combine(Class_PublicVar.strDataPath, "Report_資格.rdlc"), listDataSetName, listDataTable))
 
 
