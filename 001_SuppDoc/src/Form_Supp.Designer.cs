@@ -5435,8 +5435,8 @@ namespace SuppDoc
             this.Name = "Form_Supp";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "國軍藥品聯標作業-廠商投標輔助系統";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form_Supp_FormClosing);
+            this.Load += new System.EventHandler(this.Form_Supp_Load);
             this.Shown += new System.EventHandler(this.Form_Supp_Shown);
             this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Form_Supp_KeyUp);
             this.Resize += new System.EventHandler(this.Form_Supp_Resize);

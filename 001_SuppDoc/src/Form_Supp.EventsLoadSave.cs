@@ -343,7 +343,7 @@ namespace SuppDoc
         }
 
         /// <summary>Load.</summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void Form_Supp_Load(object sender, EventArgs e)
         {
             this.Text = "國軍藥品聯標作業(" + Class_PublicVar.strTitleNo + ")-廠商投標輔助系統";
             if (Class_PublicVar.bExercise)
@@ -535,7 +535,7 @@ namespace SuppDoc
         }
 
         /// <summary>關閉系統.</summary>
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        private void Form_Supp_FormClosing(object sender, FormClosingEventArgs e)
         {
             // 只有在離開投標項目時做檢查.
             string str投標項次 = textBox_E投標項次.Text.Trim();
